@@ -1,0 +1,23 @@
+public class mainDataSet
+{
+    
+    private class SlDoOutletCDataTable
+    {
+    }
+    
+    private class SlKwiDataTable
+    {
+    }
+    
+    private class SlDoDataTable
+    {
+    }
+    
+    private class MsSupSlDataTable
+    {
+    }
+    
+    private class ListMsSlCarPkDataTable
+    {
+    }
+}
