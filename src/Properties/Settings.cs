@@ -1,0 +1,60 @@
+using System.Configuration;
+
+namespace lorrizo.Properties
+{
+    /// <summary>
+    /// The program's settings (App.config). The typed adapters connect through
+    /// sybevanConnectionString / sbmConnectionString, which give the connection the login opened.
+    /// </summary>
+    internal sealed class Settings : ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = (Settings)Synchronized(new Settings());
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("Office 2013")]
+        public string ApplicationSkinName
+        {
+            get { return (string)this["ApplicationSkinName"]; }
+            set { this["ApplicationSkinName"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string RealTimeConStr
+        {
+            get { return (string)this["RealTimeConStr"]; }
+            set { this["RealTimeConStr"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool wn
+        {
+            get { return (bool)this["wn"]; }
+            set { this["wn"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("")]
+        public string wnstring
+        {
+            get { return (string)this["wnstring"]; }
+            set { this["wnstring"] = value; }
+        }
+
+        public string sybevanConnectionString
+        {
+            get { return RealTimeConStr; }
+        }
+
+        public string sbmConnectionString
+        {
+            get { return RealTimeConStr; }
+        }
+    }
+}
