@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace lorrizo
 {
-    public class _system
+    public class _system : sybevan._system
     {
         public static void SetConnection()
         {
@@ -37,10 +37,18 @@ namespace lorrizo
             }
         }
 
+        /// <summary>Posts the receivables (procedure PostAr) and shows what it reports.</summary>
+        public static void PostAr() { RunAr("CALL PostAr(@puse_id)"); }
+        /// <summary>Recalculates the receivables (procedure RecalAr) and shows what it reports.</summary>
+        public static void RecalAr() { RunAr("CALL RecalAr(@puse_id)"); }
+        static void RunAr(string sql)
+        {
+            object result = null;
+            if (ExecuteSql(sql, new[] { new object[] { "puse_id", UserId } }, ref result))
+                MessageBox.Show(result == null ? "Selesai" : result.ToString(), "Informasi");
+        }
+
         public static string dbStr = String.Empty;
-        public static string serverIP = String.Empty;
-        public static string UserId = String.Empty;
-        public static bool printPreview = false;
         public static string activePeriod = "Terkini";
         public static string division = "CS";
         /// <summary>
