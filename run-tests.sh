@@ -13,19 +13,21 @@ out=tests/lorrizo.Tests/bin/Debug/net48
 runner="$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe"
 cp src/App.config "$out/lorrizo.Tests.dll.config"
 export MONO_IOMAP=all LORRIZO_TEST_DB=lorrizo_test
+xml="$(mktemp -d)/lorrizo-tests.xml"
+# The results are read from the XML report: Mono may still time out finalizing the domain after
+# the runner has written it, and a run that hangs is stopped.
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/lorrizo.Tests.dll" -noshadow -parallel none -xml /tmp/lorrizo-tests.xml
-code=$?
+timeout 2400 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/lorrizo.Tests.dll" -noshadow -parallel none -xml "$xml"
 set -e
-python3 - /tmp/lorrizo-tests.xml <<'PY'
+python3 - "$xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
     root = ET.parse(sys.argv[1]).getroot()
 except Exception:
-    print("0 passed, 1 failed"); sys.exit(0)
+    print("0 passed, 1 failed"); sys.exit(1)
 p = f = 0
 for a in root.iter("assembly"):
     p += int(a.get("passed", 0)); f += int(a.get("failed", 0)) + int(a.get("errors", 0) or 0)
 print(f"{p} passed, {f} failed")
+sys.exit(1 if f or not p else 0)
 PY
-exit $code

@@ -309,6 +309,7 @@ CREATE TABLE `ms_sl_karoseri` (
 
 CREATE TABLE `ms_sl_kar_spc` (
   `kar_spc_id` varchar(20) NOT NULL,
+  `kar_id` varchar(30),
   `remark` varchar(100),
   `create_by` varchar(10),
   `create_at` datetime,
@@ -610,6 +611,7 @@ CREATE TABLE `sl_dcs` (
   `cnt_print` tinyint unsigned DEFAULT 0,
   `print_use_id` varchar(10),
   `print_dt` datetime,
+  `is_validate` tinyint unsigned DEFAULT 0,
   `valid_use_id` varchar(10),
   `valid_dt` datetime,
   `cancel_use_id` varchar(10),
@@ -797,6 +799,9 @@ CREATE TABLE `sl_kwi` (
   `trigger_reprint` tinyint unsigned DEFAULT 0,
   `trigger_valid` tinyint unsigned DEFAULT 0,
   `trigger_pay` tinyint unsigned DEFAULT 0,
+  `is_valid` tinyint unsigned DEFAULT 0,
+  `valid_date` datetime,
+  `valid_use_id` varchar(10),
   `create_by` varchar(10),
   `create_at` datetime,
   `edit_by` varchar(10),
@@ -849,8 +854,8 @@ CREATE TABLE `sl_pk` (
   `cnt_print` tinyint unsigned DEFAULT 0,
   `qty_dis` smallint,
   `qty_do` decimal(18,2),
-  `mkt_name_id` varchar(20),
-  `spv_name_id` varchar(20),
+  `mkt_name_id` varchar(100),
+  `spv_name_id` varchar(100),
   `amt_on` decimal(18,2),
   `pay_type` varchar(20),
   `lsg_name` varchar(100),
@@ -887,7 +892,7 @@ CREATE TABLE `sl_pk` (
   `price` decimal(18,2),
   `is_skp_ppnbm` tinyint unsigned DEFAULT 0,
   `is_ppnbm` tinyint unsigned DEFAULT 0,
-  `amt_type` decimal(18,2),
+  `amt_type` varchar(3),
   `amt_on_sys` decimal(18,2),
   `amt_bbn_add_sys` decimal(18,2),
   `amt_bbn_base_sys` decimal(18,2),
@@ -903,6 +908,12 @@ CREATE TABLE `sl_pk` (
   `trigger_revise` tinyint unsigned DEFAULT 0,
   `per_ppn` decimal(9,4),
   `trigger_print` tinyint unsigned DEFAULT 0,
+  `sel_type` varchar(20), `lsg_id` varchar(20), `kwi_id` varchar(20), `kwi_date` datetime, `kwi_amt` decimal(18,2),
+  `dom_id` varchar(20), `plat_request` varchar(50), `bbn_name` varchar(100), `bbn_address` varchar(250),
+  `bbn_kelurahan` varchar(50), `bbn_kecamatan` varchar(50), `bbn_kabupaten` varchar(50), `bbn_kabupaten_prefix` varchar(50),
+  `bbn_postcode` varchar(30), `bbn_propinsi` varchar(50), `bbn_kar_id` varchar(30), `bbn_color` varchar(50),
+  `prg_id_dealer` varchar(20), `prg_id_acara` varchar(20), `prg_id_paket` varchar(20), `spv_id` varchar(20),
+  `is_auth_do` tinyint unsigned DEFAULT 0, `auth_do_date` datetime, `auth_do_use_id` varchar(10), `auth_do_remark` varchar(250),
   `create_by` varchar(10),
   `create_at` datetime,
   `edit_by` varchar(10),
@@ -1832,12 +1843,14 @@ CREATE TABLE `ms_dealer_bank` (
   `ban_id` varchar(20) NOT NULL,
   `ban_name` varchar(100),
   `acc_no` varchar(20),
+  `dealer_code` varchar(20),
   PRIMARY KEY (`ban_id`)
 );
 
 CREATE TABLE `ms_sup_bank` (
   `ban_id` varchar(20) NOT NULL,
   `ban_acc` varchar(50) NOT NULL,
+  `sup_id` varchar(20),
   PRIMARY KEY (`ban_id`, `ban_acc`)
 );
 
@@ -1849,11 +1862,12 @@ CREATE TABLE `ms_car_chassis` (
   PRIMARY KEY (`cha_pre`)
 );
 
--- Cost groups of a discount/cost entry (sl_dcs): level 1 and level 2, and their sub-groups.
+-- Cost groups of a discount/cost entry (sl_dcs): level 1 (accounts, under their parent account par_id) and level 2.
 CREATE TABLE `ap_sl_dcs` (
   `kode` varchar(50) NOT NULL,
   `nama` varchar(50),
   `lvl` tinyint unsigned NOT NULL DEFAULT 1,
+  `par_id` varchar(50),
   PRIMARY KEY (`kode`)
 );
 

@@ -4,7 +4,7 @@
 DELIMITER $$
 
 CREATE PROCEDURE `SelectListApSlDcs`()
-SELECT kode, nama FROM ap_sl_dcs WHERE lvl = 1 ORDER BY kode;
+SELECT kode, nama, par_id FROM ap_sl_dcs WHERE lvl = 1 ORDER BY kode;
 $$
 CREATE PROCEDURE `SelectListApSlDcs2`()
 SELECT kode, nama FROM ap_sl_dcs WHERE lvl = 2 ORDER BY kode;
@@ -70,7 +70,7 @@ CREATE PROCEDURE `SelectListMsSlExp`()
 SELECT sup_name, city, sup_id FROM ms_sup_sl WHERE sup_type = 'EXPEDITION' ORDER BY sup_name;
 $$
 CREATE PROCEDURE `SelectListMsSlKabupaten`()
-SELECT DISTINCT kabupaten FROM ms_sl_bbn WHERE kabupaten <> '' ORDER BY kabupaten;
+SELECT DISTINCT KABUPATEN AS kabupaten FROM sy_postcode WHERE KABUPATEN <> '' ORDER BY KABUPATEN;
 $$
 CREATE PROCEDURE `SelectListMsSlKaroseri`()
 SELECT kar_id, group_concat(grp_id ORDER BY grp_id SEPARATOR ',') AS grp_id_collection
@@ -114,7 +114,7 @@ ORDER BY tc.tc_id;
 $$
 CREATE PROCEDURE `SelectListMsSlType`()
 SELECT typ_id, typ_name, grp_id, concat(typ_id, ' - ', ifnull(typ_name, '')) AS typ_id_name,
-  concat(typ_id, ' - ', ifnull(typ_name, ''), ' (', ifnull(grp_id, ''), ')') AS typ_id_name_grp
+  concat(typ_id, ' - ', ifnull(typ_name, ''), ' (', ifnull(grp_id, ''), ')') AS typ_id_name_grp, grp_typ
 FROM ms_sl_type ORDER BY typ_id;
 $$
 CREATE PROCEDURE `SelectListMsSlTypeGrp`()
@@ -144,7 +144,7 @@ CREATE PROCEDURE `SelectListSlPk`()
 SELECT pk.pk_id, pk.date, pk.spk_id, pk.spk_date, concat(pk.cus_id, ' - ', ifnull(cus.cus_name, '')) AS cus_id_name,
   pk.typ_name, pk.year, concat(ifnull(pk.mkt_id, ''), ' - ', ifnull(mkt.mkt_name, '')) AS mkt_id_name, pk.qty,
   pk.amt_total AS amt, pk.pay_term, pk.status, pk.qty_dis, pk.qty - ifnull(pk.qty_dis, 0) AS qty_due, pk.amt_disc,
-  pk.tc_id, pk.kar_id, pk.qty AS qty_word, pk.col_name1 AS col_name
+  pk.tc_id, pk.kar_id, pk.qty AS qty_word, pk.col_name1 AS col_name, IF(pk.valid_use_id IS NULL, 0, 1) AS is_valid
 FROM sl_pk pk LEFT JOIN ms_cus_sl cus ON cus.cus_id = pk.cus_id LEFT JOIN ms_sl_mkt mkt ON mkt.mkt_id = pk.mkt_id
 WHERE ifnull(pk.is_cancel, 0) = 0 ORDER BY pk.pk_id;
 $$
@@ -183,7 +183,7 @@ FROM sy_postcode WHERE ifnull(ppropinsi, '') = '' OR PROPINSI = ppropinsi
 ORDER BY KABUPATEN, KECAMATAN, KELURAHAN;
 $$
 CREATE PROCEDURE `SelectListSyPostcodeKab`()
-SELECT DISTINCT KABUPATEN AS kabupaten FROM sy_postcode ORDER BY KABUPATEN;
+SELECT DISTINCT KABUPATEN AS kabupaten, PROPINSI AS propinsi FROM sy_postcode ORDER BY KABUPATEN;
 $$
 CREATE PROCEDURE `SelectListSyPostcodeProv`()
 SELECT DISTINCT PROPINSI AS propinsi FROM sy_postcode ORDER BY PROPINSI;

@@ -21,6 +21,39 @@ INSERT INTO sy_menu (mod_id, menu_id, menu_name) VALUES
  ('CS', 'SY-USER', 'Pemakai'), ('CS', 'SY-TITLE', 'Jabatan'), ('CS', 'SY-CONST', 'Konstanta'), ('CS', 'SY-PERIOD', 'Periode'),
  ('CS', 'CS-011', 'Laporan - Penjualan per Tipe');
 
+-- The ribbon's items (frmMainRibbon.Designer.cs Tags): each form or job it opens has its own right.
+INSERT INTO sy_menu (mod_id, menu_id, menu_name) VALUES
+ ('CS', 'BUY-BUY', 'Pembelian'), ('CS', 'BUY-DIS', 'Distribusi Stock Kenderaan'), ('CS', 'BUY-GET', 'Pengambilan'),
+ ('CS', 'BUY-IMP-COLOR', 'Import Informasi Warna'), ('CS', 'BUY-IMP-GRO', 'Import Giro'),
+ ('CS', 'BUY-IMP-OC', 'Import Alokasi'), ('CS', 'BUY-IMP-PARK', 'Import DO Parkir'),
+ ('CS', 'BUY-IMP-PARK-OUT', 'Import DO Keluar Parkir'), ('CS', 'BUY-IMP-PK', 'Import PK'),
+ ('CS', 'BUY-IMP-PO', 'Import Status PO'), ('CS', 'BUY-IMP-PRICE', 'Import Informasi Harga'),
+ ('CS', 'BUY-OC-CONTROL', 'Kontrol OC'), ('CS', 'BUY-PARK', 'Kontrol Parkir'),
+ ('CS', 'BUY-PYS', 'Pelunasan Tebusan'), ('CS', 'MS-ADDRESS', 'Alamat'), ('CS', 'MS-BBN', 'Biaya BBN'),
+ ('CS', 'MS-CAR', 'Kenderaan'), ('CS', 'MS-CAR-BBN', 'BBN Kenderaan'), ('CS', 'MS-COLOR', 'Warna'),
+ ('CS', 'MS-CUS', 'Customer'), ('CS', 'MS-CUS-AREA', 'Area'), ('CS', 'MS-CUS-JOB', 'Pekerjaan'),
+ ('CS', 'MS-DOM', 'Domisili BBN'), ('CS', 'MS-GIF', 'Hadiah'), ('CS', 'MS-HON', 'Honor'),
+ ('CS', 'MS-KAR-SPC', 'Spesifikasi Karoseri'), ('CS', 'MS-KAROSERI', 'Karoseri'),
+ ('CS', 'MS-KWI-PAY-FOR', 'Pembayaran Untuk'), ('CS', 'MS-LEASING', 'Leasing'), ('CS', 'MS-LOC', 'Lokasi'),
+ ('CS', 'MS-MGR', 'Manager'), ('CS', 'MS-MKT', 'Salesman'), ('CS', 'MS-MKT-GRD', 'Grade Sales/Supervisor'),
+ ('CS', 'MS-MKT-GROUP', 'Sales Group'), ('CS', 'MS-MKT-POS', 'Posisi Sales'), ('CS', 'MS-OUTLET', 'Outlet'),
+ ('CS', 'MS-PK', 'Daftar PK'), ('CS', 'MS-PRG', 'Program'), ('CS', 'MS-PRICE', 'Harga Jual'),
+ ('CS', 'MS-SPV', 'Supervisor'), ('CS', 'MS-SUP-BBN', 'Pengurus BBN'), ('CS', 'MS-SUP-EXP', 'Ekspedisi'),
+ ('CS', 'MS-SUP-INS', 'Asuransi'), ('CS', 'MS-SUP-INT', 'Supplier - Internal'),
+ ('CS', 'MS-SUP-KAR', 'Supplier - Karoseri'), ('CS', 'MS-SUP-OTH', 'Supplier - Others'),
+ ('CS', 'MS-TC', 'Price List Kenderaan'), ('CS', 'MS-TRANSPORT', 'Transport'),
+ ('CS', 'MS-TRANSPORT-FEE', 'Biaya Transportasi'), ('CS', 'MS-TYPE', 'Tipe Kenderaan'),
+ ('CS', 'MS-TYPE-GRP', 'Tipe Group'), ('CS', 'SEL-AK', 'AK'), ('CS', 'SEL-BPKB', 'BPKB'), ('CS', 'SEL-DO', 'DO'),
+ ('CS', 'SEL-GIF-ADJ', 'Penyesuaian Hadiah'), ('CS', 'SEL-GIF-MI', 'Hadiah MI'),
+ ('CS', 'SEL-GIF-REC', 'Penerimaan Hadiah'), ('CS', 'SEL-GIF-SP', 'Hadiah SP'), ('CS', 'SEL-GIF-ST', 'Hadiah ST'),
+ ('CS', 'SEL-IMP-FAKTUR', 'Import Status Permohonan Faktur'), ('CS', 'SEL-INC', 'Insentif'),
+ ('CS', 'SEL-KAROSERI', 'Biaya Karoseri'), ('CS', 'SEL-PP', 'PP'), ('CS', 'STK-DO-OUTLET', 'Penjualan Cabang'),
+ ('CS', 'STK-EXP-STATUS', 'Ekspor Status Kendaraan'), ('CS', 'STK-IMP-STATUS', 'Import Status Kendaraan'),
+ ('CS', 'STK-MUT', 'Mutasi Stock'), ('CS', 'STK-MUT-TIMELINE', 'Timeline Mutasi'),
+ ('CS', 'STK-TRF-IN', 'Transfer Dari Cabang'), ('CS', 'STK-TRF-OUT', 'Transfer Ke Cabang'),
+ ('CS', 'SY-EXPORT', 'Ekspor Laporan'), ('CS', 'SY-RECAL', 'Recalculate'), ('CS', 'SY-REPORT', 'Laporan'),
+ ('CS', 'SY-TRANSFER', 'Transfer Saldo');
+
 INSERT INTO sy_title (title_id, title_name) VALUES ('ADMINISTRATOR', 'Administrator');
 INSERT INTO sy_title_menu (title_id, mod_id, menu_id) SELECT 'ADMINISTRATOR', mod_id, menu_id FROM sy_menu;
 INSERT INTO sy_user (use_id, use_name, title_id, pwd) VALUES ('ADMIN', 'Administrator', 'ADMINISTRATOR', sy_pwd_hash('ADMIN', 'admin'));
@@ -39,5 +72,6 @@ INSERT INTO sy_change_log (mod_id, version, log_date, remark) VALUES ('sl', '1.0
 
 INSERT INTO rp_name (rpt_id, mod_id, rpt_name, parentid, alias) VALUES
  ('CS', 'CS', 'Laporan Penjualan', NULL, ''), ('CS-011', 'CS', 'Penjualan per Tipe', 'CS', '');
-INSERT INTO rp_filter (rpt_id, col_name, type, value_from, value_to, active) VALUES ('CS-011', 'Tanggal', 'D', NULL, NULL, 0);
+INSERT INTO rp_filter (rpt_id, col_name, type, value_from, value_to, active) VALUES ('CS-011', 'Tanggal', 'D', NULL, NULL, 0),
+ ('CS-011', 'Cara Bayar', 'S', NULL, NULL, 0);
 INSERT INTO rp_export (mod_id, exp_id, exp_name, proc_name) VALUES ('CS', 'CS-011', 'Penjualan per Tipe', 'SelectRptCs011');

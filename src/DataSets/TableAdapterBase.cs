@@ -15,8 +15,8 @@ namespace lorrizo.DataSets
     /// What the generated table adapters do, for a typed table T: Fill through procedure `SelectT`
     /// (arguments go to its IN parameters in order), Update through `InsertT`/`UpdateT`/`DeleteT`, whose
     /// parameters come from the server and map by name: p&lt;col&gt; and pOri&lt;col&gt; to the row's column
-    /// &lt;col&gt; (current version), OUT and INOUT values flowing back into the row; pcreate_by/pedit_by of a table
-    /// without such a column take the signed-in user.
+    /// &lt;col&gt; (pOri to its original version, so a changed key finds its row), OUT and INOUT values flowing back
+    /// into the row; pcreate_by/pedit_by of a table without such a column take the signed-in user.
     /// </summary>
     public abstract class TableAdapterBase<TTable> : Component where TTable : DataTable, new()
     {
@@ -106,7 +106,7 @@ namespace lorrizo.DataSets
                 {
                     string n = p.ParameterName.TrimStart('@');
                     string col = n.StartsWith("pOri", StringComparison.Ordinal) ? n.Substring(4) : n.StartsWith("p", StringComparison.Ordinal) ? n.Substring(1) : n;
-                    p.SourceVersion = DataRowVersion.Current;
+                    p.SourceVersion = n.StartsWith("pOri", StringComparison.Ordinal) ? DataRowVersion.Original : DataRowVersion.Current;
                     if (table.Columns.Contains(col)) p.SourceColumn = table.Columns[col].ColumnName;
                     else { p.SourceColumn = string.Empty; p.Value = col == "create_by" || col == "edit_by" ? (object)sybevan._system.UserId : DBNull.Value; }
                 }

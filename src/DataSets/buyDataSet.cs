@@ -45,6 +45,7 @@ namespace lorrizo.DataSets
                 Columns.Add("ban_id", typeof(string));
                 Columns.Add("ban_name", typeof(string));
                 Columns.Add("acc_no", typeof(string));
+                Columns.Add("dealer_code", typeof(string));
             }
         }
 
@@ -65,6 +66,7 @@ namespace lorrizo.DataSets
             {
                 Columns.Add("ban_id", typeof(string));
                 Columns.Add("ban_acc", typeof(string));
+                Columns.Add("sup_id", typeof(string));
             }
         }
 

@@ -12,6 +12,7 @@ namespace lorrizo.DataSets
             DataSetName = "logDataSet";
             Tables.Add(new ListSlGetDataTable());
             Tables.Add(new ListSlGetCDataTable());
+            Tables.Add(new ListSlMutCDataTable());
             Tables.Add(new SlGetDataTable());
             Tables.Add(new SlMutDataTable());
             Tables.Add(new SlMutCDataTable());
@@ -23,6 +24,7 @@ namespace lorrizo.DataSets
 
         public ListSlGetDataTable ListSlGet => (ListSlGetDataTable)Tables["ListSlGet"];
         public ListSlGetCDataTable ListSlGetC => (ListSlGetCDataTable)Tables["ListSlGetC"];
+        public ListSlMutCDataTable ListSlMutC => (ListSlMutCDataTable)Tables["ListSlMutC"];
         public SlGetDataTable SlGet => (SlGetDataTable)Tables["SlGet"];
         public SlMutDataTable SlMut => (SlMutDataTable)Tables["SlMut"];
         public SlMutCDataTable SlMutC => (SlMutCDataTable)Tables["SlMutC"];
@@ -95,6 +97,17 @@ namespace lorrizo.DataSets
                 Columns.Add("trigger_revise", typeof(byte));
                 Columns.Add("grp_id", typeof(string));
                 Columns.Add("alo_id", typeof(string));
+            }
+        }
+
+        public class ListSlMutCDataTable : DataTable
+        {
+            public ListSlMutCDataTable() : base("ListSlMutC")
+            {
+                Columns.Add("is_selected", typeof(byte));
+                foreach (string c in new[] { "cha_id", "eng_id", "typ_name", "col_name2" }) Columns.Add(c, typeof(string));
+                Columns.Add("year", typeof(short));
+                foreach (string c in new[] { "status", "cond", "loc_id", "kar_id" }) Columns.Add(c, typeof(string));
             }
         }
 

@@ -48,6 +48,8 @@ namespace lorrizo.DataSets
             Tables.Add(new ListSlAloCDataTable());
             Tables.Add(new ListSlKrnDataTable());
             Tables.Add(new ListSlKwiDataTable());
+            Tables.Add(new ListSlKwiPycDataTable());
+            Tables.Add(new ListSlKwiUseDataTable());
             Tables.Add(new ListSlPkDataTable());
             Tables.Add(new ListSlPolDataTable());
             Tables.Add(new ListSlPpDataTable());
@@ -208,6 +210,8 @@ namespace lorrizo.DataSets
         public ListSlAloCDataTable ListSlAloC => (ListSlAloCDataTable)Tables["ListSlAloC"];
         public ListSlKrnDataTable ListSlKrn => (ListSlKrnDataTable)Tables["ListSlKrn"];
         public ListSlKwiDataTable ListSlKwi => (ListSlKwiDataTable)Tables["ListSlKwi"];
+        public ListSlKwiPycDataTable ListSlKwiPyc => (ListSlKwiPycDataTable)Tables["ListSlKwiPyc"];
+        public ListSlKwiUseDataTable ListSlKwiUse => (ListSlKwiUseDataTable)Tables["ListSlKwiUse"];
         public ListSlPkDataTable ListSlPk => (ListSlPkDataTable)Tables["ListSlPk"];
         public ListSlPolDataTable ListSlPol => (ListSlPolDataTable)Tables["ListSlPol"];
         public ListSlPpDataTable ListSlPp => (ListSlPpDataTable)Tables["ListSlPp"];
@@ -326,6 +330,7 @@ namespace lorrizo.DataSets
             {
                 Columns.Add("kode", typeof(string));
                 Columns.Add("nama", typeof(string));
+                Columns.Add("par_id", typeof(string));
             }
         }
 
@@ -564,6 +569,7 @@ namespace lorrizo.DataSets
             {
                 Columns.Add("kar_spc_id", typeof(string));
                 Columns.Add("remark", typeof(string));
+                Columns.Add("kar_id", typeof(string));
             }
         }
 
@@ -588,8 +594,8 @@ namespace lorrizo.DataSets
         {
             public ListMsSlLocDataTable() : base("ListMsSlLoc")
             {
-                Columns.Add("loc_name_id", typeof(string));
-                Columns.Add("loc_id", typeof(string));
+                // frmSlMut reads row[0] (loc_id), row[3] (loc_cat) and row[5] (acc_id_buy) by position.
+                foreach (string c in new[] { "loc_id", "loc_name_id", "def", "loc_cat", "loc_name", "acc_id_buy" }) Columns.Add(c, typeof(string));
                 PrimaryKey = new[] { Columns["loc_id"] };
             }
             public DataRow FindByloc_id(string loc_id) => Rows.Find(loc_id);
@@ -696,6 +702,7 @@ namespace lorrizo.DataSets
                 Columns.Add("grp_id", typeof(string));
                 Columns.Add("typ_id_name", typeof(string));
                 Columns.Add("typ_id_name_grp", typeof(string));
+                Columns.Add("grp_typ", typeof(string));
                 PrimaryKey = new[] { Columns["typ_id"] };
             }
             public ListMsSlTypeRow FindBytyp_id(string typ_id) => (ListMsSlTypeRow)Rows.Find(typ_id);
@@ -728,6 +735,7 @@ namespace lorrizo.DataSets
                 Columns.Add("transport", typeof(string));
                 Columns.Add("sup_id_name", typeof(string));
                 Columns.Add("is_validated", typeof(byte));
+                Columns.Add("sup_type", typeof(string));
             }
         }
 
@@ -742,6 +750,13 @@ namespace lorrizo.DataSets
         {
             public ListSlAloCDataTable() : base("ListSlAloC")
             {
+                foreach (string c in new[] { "po_id", "grp_id", "alo_id", "tc_id", "typ_id", "col_id", "typ_name", "col_name2" }) Columns.Add(c, typeof(string));
+                Columns.Add("year", typeof(short));
+                Columns.Add("qty", typeof(short));
+                Columns.Add("qty_po", typeof(short));
+                Columns.Add("qty_take", typeof(short));
+                Columns.Add("price", typeof(decimal));
+                Columns.Add("pph", typeof(decimal));
             }
         }
 
@@ -749,6 +764,13 @@ namespace lorrizo.DataSets
         {
             public ListSlKrnDataTable() : base("ListSlKrn")
             {
+                Columns.Add("pyc_id", typeof(string));
+                Columns.Add("pri_id", typeof(string));
+                Columns.Add("kwi_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("amt_inv", typeof(decimal));
+                Columns.Add("amt_due", typeof(decimal));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -765,6 +787,8 @@ namespace lorrizo.DataSets
                 Columns.Add("pk_id", typeof(string));
                 Columns.Add("amt_use_due", typeof(decimal));
                 Columns.Add("ar_type", typeof(string));
+                Columns.Add("cus_id", typeof(string));
+                Columns.Add("kwi_type", typeof(string));
                 PrimaryKey = new[] { Columns["pri_id"] };
             }
             public ListSlKwiRow FindBypri_id(string pri_id) => (ListSlKwiRow)Rows.Find(pri_id);
@@ -775,6 +799,30 @@ namespace lorrizo.DataSets
         public class ListSlKwiRow : DataRow
         {
             internal ListSlKwiRow(DataRowBuilder builder) : base(builder) { }
+        }
+
+        /// <summary>The settlements (sl_pyc) that paid a receipt (frmSlKwiPyc).</summary>
+        public class ListSlKwiPycDataTable : DataTable
+        {
+            public ListSlKwiPycDataTable() : base("ListSlKwiPyc")
+            {
+                Columns.Add("pyc_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("method", typeof(string));
+                Columns.Add("amt", typeof(decimal));
+            }
+        }
+
+        /// <summary>What used a receipt (DOs and DO settlements) or refunded it (vouchers) (frmSlKwiUse).</summary>
+        public class ListSlKwiUseDataTable : DataTable
+        {
+            public ListSlKwiUseDataTable() : base("ListSlKwiUse")
+            {
+                Columns.Add("doc_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("remark", typeof(string));
+                Columns.Add("amt", typeof(decimal));
+            }
         }
 
         public class ListSlPkDataTable : DataTable
@@ -798,7 +846,8 @@ namespace lorrizo.DataSets
                 Columns.Add("amt_disc", typeof(decimal));
                 Columns.Add("tc_id", typeof(string));
                 Columns.Add("kar_id", typeof(string));
-                Columns.Add("qty_word", typeof(short));
+                Columns.Add("qty_word", typeof(string));
+                Columns.Add("cus_id", typeof(string));
                 Columns.Add("col_name", typeof(string));
                 Columns.Add("is_valid", typeof(byte));
                 PrimaryKey = new[] { Columns["pk_id"] };
@@ -819,6 +868,7 @@ namespace lorrizo.DataSets
             {
                 Columns.Add("pol_id", typeof(string));
                 Columns.Add("date", typeof(DateTime));
+                Columns.Add("pk_id", typeof(string));
             }
         }
 
@@ -838,6 +888,14 @@ namespace lorrizo.DataSets
         {
             public ListSlPydDoDataTable() : base("ListSlPydDo")
             {
+                Columns.Add("pyd_id", typeof(string));
+                Columns.Add("sel_id", typeof(string));
+                Columns.Add("pri_id", typeof(string));
+                Columns.Add("kwi_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("amt_kwi", typeof(decimal));
+                Columns.Add("amt_use_due", typeof(decimal));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -845,6 +903,14 @@ namespace lorrizo.DataSets
         {
             public ListSlPydKwiDataTable() : base("ListSlPydKwi")
             {
+                Columns.Add("pyd_id", typeof(string));
+                Columns.Add("pri_id", typeof(string));
+                Columns.Add("sel_id", typeof(string));
+                Columns.Add("sel_date", typeof(DateTime));
+                Columns.Add("cha_id", typeof(string));
+                Columns.Add("amt_do", typeof(decimal));
+                Columns.Add("amt_do_due", typeof(decimal));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -852,6 +918,14 @@ namespace lorrizo.DataSets
         {
             public ListSlPyrKwiDataTable() : base("ListSlPyrKwi")
             {
+                Columns.Add("pyr_id", typeof(string));
+                Columns.Add("pri_id", typeof(string));
+                Columns.Add("kwi_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("amt_inv", typeof(decimal));
+                Columns.Add("amt_pay_all", typeof(decimal));
+                Columns.Add("amt_due", typeof(decimal));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -868,6 +942,8 @@ namespace lorrizo.DataSets
                 Columns.Add("date_pk", typeof(DateTime));
                 Columns.Add("amt_due_car", typeof(decimal));
                 Columns.Add("amt_due_etc", typeof(decimal));
+                Columns.Add("cus_id", typeof(string));
+                Columns.Add("amt_due", typeof(decimal));
                 PrimaryKey = new[] { Columns["sel_id"] };
             }
             public ListSlSelRow FindBysel_id(string sel_id) => (ListSlSelRow)Rows.Find(sel_id);
@@ -905,6 +981,7 @@ namespace lorrizo.DataSets
             public ListSyPostcodeKabDataTable() : base("ListSyPostcodeKab")
             {
                 Columns.Add("kabupaten", typeof(string));
+                Columns.Add("propinsi", typeof(string));
             }
         }
 
@@ -1280,6 +1357,8 @@ namespace lorrizo.DataSets
         {
             public MsSlReferalDataTable() : base("MsSlReferal")
             {
+                Columns.Add("ref_id", typeof(string));
+                Columns.Add("ref_name", typeof(string));
             }
         }
 
@@ -1448,9 +1527,9 @@ namespace lorrizo.DataSets
                 Columns.Add("cha_id", typeof(string));
                 Columns.Add("remark", typeof(string));
                 Columns.Add("sup_id", typeof(string));
-                Columns.Add("amt", typeof(decimal));
-                Columns.Add("amt_dpp", typeof(decimal));
-                Columns.Add("amt_tax", typeof(decimal));
+                Columns.Add("amt", typeof(decimal)).DefaultValue = 0m;
+                Columns.Add("amt_dpp", typeof(decimal)).DefaultValue = 0m;
+                Columns.Add("amt_tax", typeof(decimal)).DefaultValue = 0m;
                 Columns.Add("create_by", typeof(string));
                 Columns.Add("create_at", typeof(DateTime));
                 Columns.Add("update_by", typeof(string));
@@ -1474,7 +1553,7 @@ namespace lorrizo.DataSets
                 Columns.Add("pembelian", typeof(string));
                 Columns.Add("biaya_ekspesdisi", typeof(string));
                 Columns.Add("jenis_supplier", typeof(string));
-                Columns.Add("per_ppn", typeof(decimal));
+                Columns.Add("per_ppn", typeof(decimal)).DefaultValue = 0m;
                 Columns.Add("sub_id", typeof(string));
                 Columns.Add("sub_id2", typeof(string));
                 Columns.Add("sub_id3", typeof(string));
@@ -1774,6 +1853,9 @@ namespace lorrizo.DataSets
         {
             public SlKwiPayDataTable() : base("SlKwiPay")
             {
+                Columns.Add("kwi_id", typeof(string));
+                Columns.Add("pyr_id", typeof(string));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -1842,7 +1924,7 @@ namespace lorrizo.DataSets
                 Columns.Add("price", typeof(decimal));
                 Columns.Add("is_skp_ppnbm", typeof(byte));
                 Columns.Add("is_ppnbm", typeof(byte));
-                Columns.Add("amt_type", typeof(decimal));
+                Columns.Add("amt_type", typeof(string));
                 Columns.Add("amt_on_sys", typeof(decimal));
                 Columns.Add("amt_bbn_add_sys", typeof(decimal));
                 Columns.Add("amt_bbn_base_sys", typeof(decimal));
@@ -1858,6 +1940,13 @@ namespace lorrizo.DataSets
                 Columns.Add("trigger_revise", typeof(byte));
                 Columns.Add("per_ppn", typeof(decimal));
                 Columns.Add("trigger_print", typeof(byte));
+                foreach (string c in new[] { "sel_type", "lsg_id", "kwi_id", "dom_id", "plat_request", "bbn_name", "bbn_address", "bbn_kelurahan", "bbn_kecamatan",
+                    "bbn_kabupaten", "bbn_kabupaten_prefix", "bbn_postcode", "bbn_propinsi", "bbn_kar_id", "bbn_color", "prg_id_dealer", "prg_id_acara", "prg_id_paket", "spv_id" }) Columns.Add(c, typeof(string));
+                Columns.Add("kwi_date", typeof(DateTime));
+                Columns.Add("kwi_amt", typeof(decimal));
+                // frmSlPk's recalAmt and difference handlers convert these amounts as they stand on a new row.
+                foreach (string c in new[] { "amt_on", "amt_off", "amt_bbn_base", "amt_bbn_add", "amt_bbn_etc", "amt_etc", "amt_disc", "price", "amt_net",
+                    "amt_total", "qty_do", "amt_do", "amt_due_do", "amt_pay" }) Columns[c].DefaultValue = 0m;
             }
         }
 
@@ -2027,6 +2116,12 @@ namespace lorrizo.DataSets
                 Columns.Add("remark_car", typeof(string));
                 Columns.Add("pol_id", typeof(string));
                 Columns.Add("kwi_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("date_kwi", typeof(DateTime));
+                Columns.Add("pri_id", typeof(string));
+                Columns.Add("amt", typeof(decimal));
+                Columns.Add("qty", typeof(long));
+                Columns.Add("remark_pay_for", typeof(string));
             }
         }
 
@@ -2219,6 +2314,9 @@ namespace lorrizo.DataSets
         {
             public SlPyrOutDataTable() : base("SlPyrOut")
             {
+                Columns.Add("pyr_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("remark", typeof(string));
             }
         }
 

@@ -34,15 +34,17 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters
     public class ListMsSlTypeGrpTableAdapter : TableAdapterBase<mainDataSet.ListMsSlTypeGrpDataTable> { public int Fill(mainDataSet.ListMsSlTypeGrpDataTable dataTable) => FillBy(dataTable); }
     public class ListMsSupSlTableAdapter : TableAdapterBase<mainDataSet.ListMsSupSlDataTable> { public int Fill(mainDataSet.ListMsSupSlDataTable dataTable, string psup_type) => FillBy(dataTable, psup_type); }
     public class ListMsTypeTableAdapter : TableAdapterBase<mainDataSet.ListMsTypeDataTable> { public int Fill(mainDataSet.ListMsTypeDataTable dataTable) => FillBy(dataTable); }
-    public class ListSlAloCTableAdapter : TableAdapterBase<mainDataSet.ListSlAloCDataTable> { }
-    public class ListSlKrnTableAdapter : TableAdapterBase<mainDataSet.ListSlKrnDataTable> { }
+    public class ListSlAloCTableAdapter : TableAdapterBase<mainDataSet.ListSlAloCDataTable> { public int Fill(mainDataSet.ListSlAloCDataTable dataTable, string ppo_id, string palo_id) => FillBy(dataTable, ppo_id, palo_id); }
+    public class ListSlKrnTableAdapter : TableAdapterBase<mainDataSet.ListSlKrnDataTable> { public int Fill(mainDataSet.ListSlKrnDataTable dataTable, string pcus_id, string ppyc_id) => FillBy(dataTable, pcus_id, ppyc_id); }
     public class ListSlKwiTableAdapter : TableAdapterBase<mainDataSet.ListSlKwiDataTable> { public int Fill(mainDataSet.ListSlKwiDataTable dataTable) => FillBy(dataTable); }
+    public class ListSlKwiPycTableAdapter : TableAdapterBase<mainDataSet.ListSlKwiPycDataTable> { public int Fill(mainDataSet.ListSlKwiPycDataTable dataTable, string ppri_id) => FillBy(dataTable, ppri_id); }
+    public class ListSlKwiUseTableAdapter : TableAdapterBase<mainDataSet.ListSlKwiUseDataTable> { public int Fill(mainDataSet.ListSlKwiUseDataTable dataTable, string ppri_id, string ptype) => FillBy(dataTable, ppri_id, ptype); }
     public class ListSlPkTableAdapter : TableAdapterBase<mainDataSet.ListSlPkDataTable> { public int Fill(mainDataSet.ListSlPkDataTable dataTable) => FillBy(dataTable); }
     public class ListSlPolTableAdapter : TableAdapterBase<mainDataSet.ListSlPolDataTable> { public int Fill(mainDataSet.ListSlPolDataTable dataTable) => FillBy(dataTable); }
     public class ListSlPpTableAdapter : TableAdapterBase<mainDataSet.ListSlPpDataTable> { public int Fill(mainDataSet.ListSlPpDataTable dataTable) => FillBy(dataTable); }
-    public class ListSlPydDoTableAdapter : TableAdapterBase<mainDataSet.ListSlPydDoDataTable> { }
-    public class ListSlPydKwiTableAdapter : TableAdapterBase<mainDataSet.ListSlPydKwiDataTable> { }
-    public class ListSlPyrKwiTableAdapter : TableAdapterBase<mainDataSet.ListSlPyrKwiDataTable> { }
+    public class ListSlPydDoTableAdapter : TableAdapterBase<mainDataSet.ListSlPydDoDataTable> { public int Fill(mainDataSet.ListSlPydDoDataTable dataTable, string pcus_id, string ppyd_id, string psel_id) => FillBy(dataTable, pcus_id, ppyd_id, psel_id); }
+    public class ListSlPydKwiTableAdapter : TableAdapterBase<mainDataSet.ListSlPydKwiDataTable> { public int Fill(mainDataSet.ListSlPydKwiDataTable dataTable, string pcus_id, string ppyd_id, string ppri_id) => FillBy(dataTable, pcus_id, ppyd_id, ppri_id); }
+    public class ListSlPyrKwiTableAdapter : TableAdapterBase<mainDataSet.ListSlPyrKwiDataTable> { public int Fill(mainDataSet.ListSlPyrKwiDataTable dataTable, string pcus_id, string ppyr_id) => FillBy(dataTable, pcus_id, ppyr_id); }
     public class ListSlSelTableAdapter : TableAdapterBase<mainDataSet.ListSlSelDataTable> { public int Fill(mainDataSet.ListSlSelDataTable dataTable) => FillBy(dataTable); }
     public class ListSyPostcodeTableAdapter : TableAdapterBase<mainDataSet.ListSyPostcodeDataTable> { }
     public class ListSyPostcodeByTableAdapter : TableAdapterBase<mainDataSet.ListSyPostcodeByDataTable> { public int Fill(mainDataSet.ListSyPostcodeByDataTable dataTable, string ppropinsi) => FillBy(dataTable, ppropinsi); }
@@ -79,7 +81,7 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters
     public class MsSlPrgTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgDataTable> { }
     public class MsSlPrgGifTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgGifDataTable> { }
     public class MsSlPriceTableAdapter : TableAdapterBase<mainDataSet.MsSlPriceDataTable> { }
-    public class MsSlReferalTableAdapter : TableAdapterBase<mainDataSet.MsSlReferalDataTable> { }
+    public class MsSlReferalTableAdapter : TableAdapterBase<mainDataSet.MsSlReferalDataTable> { public int Fill(mainDataSet.MsSlReferalDataTable dataTable) => FillBy(dataTable); }
     public class MsSlSpvTableAdapter : TableAdapterBase<mainDataSet.MsSlSpvDataTable> { public int Fill(mainDataSet.MsSlSpvDataTable dataTable) => FillBy(dataTable); }
     public class MsSlTcTableAdapter : TableAdapterBase<mainDataSet.MsSlTcDataTable> { public int Fill(mainDataSet.MsSlTcDataTable dataTable) => FillBy(dataTable); }
     public class MsSlTransportTableAdapter : TableAdapterBase<mainDataSet.MsSlTransportDataTable> { public int Fill(mainDataSet.MsSlTransportDataTable dataTable) => FillBy(dataTable); }
@@ -116,7 +118,7 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters
     public class SlInsCTableAdapter : TableAdapterBase<mainDataSet.SlInsCDataTable> { public int Fill(mainDataSet.SlInsCDataTable dataTable) => FillBy(dataTable); }
     public class SlKwiTableAdapter : TableAdapterBase<mainDataSet.SlKwiDataTable> { public int Fill(mainDataSet.SlKwiDataTable dataTable, string pkwi_type) => FillBy(dataTable, pkwi_type); }
     public class SlKwiCTableAdapter : TableAdapterBase<mainDataSet.SlKwiCDataTable> { public int Fill(mainDataSet.SlKwiCDataTable dataTable, string pkwi_id) => FillBy(dataTable, pkwi_id); }
-    public class SlKwiPayTableAdapter : TableAdapterBase<mainDataSet.SlKwiPayDataTable> { }
+    public class SlKwiPayTableAdapter : TableAdapterBase<mainDataSet.SlKwiPayDataTable> { public int Fill(mainDataSet.SlKwiPayDataTable dataTable, string pkwi_id) => FillBy(dataTable, pkwi_id); }
     public class SlPkTableAdapter : TableAdapterBase<mainDataSet.SlPkDataTable> { public int Fill(mainDataSet.SlPkDataTable dataTable) => FillBy(dataTable); }
     public class SlPkCarTableAdapter : TableAdapterBase<mainDataSet.SlPkCarDataTable> { public int Fill(mainDataSet.SlPkCarDataTable dataTable) => FillBy(dataTable); }
     public class SlPkDoTableAdapter : TableAdapterBase<mainDataSet.SlPkDoDataTable> { public int Fill(mainDataSet.SlPkDoDataTable dataTable) => FillBy(dataTable); }
@@ -136,7 +138,7 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters
     public class SlPyrTableAdapter : TableAdapterBase<mainDataSet.SlPyrDataTable> { public int Fill(mainDataSet.SlPyrDataTable dataTable) => FillBy(dataTable); }
     public class SlPyrATableAdapter : TableAdapterBase<mainDataSet.SlPyrADataTable> { public int Fill(mainDataSet.SlPyrADataTable dataTable) => FillBy(dataTable); }
     public class SlPyrCTableAdapter : TableAdapterBase<mainDataSet.SlPyrCDataTable> { public int Fill(mainDataSet.SlPyrCDataTable dataTable) => FillBy(dataTable); }
-    public class SlPyrOutTableAdapter : TableAdapterBase<mainDataSet.SlPyrOutDataTable> { }
+    public class SlPyrOutTableAdapter : TableAdapterBase<mainDataSet.SlPyrOutDataTable> { public int Fill(mainDataSet.SlPyrOutDataTable dataTable, string ppyr_id) => FillBy(dataTable, ppyr_id); }
     public class SyConstTableAdapter : TableAdapterBase<mainDataSet.SyConstDataTable> { }
     public class SyIdTableAdapter : TableAdapterBase<mainDataSet.SyIdDataTable> { }
 }

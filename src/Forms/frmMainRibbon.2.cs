@@ -395,6 +395,7 @@ namespace lorrizo.Forms
             {
                 fileName = openFileDialog.FileName;
             }
+            if (fileName == String.Empty) return;
             if (fileName != String.Empty)
             {
 
@@ -491,8 +492,7 @@ namespace lorrizo.Forms
                 
             }
 
-            // This closing step and the result message also run when the dialog is cancelled, in
-            // which case the message shows "Import Selesai" without any import having taken place.
+            // A cancelled dialog has returned above, so the result message follows a real import only.
             _system.MyCon.Close();
             if (errMsg == String.Empty)
             {

@@ -34,7 +34,7 @@ namespace lorrizo.Forms
                 var headers = file.ReadLine().Split('\t');
                 // Header labels are compared against the column names of the payment cheque
                 // export. The first five columns are dealer, P/O, S/O, account and receipt number.
-                if (headers[0] != "Dealer" && headers[1] != "No P/O" && headers[2] != "No S/O" && headers[3] != "Account" && headers[4] != "No Kwitansi")
+                if (headers[0] != "Dealer" || headers[1] != "No P/O" || headers[2] != "No S/O" || headers[3] != "Account" || headers[4] != "No Kwitansi")
                 {
                     MessageBox.Show("Pastikan adalah file dari Daftar Pembayaran (SO PAYMENT)", "Salah Format File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -121,7 +121,7 @@ namespace lorrizo.Forms
                                      errMsg + "\r\n" +
                                      "Cek kembali dan lakukan import ulang";
                             sybevan.Forms.frmLog frm = new sybevan.Forms.frmLog(errMsg);
-                            frm.Text = "Import Giro" + tanggal;
+                            frm.Text = "Import Giro " + tanggal;
                             frm.MdiParent = this;
                             frm.Show();
                             errMsg = string.Empty;
@@ -169,7 +169,7 @@ namespace lorrizo.Forms
                 bool stop = false;
                 var headers = file.ReadLine().Split('\t');
                 // Header index 3 is not part of this check. The name columns start at index 4.
-                if (headers[0] != "Chassis Number" && headers[1] != "Tgl Faktur" && headers[2] != "No. Rangka Pengganti" && headers[4] != "Nama_1" && headers[5] != "Nama_2" && headers[6] != "Nama_3" && headers[7] != "Alamat")
+                if (headers[0] != "Chassis Number" || headers[1] != "Tgl Faktur" || headers[2] != "No. Rangka Pengganti" || headers[4] != "Nama_1" || headers[5] != "Nama_2" || headers[6] != "Nama_3" || headers[7] != "Alamat")
                 {
                     MessageBox.Show("File Daftar Status Permohonan Faktur Salah", "File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -257,11 +257,11 @@ namespace lorrizo.Forms
                         {
                             MessageBox.Show("Import Selesai! Berikut Daftar Status Permohonan Faktur yang tidak berhasil di Import");
                             string tanggal = sybevan._system.GetCurrentTimeStamp().ToString();
-                            errMsg = "Data yang gagal saat Import Status PO : " + tanggal + "\r\n\r\n" +
+                            errMsg = "Data yang gagal saat Import Status Faktur : " + tanggal + "\r\n\r\n" +
                                      errMsg + "\r\n" +
                                      "Cek kembali dan lakukan import ulang";
                             sybevan.Forms.frmLog frm = new sybevan.Forms.frmLog(errMsg);
-                            frm.Text = "Import Status PO " + tanggal;
+                            frm.Text = "Import Status Faktur " + tanggal;
                             frm.MdiParent = this;
                             frm.Show();
                             errMsg = string.Empty;

@@ -942,15 +942,15 @@ namespace lorrizo.Forms {
             glueKelurahan.ProcessNewValue += glueKelurahan_ProcessNewValue;
             glueKelurahan.QueryPopUp += glueKelurahan_QueryPopUp;
             // 
-            // listSyPostcodeByBindingSource
-            // 
-            listSyPostcodeByBindingSource.DataMember = "ListSyPostcodeBy";
-            listSyPostcodeByBindingSource.DataSource = mainDataSetBindingSource;
-            // 
             // mainDataSetBindingSource
             // 
             mainDataSetBindingSource.DataSource = mainDataSet;
             mainDataSetBindingSource.Position = 0;
+            // 
+            // listSyPostcodeByBindingSource
+            // 
+            listSyPostcodeByBindingSource.DataSource = mainDataSetBindingSource;
+            listSyPostcodeByBindingSource.DataMember = "ListSyPostcodeBy";
             // 
             // glueViewKelurahan
             // 
@@ -1208,8 +1208,8 @@ namespace lorrizo.Forms {
             // 
             // listSyPostcodeProvBindingSource
             // 
-            listSyPostcodeProvBindingSource.DataMember = "ListSyPostcodeProv";
             listSyPostcodeProvBindingSource.DataSource = mainDataSetBindingSource;
+            listSyPostcodeProvBindingSource.DataMember = "ListSyPostcodeProv";
             // 
             // glueViewPropinsi
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 
 namespace lorrizo.Forms {
     public partial class frmMsCustomer : sybevan.BaseForms.frmMasterDetail {
@@ -66,7 +67,7 @@ namespace lorrizo.Forms {
         #region kelurahan
         private void glueKelurahan_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e) {
             var row = glueViewKelurahan.GetFocusedDataRow();
-            if (row != null) {
+            if (row != null && e.CloseMode != PopupCloseMode.Cancel) {
                 // Copies the address fields from the row focused in the popup only when a village
                 // is actually chosen. Closing the dropdown with nothing selected leaves the fields
                 // as they are.

@@ -56,10 +56,10 @@ namespace lorrizo.Forms
                 if (rowType != null)
                 {
                     string lGrpId = rowType["grp_id"].ToString().Replace("'", "''");
-                    // The group id is matched as a substring of grp_id_collection, so an id that
-                    // is part of a longer id in the list also passes. Quotes were doubled above so
-                    // the id cannot end the filter literal.
-                    listMsSlKaroseriBindingSource.Filter = "[grp_id_collection] like '%" + lGrpId + "%'";
+                    // The group id is matched as a whole item of the comma list grp_id_collection, so
+                    // CV does not pass LCV. Quotes were doubled above so the id cannot end the filter
+                    // literal.
+                    listMsSlKaroseriBindingSource.Filter = "',' + [grp_id_collection] + ',' like '%," + lGrpId + ",%'";
                 }
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
@@ -46,7 +47,7 @@ namespace lorrizo.Forms
         private void col_idRepItem_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             DataRow row = this.col_idGridView.GetFocusedDataRow();
-            if (row != null)
+            if (row != null && e.CloseMode != PopupCloseMode.Cancel)
             {
                 this.gridViewList.SetFocusedRowCellValue("col_name1", row["col_name1"]);
                 this.gridViewList.SetFocusedRowCellValue("col_name2", row["col_name2"]);
@@ -61,7 +62,7 @@ namespace lorrizo.Forms
         private void typ_idRepItem_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             DataRow row = this.typ_idGridView.GetFocusedDataRow();
-            if (row != null)
+            if (row != null && e.CloseMode != PopupCloseMode.Cancel)
             {
                 this.gridViewList.SetFocusedRowCellValue("typ_name", row["typ_name"]);
 

@@ -498,8 +498,8 @@ namespace lorrizo.Forms
             // 
             // msSlTransportLocMsSlTransportFeeBindingSource
             // 
-            this.msSlTransportLocMsSlTransportFeeBindingSource.DataMember = "MsSlTransportLoc_MsSlTransportFee";
             this.msSlTransportLocMsSlTransportFeeBindingSource.DataSource = this.msSlTransportLocBindingSource;
+            this.msSlTransportLocMsSlTransportFeeBindingSource.DataMember = "MsSlTransportLoc_MsSlTransportFee";
             // 
             // panelControl1
             // 

@@ -55,9 +55,11 @@ namespace lorrizo.Forms
             slAloTableAdapter.Fill(buyDataSet.SlAlo);
             listMsSlTcTableAdapter.Fill(this.mainDataSet.ListMsSlTc);
             listMsSlPkTableAdapter.Fill(buyDataSet.ListMsSlPk);
+            listMsCarChassisTableAdapter.Fill(this.mainDataSet.ListMsCarChassis);
         }
         private void gridControlDetail_MyUpdateEvent(object sender, EventArgs e)
         {
+            slAloCTableAdapter.Update(buyDataSet.SlAloC);
             MyChildUpdateParent();
         }
         private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)

@@ -90,7 +90,7 @@ namespace lorrizo.Forms {
         protected override void actRevise() {
             DataRow masterRow = gridViewList.GetFocusedDataRow();
             if (masterRow == null) { return; }
-            string focusedRecID = masterRow["rec_id"].ToString();
+            string focusedRecID = masterRow["buy_id"].ToString();
             sybevan.Forms.frmSyAuthorize f = new sybevan.Forms.frmSyAuthorize("CS", "REC-REV");
             f.ShowDialog();
             // The authorizer id is read before the result check, but it is used only when the
@@ -112,11 +112,11 @@ namespace lorrizo.Forms {
             // execute sql revisi            
             object[][] sqlParam = new object[5][];
             sqlParam[0] = new string[] { "pmod_id", "CS" };
-            sqlParam[1] = new string[] { "ptbl_id", "sl_rec" };
+            sqlParam[1] = new string[] { "ptbl_id", "sl_buy" };
             sqlParam[2] = new string[] { "pid", focusedRecID };
             sqlParam[3] = new string[] { "puse_id", authorizerID };
             sqlParam[4] = new string[] { "preason", reviseReason };
-            // The revision is keyed on the focused row's rec_id together with the module and table
+            // The revision is keyed on the focused row's buy_id together with the module and table
             // codes, and is recorded under the authorizer rather than the logged-in user.
             bool isSuccess = sybevan._system.ExecuteSql("call ReviseTrx(@pmod_id, @ptbl_id, @pid, @puse_id, @preason)", sqlParam);
             if (isSuccess) {
@@ -202,9 +202,6 @@ namespace lorrizo.Forms {
                 // A supplier not yet validated is cleared at once and cannot be kept on the
                 // purchase.
                 if (isValidated == "0") { this.mwGlueSupplier.ResetText(); MessageBox.Show("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai"); return; }
-                // The supplier's address is copied into the origin editor whenever a validated
-                // supplier is picked.
-                this.loc_id_oriGridLookUpEdit.EditValue = datarow["address"];
             }
         }    
     }

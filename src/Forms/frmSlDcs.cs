@@ -145,8 +145,6 @@ namespace lorrizo.Forms
                     sup_idGridLookUpEdit.ResetText();
                     MessageBox.Show("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai");
                 }
-                else
-                    cha_idGridLookUpEdit.EditValue = r["address"];
             }
         }
 
@@ -175,7 +173,7 @@ namespace lorrizo.Forms
             // Convert.ToDecimal throws on DBNull, so a cleared gross amount clears the base
             // instead of computing it.
             if (amtSpinEdit.EditValue == DBNull.Value) { amt_dppSpinEdit.EditValue = DBNull.Value; }
-            else { this.amt_dppSpinEdit.EditValue = Convert.ToDecimal(amtSpinEdit.EditValue) - Convert.ToDecimal(amt_taxSpinEdit.EditValue); }
+            else { per_ppnSpinEdit_EditValueChanging(null, null); this.amt_dppSpinEdit.EditValue = Convert.ToDecimal(amtSpinEdit.EditValue) - Convert.ToDecimal(amt_taxSpinEdit.EditValue); }
         }
 
         private void amt_taxSpinEdit_EditValueChanged(object sender, EventArgs e)

@@ -123,7 +123,7 @@ namespace lorrizo.Forms {
                 // The file name is the document number, a space, then the letter date as yyyyMMdd,
                 // e.g. "MUT-01" dated 2024-03-05 becomes "MUT-01 20240305.ibstrfout" in the chosen
                 // folder.
-                string namaFile = path + @"\" + slMutNo + " " + tanggalSurat.Replace("-", string.Empty) + ".ibstrfout";
+                string namaFile = path + System.IO.Path.DirectorySeparatorChar + slMutNo + " " + tanggalSurat.Replace("-", string.Empty) + ".ibstrfout";
 
                 DataTable detilExport = new DataTable();
                 if (sbm._system.ExecuteSql("CALL SlTrfOutExport('" + MySqlHelper.EscapeString(slMutNo) + "')", detilExport))
@@ -239,7 +239,7 @@ namespace lorrizo.Forms {
                             // rows before a failing line stay imported.
                             while ((line = sr.ReadLine()) != null)
                             {
-                                line = line.Trim();
+                                line = line.Trim(' ');
                                 // A line with fewer than 16 tab-separated fields throws an index
                                 // error, which is not caught by the handlers below.
                                 var detil = line.Split('\t');
@@ -470,7 +470,7 @@ namespace lorrizo.Forms {
         }
         private void gridControlDetail_MyRejectEvent(object sender, EventArgs e)
         {
-            buyDataSet.SlAloC.RejectChanges();
+            logDataSet.SlMutC.RejectChanges();
         }
         private void gridControlDetail_Enter(object sender, EventArgs e)
         {
@@ -595,7 +595,7 @@ namespace lorrizo.Forms {
                         rfilter = string.Format("STATUS='TRANSFERRING' and ( loc_id = '{0}' or loc_id = '' ) {1}", gridViewList.GetFocusedDataRow()["loc_id_ori"],chaId);
                     }
                     clone.RowFilter = rfilter;
-                    lookUp.Properties.DataSource = new System.Windows.Forms.BindingSource(clone, string.Empty);
+                    lookUp.Properties.DataSource = new System.Windows.Forms.BindingSource(clone, string.Empty) { Filter = rfilter };
                 }
             }
         }

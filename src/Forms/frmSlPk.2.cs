@@ -382,8 +382,9 @@ namespace lorrizo.Forms {
             // AND binds tighter than OR in DataView expressions. A row already linked to this PK
             // is always listed, whatever the customer; an unlinked row is listed only for the
             // selected customer.
-            this.clone2.RowFilter = "[pk_id]='" + pk_id + "' OR [pk_id]='' AND [cus_id]='" + cus_id + "'";
+            // The view gets its filter after the BindingSource wraps it: Mono's BindingSource clears a given view's RowFilter.
             gl.Properties.DataSource = new BindingSource(this.clone2, string.Empty);
+            this.clone2.RowFilter = "[pk_id]='" + pk_id + "' OR [pk_id]='' AND [cus_id]='" + cus_id + "'";
         }
 
         private void mwGluePp_id_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e) {

@@ -582,11 +582,9 @@ namespace lorrizo.Forms
                 kar_id = glueKar.EditValue.ToString();
             }
             int year = 0;
-            if (textEditYear.EditValue != null)
+            if (textEditYear.EditValue != null && textEditYear.EditValue != DBNull.Value)
             {
-                // The unboxing cast to ushort throws unless EditValue holds a ushort, so the year
-                // editor must supply that exact type.
-                year = (ushort)textEditYear.EditValue;
+                year = Convert.ToInt32(textEditYear.EditValue);
             }
             string cha_id = string.Empty;
             if (((GridLookUpEdit)sender).EditValue != null)
@@ -605,8 +603,8 @@ namespace lorrizo.Forms
             // (empty pk_id) and that are not at status 'DO', plus the chassis already chosen, so
             // the current value stays listed. Values are joined into the filter text as they
             // stand, so a quote in any of them changes the filter.
-            cloneViewCar.RowFilter = "([tc_id]='" + tc_id + "' AND [kar_id]='" + kar_id + "' AND [year]='" + year + "' AND [pk_id]='' AND [status]<>'DO'  ) OR cha_id='" + cha_id + "'";
             gluexmp.Properties.DataSource = new BindingSource(cloneViewCar, string.Empty);
+            cloneViewCar.RowFilter = "([tc_id]='" + tc_id + "' AND [kar_id]='" + kar_id + "' AND [year]='" + year + "' AND [pk_id]='' AND [status]<>'DO'  ) OR cha_id='" + cha_id + "'";
         }
 
         /// <summary>
@@ -707,9 +705,8 @@ namespace lorrizo.Forms
 				if (theRow != null)
 				{
 					string grp_id = theRow["grp_id"].ToString();
-					// The brackets around grp_id are written as [[] and []] so that the filter
-					// matches them literally, finding "[grp_id]" inside the collection text.
-					listMsSlKaroseriBindingSource.Filter = "[grp_id_collection] LIKE '*[[]" + grp_id + "[]]*'";
+					// grp_id is matched as a whole item of the comma list grp_id_collection.
+					listMsSlKaroseriBindingSource.Filter = "',' + [grp_id_collection] + ',' LIKE '*," + grp_id + ",*'";
 				}
             }
         }

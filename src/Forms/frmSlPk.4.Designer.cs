@@ -1,4 +1,3 @@
-using lorrizo.MainDataSetTableAdapters;
 namespace lorrizo.Forms {
   partial class frmSlPk {
 

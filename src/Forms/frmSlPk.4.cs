@@ -41,15 +41,12 @@ namespace lorrizo.Forms
             {
 
                 txtTcID = mwGlueTc.EditValue.ToString();
-                // FindBytc_id returns null when the selected id is not in the loaded list, and the
-                // next line then throws.
                 rowTc = this.mainDataSet.ListMsSlTc.FindBytc_id(txtTcID);
+                if (rowTc == null) return;
                 txtGrpID = rowTc["grp_id"].ToString();
 
-                // The bracket pairs escape the literal square brackets for the DataView LIKE
-                // syntax, so with a grp_id of 7 the pattern matches entries containing "[7]" in
-                // the collection text, not a character class.
-                listMsSlKaroseriBindingSource.Filter = "[grp_id_collection] LIKE '*[[]" + txtGrpID + "[]]*'";
+                // grp_id is matched as a whole item of the comma list grp_id_collection.
+                listMsSlKaroseriBindingSource.Filter = "',' + [grp_id_collection] + ',' LIKE '*," + txtGrpID + ",*'";
             }
 
         }

@@ -4,8 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using sbm.Classes;
 using sbm.DialogForms;
-using lorrizo.Report;
-using lorrizo.Report.New;
 using DevExpress.XtraReports.UI;
 using sbm.Classes.Reports;
 
@@ -15,7 +13,7 @@ using System.Windows;
 
 namespace lorrizo.Forms
 {
-    public partial class frmSlPk : sbm.BaseForms._FrmBase
+    public partial class frmSlPk : sybevan.BaseForms._FrmBase
     {
         /// <summary>
         /// Typed DataSet that owns the tables behind every binding source below. The table adapters

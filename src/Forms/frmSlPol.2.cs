@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
+using lorrizo.DataSets;
 
 namespace lorrizo.Forms {
     public partial class frmSlPol : sybevan.BaseForms._FrmBase {

@@ -11,8 +11,6 @@ using sybevan.ViewSetting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using lorrizo.Reporting;
-using lorrizo.Report;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

@@ -9,11 +9,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using sybevan;
-using lorrizo.Models;
-using Norvator;
 using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraReports.UI;
-using lorrizo.Forms.Report;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
 

@@ -1,3 +1,4 @@
+global using _FrmBase = sybevan.BaseForms._FrmBase;
 using sbm;
 using sbm.BaseClasses;
 using sbm.BaseForms;
@@ -9,7 +10,6 @@ using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using lorrizo.Class;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

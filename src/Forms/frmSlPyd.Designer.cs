@@ -646,7 +646,7 @@ namespace lorrizo.Forms
             this.colamt_inv.Name = "colamt_inv";
             this.colamt_inv.OptionsColumn.ReadOnly = true;
             this.colamt_inv.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amt_inv", "{0:n2}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amt_kwi_pay", "{0:n2}")});
             this.colamt_inv.Visible = true;
             this.colamt_inv.VisibleIndex = 6;
             this.colamt_inv.Width = 108;
@@ -662,7 +662,7 @@ namespace lorrizo.Forms
             this.colamt_due.Name = "colamt_due";
             this.colamt_due.OptionsColumn.ReadOnly = true;
             this.colamt_due.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amt_due", "{0:n0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "amt_kwi_due", "{0:n0}")});
             this.colamt_due.Visible = true;
             this.colamt_due.VisibleIndex = 7;
             this.colamt_due.Width = 109;

@@ -129,7 +129,7 @@ namespace lorrizo.Forms
                 {
                     object[][] Params = new object[2][];
                     Params[0] = new string[] { "ppyr_id", pyr_id };
-                    Params[1] = new string[] { "puse_id", sybevan._system.UserId };
+                    Params[1] = new string[] { "puse_id", use_id };
 
                     object iHsl = null;
                     Boolean valid = sybevan._system.ExecuteSql("CALL ValidateSlPyr(@ppyr_id,@puse_id)", Params, ref iHsl);

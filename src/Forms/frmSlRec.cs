@@ -287,8 +287,6 @@ namespace lorrizo.Forms
                 this.exp_idGridLookUpEdit.ResetText();
                 MessageBox.Show("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai");
             }
-            else
-                this.ins_idGridLookUpEdit.EditValue = r["address"];
         }
 
         private void ins_idGridLookUpEdit_Closed(object sender, ClosedEventArgs e)
@@ -303,8 +301,6 @@ namespace lorrizo.Forms
                 this.ins_idGridLookUpEdit.ResetText();
                 MessageBox.Show("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai");
             }
-            else
-                this.date_soDateEdit.EditValue = r["address"];
         }
 
         protected override void Dispose(bool disposing)

@@ -32,6 +32,7 @@ namespace lorrizo.Forms
                 DataRow row = gridViewDetail.GetDataRow(i);
                 if (row != null)
                 {
+                    row.ClearErrors();
                     try
                     {
                         // Each row is updated on its own, so one failing row doesn't stop the

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -130,18 +131,47 @@ namespace sybevan.BaseForms
         {
             string[] m = MenuTablePk;
             bool right = m == null || _system.GetReadAccess(m[1]);
-            Show(btnInsert, _allowInsert, right);
-            Show(btnSave, _allowUpdate, right);
-            Show(btnDelete, _allowDelete, right);
-            Show(btnPrint, _allowPrint, true);
-            Show(btnRevise, _allowRevise, right);
-            Show(btnCancel, _allowCancel, right);
-            Show(btnValidate, _allowValidate, right);
-            Show(btnAuthorize, _allowAuthorize || popupMenuAuthorize.ItemLinks.Count > 0, right);
+            SetButton(btnInsert, _allowInsert, right);
+            SetButton(btnSave, _allowUpdate, right);
+            SetButton(btnDelete, _allowDelete, right);
+            SetButton(btnPrint, _allowPrint, true);
+            SetButton(btnRevise, _allowRevise, right);
+            SetButton(btnCancel, _allowCancel, right);
+            SetButton(btnValidate, _allowValidate, right);
+            SetButton(btnAuthorize, _allowAuthorize || popupMenuAuthorize.ItemLinks.Count > 0, right);
+            LinkDetailSources();
             base.OnLoad(e);
         }
 
-        static void Show(BarItem b, bool visible, bool enabled)
+        /// <summary>
+        /// Mono drops the relation DataMember of a BindingSource over another BindingSource set between the designer's
+        /// BeginInit and EndInit. Each detail source so left is bound here to the child view of its parent's current row,
+        /// renewed whenever that row changes; its relation is the parent table's child relation whose child table name
+        /// ends the field name most closely (slPycFaPycCBindingSource: SlPyc_SlPycC).
+        /// </summary>
+        void LinkDetailSources()
+        {
+            foreach (FieldInfo fi in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                if (!(fi.GetValue(this) is BindingSource child) || !(child.DataSource is BindingSource parent) || child.List is DataView) continue;
+                string name = fi.Name.Replace("BindingSource", "");
+                DataRelation rel = (parent.List as DataView)?.Table.ChildRelations.Cast<DataRelation>()
+                    .OrderByDescending(r => Suffix(name, r.ChildTable.TableName)).FirstOrDefault(r => Suffix(name, r.ChildTable.TableName) > 0);
+                if (rel == null) continue;
+                EventHandler link = (s, a) => child.DataSource = (parent.Current as DataRowView)?.CreateChildView(rel) ?? new DataView(rel.ChildTable, "1 = 0", "", DataViewRowState.CurrentRows);
+                parent.CurrentChanged += link;
+                link(null, null);
+            }
+        }
+
+        static int Suffix(string a, string b)
+        {
+            int n = 0;
+            while (n < a.Length && n < b.Length && char.ToLowerInvariant(a[a.Length - 1 - n]) == char.ToLowerInvariant(b[b.Length - 1 - n])) n++;
+            return n;
+        }
+
+        static void SetButton(BarItem b, bool visible, bool enabled)
         {
             b.Visibility = visible ? BarItemVisibility.Always : BarItemVisibility.Never;
             b.Enabled = enabled;
@@ -189,7 +219,6 @@ namespace sybevan.BaseForms
         {
             try
             {
-                Validate();
                 ListView?.CloseEditor();
                 Source.EndEdit();
                 DataTable t = ParentTable;
@@ -204,6 +233,7 @@ namespace sybevan.BaseForms
         {
             if (!noAsk && MessageBox.Show("Batalkan perubahan?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             MyRejectChanges();
+            Source.ResetBindings(false);
         }
 
         void actDelete()

@@ -45,12 +45,14 @@ namespace DevExpress.XtraEditors
         RepositoryItem properties;
         bool sharedProperties;
         object editValue;
-        bool inUserChange;
+        bool inUserChange, pushing;
 
         public BaseEdit()
         {
             Size = new Size(100, 20);
             SetStyle(ControlStyles.Selectable, false);
+            // A binding raises Format just before it pushes the field's value into EditValue.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Format += (o, a) => pushing = true; };
         }
 
         // The WinForms control inside that takes the focus (Tab moves straight into it).
@@ -96,24 +98,19 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get => editValue;
-            set => SetEditValue(value);
+            // A value set from code is written to the bound field as a user's is; one the binding pushes is not.
+            set { bool push = pushing; pushing = false; if (push || inUserChange || Equals(editValue, value)) SetEditValue(value); else SetUserValue(value); }
         }
 
         protected void SetEditValue(object value)
         {
-            if (SameValue(editValue, value)) { ShowEditValue(); return; }
+            if (Equals(editValue, value)) { ShowEditValue(); return; }
             var changing = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, changing);
             if (changing.Cancel) { ShowEditValue(); return; }
             editValue = changing.NewValue;
             ShowEditValue();
             OnEditValueChanged();
-        }
-
-        static bool SameValue(object a, object b)
-        {
-            if (a == null || a is DBNull) return b == null || b is DBNull;
-            return a.Equals(b);
         }
 
         // A value the user entered: set it and write it to the bound field at once.

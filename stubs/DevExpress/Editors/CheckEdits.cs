@@ -52,6 +52,8 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             if (box == null) return;
+            // An unbound editor still on the default unchecked value takes the new ValueUnchecked.
+            if (EditValue is bool b && !b && DataBindings.Count == 0 && !(Properties.ValueUnchecked is bool)) base.EditValue = Properties.ValueUnchecked;
             box.Text = Properties.Caption;
             box.AutoCheck = !Properties.ReadOnly;
             box.TabStop = Properties.AllowFocused;
@@ -83,12 +85,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
-
-        public int SelectedIndex
-        {
-            get { for (int i = 0; i < Properties.Items.Count; i++) if (Equals(Properties.Items[i].Value, EditValue)) return i; return -1; }
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
-        }
 
         protected override void OnPropertiesChanged()
         {

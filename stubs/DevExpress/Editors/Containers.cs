@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors
         public new bool Focus() => button.Focus();
 
         public override string Text { get => button.Text; set { button.Text = value; base.Text = value; } }
-        public DialogResult DialogResult { get => button.DialogResult; set => button.DialogResult = value; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
         public void PerformClick() => button.PerformClick();
     }
@@ -122,14 +121,25 @@ namespace DevExpress.XtraEditors
         public bool Horizontal
         {
             get => split.Orientation == Orientation.Vertical;
-            set => split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal;
+            set { split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; ApplyPosition(); }
         }
 
+        // Kept until the control is big enough to take it.
         public int SplitterPosition
         {
-            get => split.SplitterDistance;
-            set { try { split.SplitterDistance = value; } catch (Exception) { } }
+            get => position >= 0 ? position : split.SplitterDistance;
+            set { position = value; ApplyPosition(); }
         }
+        int position = -1;
+
+        void ApplyPosition()
+        {
+            int size = split.Orientation == Orientation.Vertical ? split.Width : split.Height;
+            if (position < 0 || position >= size - split.SplitterWidth - split.Panel2MinSize || position < split.Panel1MinSize) return;
+            try { split.SplitterDistance = position; position = -1; } catch (Exception) { }
+        }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); ApplyPosition(); }
     }
 
     public class FormatConditionRuleBase { }
@@ -153,5 +163,6 @@ namespace DevExpress.XtraEditors.Container
     public class EditorContainer : BaseControl
     {
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        protected override void Dispose(bool disposing) { if (disposing) foreach (RepositoryItem i in RepositoryItems) i.Dispose(); base.Dispose(disposing); }
     }
 }

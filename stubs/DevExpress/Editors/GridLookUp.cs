@@ -52,7 +52,9 @@ namespace DevExpress.XtraEditors.Repository
         // The drop-down grid follows a new DataSource (QueryPopUp/CloseUp handlers swap it).
         protected internal override void OnDataSourceChanged()
         {
-            if (popupGrid != null && !ReferenceEquals(popupGrid.DataSource, DataSource)) popupGrid.DataSource = DataSource;
+            if (popupGrid == null || ReferenceEquals(popupGrid.DataSource, DataSource)) return;
+            popupGrid.DataSource = DataSource;
+            if (PopupOwner != null) FocusItem(FindItemByValue(PopupOwner.EditValue));
         }
 
         static DataGridView FindGrid(Control c)

@@ -98,7 +98,7 @@ namespace DevExpress.XtraEditors
         public NavigatorCustomButtons CustomButtons { get; } = new NavigatorCustomButtons();
 
         // Standard buttons, then the custom ones, in the order shown.
-        public IEnumerable<NavigatorButtonBase> All
+        internal IEnumerable<NavigatorButtonBase> All
         {
             get { foreach (var b in standard) yield return b; foreach (NavigatorButtonBase b in CustomButtons) yield return b; }
         }

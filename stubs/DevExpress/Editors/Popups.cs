@@ -49,12 +49,19 @@ namespace DevExpress.XtraEditors
                 var owned = new System.Collections.Generic.List<Control>();
                 foreach (ToolStripItem item in dropDown.Items)
                     if (item is ToolStripControlHost host && !PopupControlShared) owned.Add(host.Control);
-                dropDown.Items.Clear();
+                ClearItems();
                 dropDown.Dispose();
                 dropDown = null;
                 foreach (Control c in owned) c.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        // A dropped host would dispose its control (shown again, or shared) from its finalizer.
+        void ClearItems()
+        {
+            foreach (ToolStripItem item in dropDown.Items) GC.SuppressFinalize(item);
+            dropDown.Items.Clear();
         }
 
         public bool IsPopupOpen => dropDown != null && dropDown.Visible;
@@ -91,7 +98,7 @@ namespace DevExpress.XtraEditors
                 dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
                 dropDown.Closed += (s, e) => { if (!closing) FinishClose(PopupCloseMode.Cancel, false, EditValue); };
             }
-            dropDown.Items.Clear();
+            ClearItems();
             dropDown.Items.Add(new ToolStripControlHost(content) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty });
             OnPopupShowing();
             dropDown.Show(this, new Point(0, Height));
@@ -144,12 +151,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
-
-        public DateTime DateTime
-        {
-            get => EditValue is DateTime d ? d : DateTime.MinValue;
-            set => EditValue = value;
-        }
 
         protected override string GetEditText(object value)
         {
@@ -210,7 +211,6 @@ namespace DevExpress.XtraEditors
             get => IndexOf(EditValue);
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
 
         int IndexOf(object value)
         {
@@ -267,6 +267,7 @@ namespace DevExpress.XtraEditors
 
         protected override void SetTextValue(string text)
         {
+            if (string.IsNullOrEmpty(text)) { EditValue = null; return; }
             object item = Properties.FindItemByText(text);
             EditValue = item != null ? Properties.GetValue(item) : text;
         }
@@ -285,8 +286,10 @@ namespace DevExpress.XtraEditors
             var e = new ProcessNewValueEventArgs(text);
             Properties.RaiseProcessNewValue(this, e);
             ProcessNewValue?.Invoke(this, e);
-            if (!e.Handled) ShowEditValue();
-            else if (textBox.Text != text && Properties.FindItemByText(textBox.Text) == null && Equals(EditValue, null)) ShowEditValue();
+            if (!e.Handled) { ShowEditValue(); return; }
+            // Handled: the handler added the row or set the value itself.
+            item = Properties.FindItemByText(text);
+            SetUserValue(item != null ? Properties.GetValue(item) : EditValue);
         }
 
         // Called when typed text picks a row of the list.

@@ -265,7 +265,6 @@ namespace DevExpress.XtraEditors.Repository
         object valueChecked = true, valueUnchecked = false;
         public object ValueChecked { get => valueChecked; set { valueChecked = value; OnChanged(); } }
         public object ValueUnchecked { get => valueUnchecked; set { valueUnchecked = value; OnChanged(); } }
-        public object ValueGrayed { get; set; }
         public string Caption { get => caption; set { caption = value; OnChanged(); } }
         protected internal override BaseEdit CreateEditorCore() => new CheckEdit();
     }

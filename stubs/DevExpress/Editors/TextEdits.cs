@@ -1,6 +1,7 @@
 // Plain stand-in for the DevExpress text editors (written from the program's callers): TextEdit is a TextBox
-// whose text is parsed into EditValue (numbers, dates) when the user leaves it or presses Enter; ButtonEdit adds
-// plain buttons raising ButtonClick; MemoEdit is multi-line; SpinEdit gives decimal values.
+// whose text is parsed into EditValue (numbers, dates) as the user types and written to the bound field when the
+// user leaves it or presses Enter; ButtonEdit adds plain buttons raising ButtonClick; MemoEdit is multi-line;
+// SpinEdit gives decimal values.
 using System;
 using System.Collections;
 using System.Drawing;
@@ -59,7 +60,6 @@ namespace DevExpress.XtraEditors
         protected virtual void SetTextValue(string text) => EditValue = text;
 
         protected override Control InnerControl => textBox;
-        protected override void OnTextChanged(EventArgs e) => base.OnTextChanged(e);
 
         protected override void OnPropertiesChanged()
         {

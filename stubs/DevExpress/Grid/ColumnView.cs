@@ -64,14 +64,16 @@ namespace DevExpress.XtraGrid.Views.Base
         CurrencyManager manager;
         IBindingList list;
         int lastHandle = GridControl.InvalidRowHandle;
-        object lastRow;
-        bool raising;
-        string filter = "";
+        object lastRow, lastItem;
+        bool raising, rowEdited;
+        string filter = "", appliedFilter;
         bool filterEnabled = true;
         GridColumn focusedColumn;
         BaseEdit editor;
         GridColumn editColumn;
         int editRow;
+        RepositoryItemLookUpEditBase editLookup;
+        object editLookupSource;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -91,6 +93,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event InitNewRowEventHandler InitNewRow;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
+        // Raised when a row whose cells the view changed is ended (UpdateCurrentRow, or the focus left it).
+        public event RowObjectEventHandler RowUpdated;
 
         protected internal override void OnColumnsChanged() { if (!IsInitializing) GridControl?.RequestRebuild(this); }
         internal override void OnGridChanged() => OnColumnsChanged();
@@ -119,6 +123,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (manager != null) manager.PositionChanged -= ManagerPositionChanged;
             if (list != null) list.ListChanged -= ListChanged;
+            if (appliedFilter != null && list is IBindingListView old) old.Filter = null;
+            appliedFilter = null;
             manager = cm;
             list = cm?.List as IBindingList;
             if (manager != null) manager.PositionChanged += ManagerPositionChanged;
@@ -128,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // Called when the grid (re)binds.
-        internal void Attach() { var cm = Manager; ApplyFilter(); ApplySort(); CheckFocusedRow(); }
+        internal void Attach() { if (Manager != null) { ApplyFilter(); ApplySort(); CheckFocusedRow(); } }
 
         void ManagerPositionChanged(object sender, EventArgs e) => CheckFocusedRow();
 
@@ -146,9 +152,14 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = RowObject(handle);
             if (handle == lastHandle && ReferenceEquals(row, lastRow)) return;
             int prev = lastHandle;
-            lastHandle = handle; lastRow = row;
+            object prevItem = lastItem;
+            lastHandle = handle; lastRow = row; lastItem = Item(handle);
             raising = true;
-            try { FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle)); }
+            try
+            {
+                if (rowEdited) { rowEdited = false; RowUpdated?.Invoke(this, new RowObjectEventArgs(prev, prevItem)); }
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            }
             finally { raising = false; }
         }
 
@@ -203,6 +214,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var pd = item == null ? null : Field(fieldName);
             if (pd == null) return;
             pd.SetValue(item, ConvertTo(value, pd.PropertyType));
+            if (rowHandle == FocusedRowHandle) rowEdited = true;
             GridControl?.Grid.InvalidateRow(rowHandle);
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column?.FieldName, value);
@@ -232,6 +244,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (cm == null) return;
             cm.AddNew();
             GridControl?.FocusCell(FocusedRowHandle, null);
+            rowEdited = true;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(FocusedRowHandle));
             GridControl?.Grid.Invalidate();
         }
@@ -249,13 +262,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             CloseEditor();
             Manager?.EndCurrentEdit();
+            if (rowEdited) { rowEdited = false; RowUpdated?.Invoke(this, new RowObjectEventArgs(FocusedRowHandle, Item(FocusedRowHandle))); }
             return true;
         }
-        public void CancelUpdateCurrentRow() { HideEditor(); Manager?.CancelCurrentEdit(); }
+        public void CancelUpdateCurrentRow() { HideEditor(); rowEdited = false; Manager?.CancelCurrentEdit(); }
 
         public override void RefreshData()
         {
-            Manager?.Refresh();
+            // The open editor stays open (a popup's handler may refresh the view while the editor closes it).
+            var ed = editor; editor = null;
+            try { Manager?.Refresh(); } finally { editor = ed; }
             GridControl?.Grid.Invalidate();
             GridControl?.UpdateFooter();
         }
@@ -270,13 +286,14 @@ namespace DevExpress.XtraGrid.Views.Base
         // The filter the rows are shown with (used by a lookup's popup as well).
         public string RowFilter => filterEnabled ? filter : "";
 
+        // Puts the view's filter on the list (a filter the list had before is left alone while the view has none).
         void ApplyFilter()
         {
-            if (list is IBindingListView view && view.SupportsFiltering && IsShown)
-            {
-                string f = RowFilter;
-                if ((view.Filter ?? "") != f) view.Filter = f == "" ? null : f;
-            }
+            if (!(list is IBindingListView view) || !view.SupportsFiltering || !IsShown) return;
+            string f = RowFilter;
+            if (f == "" && appliedFilter == null) return;
+            if ((view.Filter ?? "") != f) view.Filter = f == "" ? null : f;
+            appliedFilter = f == "" ? null : f;
         }
 
         void ApplySort()
@@ -365,6 +382,9 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.EditValue = value is DBNull ? null : value;
             ed.Bounds = r;
             editor = ed; editColumn = column; editRow = row;
+            // The editor shares the column's item; a list the program gives the active editor is put back on close.
+            editLookup = item as RepositoryItemLookUpEditBase;
+            editLookupSource = editLookup?.DataSource;
             g.Grid.Controls.Add(ed);
             ed.Focus();
             RaiseShownEditor();
@@ -402,6 +422,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var ed = editor;
             if (ed == null) return;
             editor = null; editColumn = null;
+            if (editLookup != null && !ReferenceEquals(editLookup.DataSource, editLookupSource)) editLookup.DataSource = editLookupSource;
+            editLookup = null; editLookupSource = null;
             bool focused = ed.ContainsFocus;
             ed.Parent?.Controls.Remove(ed);
             ed.Dispose();
@@ -454,6 +476,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; }
+        public object Row { get; }
+    }
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
     public class CustomDrawEventArgs : EventArgs
     {

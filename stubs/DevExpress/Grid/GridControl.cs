@@ -117,7 +117,8 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLeave(EventArgs e) { View?.CloseEditor(); base.OnLeave(e); }
 
-        public void RefreshDataSource() => RequestRebuild(null);
+        // The open editor's value is posted to its row first.
+        public void RefreshDataSource() { View?.CloseEditor(); RequestRebuild(null); }
 
         // Rebuilds the shown columns now when the grid is shown, or once it is.
         internal void RequestRebuild(BaseView view)
@@ -145,9 +146,7 @@ namespace DevExpress.XtraGrid
                     .OrderBy(c => c.VisibleIndex).ThenBy(c => view.Columns.IndexOf(c)).ToList();
                 foreach (GridColumn c in shown)
                 {
-                    DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit
-                        ? new DataGridViewCheckBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic }
-                        : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    var dc = new DataGridViewTextBoxColumn();
                     dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                     dc.HeaderText = c.Caption;
                     dc.Width = Math.Max(c.Width, 20);
@@ -248,8 +247,7 @@ namespace DevExpress.XtraGrid
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
             if (c == null || View == null) return;
-            if (c.ColumnEdit is RepositoryItemCheckEdit check) { e.Value = ColumnView.IsChecked(e.Value, check); e.FormattingApplied = true; return; }
-            e.Value = View.FormatCell(c, e.Value);
+            e.Value = c.ColumnEdit is RepositoryItemCheckEdit ? "" : View.FormatCell(c, e.Value);
             e.FormattingApplied = true;
         }
 
@@ -299,6 +297,15 @@ namespace DevExpress.XtraGrid
 
         void GridCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            // A check column draws a check box for ValueChecked.
+            if (e.RowIndex >= 0 && ColumnAt(e.ColumnIndex)?.ColumnEdit is RepositoryItemCheckEdit check)
+            {
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (ColumnView.IsChecked(e.Value, check) ? ButtonState.Checked : ButtonState.Normal));
+                e.Handled = true;
+                return;
+            }
             var gv = GView;
             if (e.ColumnIndex != -1 || e.RowIndex < 0 || gv == null || !gv.HasRowIndicatorDraw) return;
             var info = new IndicatorObjectInfoArgs { IsRowIndicator = true };
@@ -338,14 +345,21 @@ namespace DevExpress.XtraGrid
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        // Tab moves to the next column that takes focus (wrapping to the next row).
         void MoveColumn(int delta)
         {
             var cell = Grid.CurrentCell;
             if (cell == null) return;
-            int col = cell.ColumnIndex + delta, row = cell.RowIndex;
-            if (col >= Grid.Columns.Count) { col = 0; row++; }
-            if (col < 0) { col = Grid.Columns.Count - 1; row--; }
-            if (row >= 0 && row < Grid.Rows.Count && col >= 0) Grid.CurrentCell = Grid.Rows[row].Cells[col];
+            int col = cell.ColumnIndex, row = cell.RowIndex;
+            for (int n = 0; n < Grid.Columns.Count; n++)
+            {
+                col += delta;
+                if (col >= Grid.Columns.Count) { col = 0; row++; }
+                if (col < 0) { col = Grid.Columns.Count - 1; row--; }
+                if (row < 0 || row >= Grid.Rows.Count) return;
+                var c = ColumnAt(col);
+                if (c.OptionsColumn.AllowFocus && c.OptionsColumn.TabStop) { Grid.CurrentCell = Grid.Rows[row].Cells[col]; return; }
+            }
         }
 
         // ---- navigator ----

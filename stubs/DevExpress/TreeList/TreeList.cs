@@ -17,8 +17,6 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNode(object record, TreeNode treeNode) { Record = record; TreeNode = treeNode; }
         internal readonly object Record;
         internal readonly TreeNode TreeNode;
-        public TreeListNode ParentNode => TreeNode.Parent?.Tag as TreeListNode;
-        public bool Expanded { get => TreeNode.IsExpanded; set { if (value) TreeNode.Expand(); else TreeNode.Collapse(); } }
     }
 }
 
@@ -175,10 +173,12 @@ namespace DevExpress.XtraTreeList
                 }
             }
             finally { tree.EndUpdate(); building = false; }
-            TreeListNode target = again ?? first;
-            if (target != null) tree.SelectedNode = target.TreeNode;
-            focused = null;
-            SetFocused(target);
+            TreeListNode target = again ?? first, old = focused;
+            focused = target;
+            building = true;
+            try { if (target != null) tree.SelectedNode = target.TreeNode; } finally { building = false; }
+            bool same = old == null ? target == null : target != null && keep != null && keep.Equals(Key(Field(target.Record, KeyFieldName)));
+            if (!same) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, target));
         }
     }
 }

@@ -1,0 +1,577 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+using sybevan.BaseClasses;
+using Xunit;
+
+namespace lorrizo.Tests
+{
+    /// <summary>
+    /// Purchasing: the PO (frmSlPo with frmSlPoAlo and frmSlPoPay), the purchase (frmSlBuy), the allocation (frmSlAlo)
+    /// and the receipt (frmSlRec with frmSlRecGet), opened as the ribbon opens them and driven through their own
+    /// handlers; the dialogs they open modally are answered by a timer (Dialogs).
+    /// </summary>
+    public class PurchaseTests
+    {
+        static Form mdi;
+        static bool seeded;
+
+        static T Open<T>(T f) where T : Form
+        {
+            LoginSession.SignIn();
+            Seed();
+            if (mdi == null) { mdi = new Form { IsMdiContainer = true }; mdi.Show(); }
+            f.MdiParent = mdi;
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, method);
+        }
+
+        static DataTable Db(string sql, params object[] nameValue)
+        {
+            var t = new DataTable();
+            using (var c = new MySqlConnection(sybevan._system.connectionString))
+            using (var cmd = new MySqlCommand(sql, c))
+            {
+                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
+                new MySqlDataAdapter(cmd).Fill(t);
+            }
+            return t;
+        }
+
+        static object Value(string sql, params object[] nameValue)
+        {
+            var t = Db(sql, nameValue);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0];
+        }
+
+        static decimal Dec(string sql, params object[] nameValue) => Convert.ToDecimal(Value(sql, nameValue));
+
+        /// <summary>
+        /// Runs act while a timer answers the modal windows it opens, in order: each step gets the newest open form
+        /// and returns true once it has handled it. Message boxes met on the way are recorded in messages (and
+        /// answered Yes/OK) unless a step takes them. Returns the texts of the message boxes.
+        /// </summary>
+        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps)
+        {
+            var messages = new List<string>();
+            int next = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 60 };
+            timer.Tick += (s, e) =>
+            {
+                if (busy) return;
+                busy = true;
+                try
+                {
+                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                    if (top == null) return;
+                    if (next < steps.Length && steps[next](top)) { next++; return; }
+                    if (top.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add(MessageText(top));
+                        top.DialogResult = HasYes(top) ? DialogResult.Yes : DialogResult.OK;
+                    }
+                }
+                finally { busy = false; }
+            };
+            timer.Start();
+            try { act(); Application.DoEvents(); } finally { timer.Stop(); timer.Dispose(); }
+            Assert.True(next == steps.Length, "dialog steps done: " + next + " of " + steps.Length + "; messages: " + string.Join(" | ", messages));
+            return messages;
+        }
+
+        static void AssertLine(Func<string, bool> match)
+        {
+            var lines = DevExpress.XtraReports.UI.XtraReport.LastDocumentLines ?? new string[0];
+            Assert.True(lines.Any(match), string.Join(Environment.NewLine, lines));
+        }
+
+        static bool HasYes(Form box) => box.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
+
+        static string MessageText(Form box) => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+
+        /// <summary>A step answering frmSyAuthorize with the set-up supervisor.</summary>
+        static bool Authorize(Form f)
+        {
+            if (!(f is sybevan.Forms.frmSyAuthorize a)) return false;
+            a.txtUser.Text = "ADMIN"; a.txtPassword.Text = "admin";
+            Assert.True(a.Ok(), a.lblMessage.Text);
+            return true;
+        }
+
+        /// <summary>A step typing a reason into the reason box (the base form's or VB's InputBox) and pressing OK.</summary>
+        static bool Reason(Form f)
+        {
+            var box = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<TextBox>().FirstOrDefault();
+            if (box == null || f is sybevan.Forms.frmSyAuthorize || f.GetType().Name == "MessageBoxForm") return false;
+            box.Text = "salah input";
+            var ok = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>()
+                .FirstOrDefault(b => b.Text.Replace("&", "").Equals("OK", StringComparison.OrdinalIgnoreCase));
+            if (ok != null) ok.PerformClick(); else { f.DialogResult = DialogResult.OK; }
+            return true;
+        }
+
+        static bool Message(Form f, List<string> into)
+        {
+            if (f.GetType().Name != "MessageBoxForm") return false;
+            into.Add(MessageText(f));
+            f.DialogResult = HasYes(f) ? DialogResult.Yes : DialogResult.OK;
+            return true;
+        }
+
+        static GridView View(DevExpress.XtraGrid.GridControl grid) => (GridView)grid.MainView;
+
+        static void Focus(GridView v, string field, object value)
+        {
+            for (int i = 0; i < v.RowCount; i++)
+                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; Application.DoEvents(); return; }
+            throw new InvalidOperationException("no row with " + field + " = " + value);
+        }
+
+        /// <summary>Opens the lookup, focuses the row whose field has value and closes it on that row (raising Closed).</summary>
+        static void Pick(GridLookUpEdit edit, string field, object value)
+        {
+            edit.ShowPopup();
+            Application.DoEvents();
+            Focus(edit.Properties.View, field, value);
+            edit.ClosePopup();
+            Application.DoEvents();
+        }
+
+        /// <summary>What the user types into an editor: its value, written to the bound field as leaving it does.</summary>
+        static void Enter(BaseEdit edit, object value)
+        {
+            edit.EditValue = value;
+            foreach (Binding b in edit.DataBindings) b.WriteValue();
+        }
+
+        /// <summary>The user tabbing through the form: every editor's value goes to its bound field.</summary>
+        static void Commit(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (child is BaseEdit) foreach (Binding b in child.DataBindings) if (b.PropertyName == "EditValue") b.WriteValue();
+                Commit(child);
+            }
+        }
+
+        static void Button(ButtonEdit edit, int index) => Call(edit, "OnEditorButtonClick", edit.Properties.Buttons[index]);
+
+        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
+
+        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
+
+        // ---- data the tests work on ----
+
+        static void Exec(string sql)
+        {
+            using (var c = new MySqlConnection(sybevan._system.connectionString))
+            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        /// <summary>A type-colour at 200,000,000 with PPh 3,000,000, two locations, suppliers, transport fees.</summary>
+        static void Seed()
+        {
+            if (seeded) return;
+            seeded = true;
+            Exec(@"INSERT INTO ms_sl_type (typ_id, typ_name, grp_id) VALUES ('PT-AV', 'Avanza', 'PC');
+INSERT INTO ms_sl_type_grp (grp_typ, grp_id) VALUES ('PT-GRP', 'PC');
+INSERT INTO ms_sl_tc (typ_id, col_id, typ_name, col_name1, col_name2, price, pph) VALUES ('PT-AV', 'W', 'Avanza G', 'Putih', 'Putih Mutiara', 200000000, 3000000);
+INSERT INTO ms_car_chassis (cha_pre, typ_id, remark, eng_pre) VALUES ('MHKA1', 'PT-AV', 'Avanza G', '1NR');
+INSERT INTO ms_sl_loc (loc_id, loc_name, loc_cat) VALUES ('PT-GDG', 'Gudang Pusat', 'POOL'), ('PT-CAB', 'Cabang Satu', 'DEALER');
+INSERT INTO ms_sl_transport (transport) VALUES ('TRUK');
+INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type, is_validated, address) VALUES
+  ('PT-INT', 'Cabang Internal', 'INTERNAL', 1, 'Jl. Satu'), ('PT-INT0', 'Internal Baru', 'INTERNAL', 0, 'Jl. Dua'),
+  ('PT-EXP', 'Ekspedisi Kilat', 'EXPEDITION', 1, 'Jl. Tiga'), ('PT-EXP0', 'Ekspedisi Baru', 'EXPEDITION', 0, 'Jl. Empat'),
+  ('PT-INS', 'Asuransi Aman', 'INSURANCE', 1, 'Jl. Lima');
+INSERT INTO ms_sl_transport_fee (exp_id, loc_id_ori, loc_id_des, grp_typ, kar_id, fee) VALUES
+  ('PT-INT', 'PT-GDG', 'PT-CAB', '', '', 1500000), ('PT-EXP', 'PT-GDG', 'PT-CAB', 'PT-GRP', '', 2200000);");
+        }
+
+        /// <summary>An allocation of 5 units, and a PO on it (with units lines taken when given).</summary>
+        static void NewPo(string po, int lines = 0)
+        {
+            LoginSession.SignIn();
+            Seed();
+            Exec($@"INSERT INTO sl_alo (alo_id, grp_id, date, oc_type) VALUES ('{po}-A', 'PC', curdate(), 'BULANAN');
+INSERT INTO sl_alo_c (alo_id, grp_id, typ_id, col_id, year, qty, tc_id, typ_name, col_name2, price, pph, qty_po)
+  VALUES ('{po}-A', 'PC', 'PT-AV', 'W', 2026, 5, 'PT-AVW', 'Avanza G', 'Putih Mutiara', 200000000, 3000000, 0);
+INSERT INTO sl_po (po_id, grp_id, alo_id, date, date_send, date_so, pay_type, so_no) VALUES ('{po}', 'PC', '{po}-A', curdate(), '2026-01-10', '2026-01-05', '30 hari TOP', 'SO-{po}');");
+            if (lines > 0)
+            {
+                Exec($"CALL UpdateListSlAloC('{po}', 'PC', '{po}-A', 'PT-AVW', 'PT-AV', 'W', 2026, 'Avanza G', 'Putih', {lines}, 200000000, 3000000)");
+                Exec($"CALL SlPoRecalc('{po}', 'PC')");
+            }
+        }
+
+        static sybevan.BaseForms._FrmBase OpenPo(string po)
+        {
+            var f = Open(new Forms.frmSlPo());
+            Focus(Get<GridView>(f, "gridViewList"), "po_id", po);
+            return f;
+        }
+
+        // ---- PO (Tebusan) ----
+
+        [Fact]
+        public void Po_TakesUnitsOfTheAllocation_RefusesMoreThanIsLeft_AndTotals()
+        {
+            NewPo("PT-PO1");
+            var f = OpenPo("PT-PO1");
+            var msgs = new List<string>();
+            Dialogs(() => Button(Get<GridLookUpEdit>(f, "alo_idGridLookUpEdit"), 1),
+                d =>
+                {
+                    if (!(d is Forms.frmSlPoAlo a)) return false;
+                    var v = Get<GridView>(a, "gridViewDetail");
+                    Assert.Equal((short)5, v.GetRowCellValue(0, "qty"));
+                    v.FocusedRowHandle = 0;
+                    v.SetFocusedRowCellValue("qty_take", (short)6);
+                    Get<DevExpress.XtraBars.BarItem>(a, "barButtonItemSimpan").PerformClick();
+                    return true;
+                },
+                d => Message(d, msgs),
+                d =>
+                {
+                    if (!(d is Forms.frmSlPoAlo a)) return false;
+                    Get<GridView>(a, "gridViewDetail").SetFocusedRowCellValue("qty_take", (short)3);
+                    Get<DevExpress.XtraBars.BarItem>(a, "barButtonItemSimpan").PerformClick();
+                    return true;
+                });
+            Assert.Contains("melebihi sisa alokasi (5)", msgs.Single());
+            Assert.Equal(3L, Convert.ToInt64(Value("SELECT qty FROM sl_po_c WHERE po_id = 'PT-PO1'")));
+            Assert.Equal(3L, Convert.ToInt64(Value("SELECT qty_po FROM sl_alo_c WHERE alo_id = 'PT-PO1-A'")));
+            Assert.Equal(609000000m, Dec("SELECT sub_total FROM sl_po_c WHERE po_id = 'PT-PO1'"));
+            // The header comes back from UpdateSlPo with the server's totals, dues and due date.
+            var row = ((DataRowView)Get<BindingSource>(f, "slPoBindingSource").Current).Row;
+            Assert.Equal(600000000m, row["amt_dpp"]);
+            Assert.Equal(9000000m, row["amt_pph"]);
+            Assert.Equal(609000000m, row["amt"]);
+            Assert.Equal(609000000m, row["amt_due"]);
+            Assert.Equal(new DateTime(2026, 2, 9), (DateTime)Value("SELECT date_due FROM sl_po WHERE po_id = 'PT-PO1'"));
+        }
+
+        [Fact]
+        public void Po_Settlement_RefusesAGiroWithoutNumber_ThenPaysTheVehicleAndPrintsTheGiro()
+        {
+            NewPo("PT-PO2", 2);
+            var f = OpenPo("PT-PO2");
+            var msgs = new List<string>();
+            Forms.frmSlPoPay pay = null;
+            Dialogs(() => Get<DevExpress.XtraBars.BarManager>(f, "barManager").Items.Cast<DevExpress.XtraBars.BarItem>()
+                    .First(i => i.Caption == "&Pelunasan").PerformClick(),
+                d =>
+                {
+                    if (!(d is Forms.frmSlPoPay p)) return false;
+                    pay = p;
+                    Assert.Equal(400000000m, Get<SpinEdit>(p, "amt_dpp_dueSpinEdit").EditValue);
+                    Assert.Equal("VHC", Get<ComboBoxEdit>(p, "cbePay_for").Text);
+                    Assert.Equal(400000000m, Get<SpinEdit>(p, "amt_pay_dppSpinEdit").EditValue);
+                    Commit(p);
+                    Get<SimpleButton>(p, "simpleButton1").PerformClick();
+                    return true;
+                },
+                d => Message(d, msgs),
+                d =>
+                {
+                    if (d != pay) return false;
+                    Enter(Get<TextEdit>(pay, "giro_idTextEdit"), "GR-001");
+                    Enter(Get<DateEdit>(pay, "date_dueDateEdit"), DateTime.Today.AddDays(30));
+                    Enter(Get<SpinEdit>(pay, "amt_pay_dppSpinEdit"), 150000000m);
+                    Get<SimpleButton>(pay, "btnSavePrint").PerformClick();
+                    return true;
+                });
+            Assert.Contains("No. giro", msgs.Single());
+            string pys = (string)Value("SELECT pys_id FROM sl_po_pay WHERE po_id = 'PT-PO2'");
+            Assert.Equal(150000000m, Dec("SELECT amt_pay FROM sl_po_pay WHERE pys_id = @p", "p", pys));
+            AssertLine(l => l.Contains("GR-001") || l.Contains(pys));
+            // frmSlPo saves the PO with trigger_pay and reads back the paid, not-yet-cleared and due amounts.
+            var row = ((DataRowView)Get<BindingSource>(f, "slPoBindingSource").Current).Row;
+            Assert.Equal(150000000m, row["amt_pays_dpp"]);
+            Assert.Equal(150000000m, row["amt_pay_dpp"]);
+            Assert.Equal(150000000m, row["amt_vou_dpp"]);
+            Assert.Equal(250000000m, row["amt_dpp_due"]);
+            Assert.Equal(256000000m, row["amt_due"]);
+            Assert.Equal((byte)0, row["trigger_pay"]);
+        }
+
+        [Fact]
+        public void Po_ValidateLocksIt_ReviseOpensItAgain_UndoDropsAnEdit()
+        {
+            NewPo("PT-PO3", 1);
+            var f = OpenPo("PT-PO3");
+            var so = Get<TextEdit>(f, "so_noTextEdit");
+            Assert.Contains("Validasi", Dialogs(() => Click(f, "btnValidate")).Single());
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT is_validate FROM sl_po WHERE po_id = 'PT-PO3'")));
+
+            Focus(Get<GridView>(f, "gridViewList"), "po_id", "PT-PO3");
+            Call(f, "actView");
+            Enter(so, "SO-BARU");
+            var msgs = Dialogs(() => Click(f, "btnSave"));
+            Assert.Contains("sudah divalidasi", msgs.Single());
+            Dialogs(() => Click(f, "btnUndo"));
+            Assert.Equal("SO-PT-PO3", ((DataRowView)Get<BindingSource>(f, "slPoBindingSource").Current).Row["so_no"]);
+
+            Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT is_validate FROM sl_po WHERE po_id = 'PT-PO3'")));
+            Assert.Equal("salah input", Value("SELECT reason FROM sy_trx_log WHERE id = 'PT-PO3' AND action = 'REVISE'"));
+            Focus(Get<GridView>(f, "gridViewList"), "po_id", "PT-PO3");
+            Enter(so, "SO-BARU");
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            Assert.Equal("SO-BARU", Value("SELECT so_no FROM sl_po WHERE po_id = 'PT-PO3'"));
+        }
+
+        // ---- purchase (Pembelian) ----
+
+        static Forms.frmSlBuy NewBuy(out DataRow row)
+        {
+            var f = Open(new Forms.frmSlBuy());
+            Click(f, "btnInsert");
+            row = ((DataRowView)Get<BindingSource>(f, "slBuyBindingSource").Current).Row;
+            Assert.Equal("ADMIN", row["create_by"]);
+            Pick(Get<GridLookUpEdit>(f, "mwGlueSupplier"), "sup_id", "PT-INT");
+            Enter(Get<GridLookUpEdit>(f, "loc_id_desGridLookUpEdit"), "PT-CAB");
+            Enter(Get<DateEdit>(f, "dateDateEdit"), DateTime.Today);
+            Commit(f);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            return f;
+        }
+
+        /// <summary>
+        /// Fills in a car of the purchase: the detail grid adds no rows (AllowAddRows is off), so the car's line is
+        /// there with its chassis and engine; the user picks its type, year and condition and presses OK.
+        /// </summary>
+        static void AddCar(Forms.frmSlBuy f, string cha)
+        {
+            string buy = (string)((DataRowView)Get<BindingSource>(f, "slBuyBindingSource").Current).Row["buy_id"];
+            Exec($"INSERT INTO sl_buy_c (buy_id, cha_id, eng_id) VALUES ('{buy}', '{cha}', 'E{cha}')");
+            Click(f, "btnRefresh");
+            Focus(Get<GridView>(f, "gridViewList"), "buy_id", buy);
+            var grid = Get<MWgridD>(f, "gridControlDetail");
+            var v = View(grid);
+            Focus(v, "cha_id", cha);
+            v.SetFocusedRowCellValue("tc_id", "PT-AVW");
+            v.SetFocusedRowCellValue("year", (short)2026);
+            v.SetFocusedRowCellValue("cond", "Baik");
+            Ok(grid);
+        }
+
+        [Fact]
+        public void Buy_AddsAPurchaseWithCars_TheServerGivesPriceFeeTaxAndTotals()
+        {
+            var f = NewBuy(out DataRow row);
+            string buy = (string)row["buy_id"];
+            Assert.StartsWith("BUY", buy);
+            Assert.Empty(Dialogs(() => AddCar(f, "PT-BUY1")));
+            Assert.Empty(Dialogs(() => AddCar(f, "PT-BUY2")));
+            row = ((DataRowView)Get<BindingSource>(f, "slBuyBindingSource").Current).Row;
+            var car = Db("SELECT price, fee, amt_tax, per_tax FROM sl_buy_c WHERE cha_id = 'PT-BUY1'").Rows[0];
+            Assert.Equal(200000000m, car["price"]);
+            Assert.Equal(1500000m, car["fee"]);
+            Assert.Equal(22000000m, car["amt_tax"]);
+            Assert.Equal(400000000m, row["amt"]);
+            Assert.Equal(44000000m, row["amt_tax"]);
+            Assert.Equal(3000000m, row["total_fee"]);
+            Assert.Equal(3000000m, Dec("SELECT total_fee FROM sl_buy WHERE buy_id = @b", "b", buy));
+        }
+
+        [Fact]
+        public void Buy_SupplierPick_RefusesAnUnvalidatedSupplier_AndWritesNoAddressIntoTheOrigin()
+        {
+            var f = NewBuy(out DataRow row);
+            var sup = Get<GridLookUpEdit>(f, "mwGlueSupplier");
+            var msgs = Dialogs(() => Pick(sup, "sup_id", "PT-INT0"));
+            Assert.Contains("Supplier harus divalidasi", msgs.Single());
+            Assert.True(string.IsNullOrEmpty(Convert.ToString(sup.EditValue)));
+            Assert.Empty(Dialogs(() => Pick(sup, "sup_id", "PT-INT")));
+            Commit(f);
+            Assert.Equal("PT-INT", row["sup_id"]);
+            Assert.Equal(DBNull.Value, row["loc_id_ori"]);
+        }
+
+        [Fact]
+        public void Buy_PrintCountsAndLocks_ReviseOpensItAgain()
+        {
+            var f = NewBuy(out DataRow row);
+            string buy = (string)row["buy_id"];
+            Assert.Empty(Dialogs(() => AddCar(f, "PT-BUY3")));
+            Assert.Empty(Dialogs(() => Click(f, "btnPrint")));
+            AssertLine(l => l.Contains("PT-BUY3") && l.Contains("200,000,000"));
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT cnt_print FROM sl_buy WHERE buy_id = @b", "b", buy)));
+            Assert.IsType<DateTime>(Value("SELECT print_at FROM sl_buy WHERE buy_id = @b", "b", buy));
+
+            var grid = Get<MWgridD>(f, "gridControlDetail");
+            Focus(View(grid), "cha_id", "PT-BUY3");
+            View(grid).SetFocusedRowCellValue("year", (short)2025);
+            var msgs = Dialogs(() => Ok(grid));
+            Assert.Contains("sudah dicetak", msgs.Single());
+            Assert.Equal(2026L, Convert.ToInt64(Value("SELECT year FROM sl_buy_c WHERE cha_id = 'PT-BUY3'")));
+            grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
+
+            Focus(Get<GridView>(f, "gridViewList"), "buy_id", buy);
+            msgs = Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            Assert.Contains("boleh direvisi", msgs.Single());
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT cnt_print FROM sl_buy WHERE buy_id = @b", "b", buy)));
+            Assert.Equal("sl_buy", Value("SELECT tbl_id FROM sy_trx_log WHERE id = @b", "b", buy));
+            Assert.Empty(Dialogs(() => AddCar(f, "PT-BUY4")));
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT count(*) FROM sl_buy_c WHERE buy_id = @b", "b", buy)));
+        }
+
+        // ---- allocation (Alokasi) ----
+
+        [Fact]
+        public void Alo_EditsALineWithTheChassisLookup_SavesItAndTotals_ThenValidates()
+        {
+            NewPo("PT-PO4");
+            var f = Open(new Forms.frmSlAlo());
+            Focus(Get<GridView>(f, "gridViewList"), "alo_id", "PT-PO4-A");
+            Click(f, "btnView");
+            var grid = Get<MWgridD>(f, "gridControlDetail");
+            var v = View(grid);
+            Assert.Equal(1, v.RowCount);
+            var chassis = Get<BindingSource>(f, "listMsCarChassisBindingSource");
+            Assert.Contains(chassis.Cast<DataRowView>(), r => (string)r["cha_pre"] == "MHKA1");
+            v.FocusedRowHandle = 0;
+            v.SetFocusedRowCellValue("cha_pre", "MHKA1");
+            v.SetFocusedRowCellValue("qty", (short)4);
+            Assert.Empty(Dialogs(() => Ok(grid)));
+            Assert.Equal("MHKA1", Value("SELECT cha_pre FROM sl_alo_c WHERE alo_id = 'PT-PO4-A'"));
+            Assert.Equal(812000000m, Dec("SELECT sub_total FROM sl_alo_c WHERE alo_id = 'PT-PO4-A'"));
+            Assert.Equal(812000000m, Dec("SELECT amt FROM sl_alo WHERE alo_id = 'PT-PO4-A'"));
+
+            Focus(Get<GridView>(f, "gridViewList"), "alo_id", "PT-PO4-A");
+            Dialogs(() => Click(f, "btnValidate"));
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT is_validate FROM sl_alo WHERE alo_id = 'PT-PO4-A'")));
+            Focus(Get<GridView>(f, "gridViewList"), "alo_id", "PT-PO4-A");
+            var msgs = Dialogs(() => Click(f, "btnValidate"));
+            Assert.Contains("sudah divalidasi", msgs.Last());
+        }
+
+        // ---- receipt (Penerimaan) ----
+
+        static Forms.frmSlRec NewRec(string po, out DataRow row)
+        {
+            NewPo(po, 2);
+            Exec($@"INSERT INTO sl_get (get_id, po_id, grp_id, date, loc_id_ori, loc_id_des, transport, exp_id, ins_id)
+  VALUES ('{po}-G', '{po}', 'PC', curdate(), 'PT-GDG', 'PT-CAB', 'TRUK', 'PT-EXP', 'PT-INS');
+INSERT INTO ms_sl_car (cha_id, tc_id, year, po_id, status, loc_id) VALUES ('{po}-C1', 'PT-AVW', 2026, '{po}', 'INTRANSIT', 'PT-GDG'),
+  ('{po}-C2', 'PT-AVW', 2026, '{po}', 'INTRANSIT', 'PT-GDG');");
+            var f = Open(new Forms.frmSlRec());
+            Click(f, "btnInsert");
+            row = ((DataRowView)Get<BindingSource>(f, "slRecBindingSource").Current).Row;
+            Assert.Equal("ADMIN", row["create_by"]);
+            Pick(Get<GridLookUpEdit>(f, "get_idGridLookUpEdit"), "get_id", po + "-G");
+            Enter(Get<DateEdit>(f, "dateDateEdit"), DateTime.Today);
+            Commit(f);
+            return f;
+        }
+
+        [Fact]
+        public void Rec_FillsFromThePickup_PicksACar_KeepsAFailedRowThenSaves_AndTotalsTheFee()
+        {
+            var f = NewRec("PT-PO5", out DataRow row);
+            Assert.Equal("PT-GDG", row["loc_id_ori"]);
+            Assert.Equal("PT-EXP", row["exp_id"]);
+            Assert.Equal("SO-PT-PO5", row["so_no"]);
+            // Saved, refreshed and chosen again in the list, the receipt shows its new number (the editors do not yet
+            // re-read a row the server changed on save: see the report).
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            string rec = (string)row["rec_id"];
+            Click(f, "btnRefresh");
+            Focus(Get<GridView>(f, "gridViewList"), "rec_id", rec);
+            row = ((DataRowView)Get<BindingSource>(f, "slRecBindingSource").Current).Row;
+            Forms.frmSlRecGet pick = null;
+            Dialogs(() => Button(Get<GridLookUpEdit>(f, "get_idGridLookUpEdit"), 1),
+                d =>
+                {
+                    if (!(d is Forms.frmSlRecGet g)) return false;
+                    pick = g;
+                    var v = Get<GridView>(g, "gridViewDetail");
+                    Assert.Equal((short)2, v.GetRowCellValue(0, "qty_po"));
+                    v.FocusedRowHandle = 0;
+                    v.SetFocusedRowCellValue("cha_id", "PT-NONE");
+                    v.UpdateCurrentRow();
+                    Get<DevExpress.XtraBars.BarItem>(g, "barButtonItemSimpan").PerformClick();
+                    Assert.Contains("bukan kendaraan tebusan ini", v.GetDataRow(0).RowError);
+                    Assert.True(g.Visible);
+                    v.SetFocusedRowCellValue("cha_id", "PT-PO5-C1");
+                    v.SetFocusedRowCellValue("cond", "Baik");
+                    v.UpdateCurrentRow();
+                    Get<DevExpress.XtraBars.BarItem>(g, "barButtonItemSimpan").PerformClick();
+                    return true;
+                });
+            Assert.False(pick.Visible);
+            Assert.Equal(2200000m, Dec("SELECT fee FROM sl_rec_c WHERE rec_id = @r AND cha_id = 'PT-PO5-C1'", "r", rec));
+            Assert.Equal(1982000m, Dec("SELECT amt_dpp FROM sl_rec_c WHERE rec_id = @r", "r", rec));
+            Assert.Equal(2200000m, row["total_fee"]);
+            Assert.Equal("PT-CAB", Value("SELECT loc_id FROM ms_sl_car WHERE cha_id = 'PT-PO5-C1'"));
+            Assert.Equal(1, View(Get<MWgridD>(f, "gridControlDetail")).RowCount);
+        }
+
+        [Fact]
+        public void Rec_PrintCountsAndLocks_ReviseOpensItAgain()
+        {
+            var f = NewRec("PT-PO6", out DataRow row);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            string rec = (string)row["rec_id"];
+            Exec($"CALL UpdateListSlGetC('{rec}', 'PT-PO6-C2', 'PT-AVW', 2026, 'Baik', 'Budi')");
+            Assert.Empty(Dialogs(() => Click(f, "btnPrint")));
+            AssertLine(l => l.Contains("PT-PO6-C2") && l.Contains("2,200,000"));
+            Assert.Equal(1L, Convert.ToInt64(Value("SELECT cnt_print FROM sl_rec WHERE rec_id = @r", "r", rec)));
+
+            Enter(Get<GridLookUpEdit>(f, "loc_id_desGridLookUpEdit"), "PT-GDG");
+            var msgs = Dialogs(() => Click(f, "btnSave"));
+            Assert.Contains("sudah dicetak", msgs.Single());
+            Dialogs(() => Click(f, "btnUndo"));
+
+            Focus(Get<GridView>(f, "gridViewList"), "rec_id", rec);
+            msgs = Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            Assert.Contains("boleh direvisi", msgs.Single());
+            Assert.Equal(0L, Convert.ToInt64(Value("SELECT cnt_print FROM sl_rec WHERE rec_id = @r", "r", rec)));
+        }
+
+        [Fact]
+        public void Rec_ExpeditionAndInsurancePicks_CheckTheSupplier_AndTouchNoOtherField()
+        {
+            var f = NewRec("PT-PO7", out DataRow row);
+            var exp = Get<GridLookUpEdit>(f, "exp_idGridLookUpEdit");
+            var msgs = Dialogs(() => Pick(exp, "sup_id", "PT-EXP0"));
+            Assert.Contains("Supplier harus divalidasi", msgs.Single());
+            Assert.Empty(Dialogs(() => Pick(exp, "sup_id", "PT-EXP")));
+            Assert.Empty(Dialogs(() => Pick(Get<GridLookUpEdit>(f, "ins_idGridLookUpEdit"), "sup_id", "PT-INS")));
+            Commit(f);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            var saved = Db("SELECT exp_id, ins_id, date_so FROM sl_rec WHERE rec_id = @r", "r", row["rec_id"]).Rows[0];
+            Assert.Equal("PT-EXP", saved["exp_id"]);
+            Assert.Equal("PT-INS", saved["ins_id"]);
+            Assert.IsType<DateTime>(saved["date_so"]);
+        }
+    }
+}

@@ -1,0 +1,515 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+using sybevan.BaseClasses;
+using Xunit;
+
+namespace lorrizo.Tests
+{
+    /// <summary>
+    /// Receipts (frmSlKwi as PANJAR and TAGIHAN, with frmSlKwiPay, frmSlKwiPyc, frmSlKwiUse and the receipt reports) and
+    /// leasing POs (frmSlPol), opened as the ribbon opens them and driven through their own handlers; the dialogs they
+    /// open modally are answered by a timer (Dialogs).
+    /// </summary>
+    public class SalesKwiPolTests
+    {
+        static Form mdi;
+        static bool seeded;
+
+        static T Open<T>(T f) where T : Form
+        {
+            LoginSession.SignIn();
+            Seed();
+            if (mdi == null) { mdi = new Form { IsMdiContainer = true, Size = new Size(1200, 900) }; mdi.Show(); }
+            f.MdiParent = mdi;
+            f.Show();
+            f.WindowState = FormWindowState.Maximized;
+            Application.DoEvents();
+            return f;
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        static object Call(object o, string method, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(o.GetType().Name, method);
+        }
+
+        static DataTable Db(string sql, params object[] nameValue)
+        {
+            var t = new DataTable();
+            using (var c = new MySqlConnection(sybevan._system.connectionString))
+            using (var cmd = new MySqlCommand(sql, c))
+            {
+                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
+                new MySqlDataAdapter(cmd).Fill(t);
+            }
+            return t;
+        }
+
+        static object Value(string sql, params object[] nameValue)
+        {
+            var t = Db(sql, nameValue);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0];
+        }
+
+        static decimal Dec(string sql, params object[] nameValue) => Convert.ToDecimal(Value(sql, nameValue));
+
+        static void Exec(string sql)
+        {
+            using (var c = new MySqlConnection(sybevan._system.connectionString))
+            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
+        }
+
+        /// <summary>
+        /// Runs act while a timer answers the modal windows it opens, in order: each step gets the newest open form
+        /// and returns true once it has handled it. Message boxes met on the way are recorded (and answered Yes/OK)
+        /// unless a step takes them. Returns the texts of the message boxes.
+        /// </summary>
+        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps)
+        {
+            var messages = new List<string>();
+            int next = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 60 };
+            timer.Tick += (s, e) =>
+            {
+                if (busy) return;
+                busy = true;
+                try
+                {
+                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                    if (top == null) return;
+                    if (next < steps.Length && steps[next](top)) { next++; return; }
+                    if (top.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add(MessageText(top));
+                        top.DialogResult = HasYes(top) ? DialogResult.Yes : DialogResult.OK;
+                    }
+                }
+                finally { busy = false; }
+            };
+            timer.Start();
+            try { act(); Application.DoEvents(); } finally { timer.Stop(); timer.Dispose(); }
+            Assert.True(next == steps.Length, "dialog steps done: " + next + " of " + steps.Length + "; messages: " + string.Join(" | ", messages));
+            return messages;
+        }
+
+        static bool HasYes(Form box)
+        {
+            var b = (MessageBoxButtons)box.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+            return b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel;
+        }
+
+        static string MessageText(Form box) => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+
+        /// <summary>A step answering frmSyAuthorize with the set-up supervisor.</summary>
+        static bool Authorize(Form f)
+        {
+            if (!(f is sybevan.Forms.frmSyAuthorize a)) return false;
+            a.txtUser.Text = "ADMIN"; a.txtPassword.Text = "admin";
+            Assert.True(a.Ok(), a.lblMessage.Text);
+            return true;
+        }
+
+        /// <summary>A step typing a reason into the reason box (the base form's or VisualBasic's InputBox) and OK.</summary>
+        static bool Reason(Form f)
+        {
+            var box = All(f).OfType<TextBox>().FirstOrDefault();
+            if (box == null || f is sybevan.Forms.frmSyAuthorize || f.GetType().Name == "MessageBoxForm") return false;
+            box.Text = "salah input";
+            var ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "").Equals("OK", StringComparison.OrdinalIgnoreCase));
+            if (ok != null) ok.PerformClick(); else f.DialogResult = DialogResult.OK;
+            return true;
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static bool Message(Form f, List<string> into)
+        {
+            if (f.GetType().Name != "MessageBoxForm") return false;
+            into.Add(MessageText(f));
+            f.DialogResult = HasYes(f) ? DialogResult.Yes : DialogResult.OK;
+            return true;
+        }
+
+        static GridView View(DevExpress.XtraGrid.GridControl grid) => (GridView)grid.MainView;
+
+        static void Focus(GridView v, string field, object value)
+        {
+            for (int i = 0; i < v.RowCount; i++)
+                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; Application.DoEvents(); return; }
+            throw new InvalidOperationException("no row with " + field + " = " + value);
+        }
+
+        static List<object> Values(GridView v, string field) => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, field)).ToList();
+
+        /// <summary>Opens the lookup, focuses the row whose field has value and closes it on that row (raising Closed).</summary>
+        static void Pick(GridLookUpEdit edit, string field, object value)
+        {
+            edit.ShowPopup();
+            Application.DoEvents();
+            Focus(edit.Properties.View, field, value);
+            edit.ClosePopup();
+            Application.DoEvents();
+        }
+
+        /// <summary>The same for a plain lookup, whose list is a DataGridView of the rows.</summary>
+        static void Pick(LookUpEdit edit, string field, object value)
+        {
+            edit.ShowPopup();
+            Application.DoEvents();
+            var grid = Get<DataGridView>(edit, "grid");
+            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(((DataRowView)r.DataBoundItem)[field], value));
+            grid.CurrentCell = row.Cells[0];
+            edit.ClosePopup();
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs act after the timer's tick returns, so that a modal window it opens is answered too.</summary>
+        static void Later(Action act) => mdi.BeginInvoke(act);
+
+        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
+
+        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
+
+        /// <summary>A bar or print-menu item the form added in its load, by caption.</summary>
+        static DevExpress.XtraBars.BarItem Item(sybevan.BaseForms._FrmBase f, string caption) =>
+            Get<DevExpress.XtraBars.Bar>(f, "barList").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()
+                .Concat(Get<DevExpress.XtraBars.PopupMenu>(f, "popupMenuPrint").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>())
+                .Select(l => l.Item).First(i => i.Caption == caption);
+
+        static DataRow Current(object f, string bindingSource) => ((DataRowView)Get<BindingSource>(f, bindingSource).Current).Row;
+
+        // ---- data the tests work on ----
+
+        /// <summary>
+        /// A customer, a type with VAT 11 % in a colour, a valid sales order of 2 units at 400,000,000 (discount 10,000,000)
+        /// with two cars, the pay-for texts and a leasing company.
+        /// </summary>
+        static void Seed()
+        {
+            if (seeded) return;
+            seeded = true;
+            Exec(@"INSERT INTO ms_cus_sl (cus_id, cus_name, contact, address, phone, phone2) VALUES ('KP-C1', 'Budi Santoso', 'Budi', 'Jl. Melati 1', '0611', '0812'),
+  ('KP-C2', 'Sari Dewi', 'Sari', 'Jl. Mawar 2', '0612', '0813');
+INSERT INTO ms_sl_type (typ_id, typ_name, grp_id, per_ppn) VALUES ('KPTY', 'Avanza', 'PC', 11);
+INSERT INTO ms_sl_tc (typ_id, col_id, typ_name, col_name1, col_name2, price) VALUES ('KPTY', 'W', 'Avanza G', 'Putih', 'Putih Mutiara', 200000000);
+INSERT INTO ms_sl_kwi_pay_for (pay_for) VALUES ('Uang Jaminan Pemesanan'), ('Biaya Tambahan');
+INSERT INTO ms_sl_leasing (lsg_id, lsg_name) VALUES ('KP-LSG', 'Leasing Maju');
+INSERT INTO sl_pk (pk_id, date, cus_id, tc_id, typ_name, col_name1, year, qty, amt_total, amt_disc, pay_term, spk_id, valid_use_id, valid_date)
+  VALUES ('KP-PK1', curdate(), 'KP-C1', 'KPTYW', 'Avanza G', 'Putih', 2026, 2, 390000000, 10000000, 3, 'SPK-1', 'ADMIN', now()),
+  ('KP-PK2', curdate(), 'KP-C2', 'KPTYW', 'Avanza G', 'Putih', 2026, 1, 200000000, 0, 3, 'SPK-2', NULL, NULL);
+INSERT INTO ms_sl_car (cha_id, eng_id, serial_no, tc_id, year, pk_id, kar_id) VALUES
+  ('MHKA1CA0000000001', '1NR0000001', '000101', 'KPTYW', 2026, 'KP-PK1', ''), ('MHKA1CA0000000002', '1NR0000002', '000102', 'KPTYW', 2026, 'KP-PK1', '');");
+        }
+
+        /// <summary>A receipt of kind type for the customer, amount amt, printed cnt_print times.</summary>
+        static string NewKwi(string id, string type, decimal amt, int printed = 0)
+        {
+            Exec($@"INSERT INTO sl_kwi (kwi_id, pri_id, kwi_type, date, date_kwi, cus_id, cus_name, pk_id, amt, pay_for, remark_pay_for, per_ppn, cnt_print, amt_pay)
+  VALUES ('{id}', '{id}', '{type}', curdate(), curdate(), 'KP-C1', 'Budi Santoso', 'KP-PK1', {amt}, 'Biaya Tambahan', 'Biaya Tambahan', 0, {printed}, 0);
+CALL SlKwiCalc('{id}');");
+            return id;
+        }
+
+        static Forms.frmSlKwi OpenKwi(string type, string focus = null)
+        {
+            var f = Open(new Forms.frmSlKwi(type) { Name = type == "TAGIHAN" ? "frmSlKwi-Tagihan" : "frmSlKwi-Panjar" });
+            if (focus != null) Focus(Get<GridView>(f, "gridViewList"), "kwi_id", focus);
+            return f;
+        }
+
+        // ---- frmSlKwi ----
+
+        [Fact]
+        public void Kwi_ListsItsKind_ChassisFollowTheReceipt_AndTheChassisGridSaves()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K01", "PANJAR", 5000000);
+            NewKwi("KP-K02", "TAGIHAN", 750000);
+            Exec("INSERT INTO sl_kwi_c (kwi_id, cha_id) VALUES ('KP-K02', 'MHKA1CA0000000001')");
+            var p = OpenKwi("PANJAR");
+            Assert.Contains("KP-K01", Values(Get<GridView>(p, "gridViewList"), "kwi_id"));
+            Assert.DoesNotContain("KP-K02", Values(Get<GridView>(p, "gridViewList"), "kwi_id"));
+            Assert.Equal("Kwitansi Penjualan", p.Text);
+            p.Close();
+            var t = OpenKwi("TAGIHAN", "KP-K02");
+            Assert.Equal("Kwitansi Biaya Tambahan", t.Text);
+            Assert.DoesNotContain("KP-K01", Values(Get<GridView>(t, "gridViewList"), "kwi_id"));
+            Assert.False(Get<DevExpress.XtraGrid.Columns.GridColumn>(t, "colamt_available").Visible);
+            var detail = Get<MWgridD>(t, "gridControlDetail");
+            Assert.Equal(new object[] { "MHKA1CA0000000001" }, Values(View(detail), "cha_id"));
+            Click(t, "btnView");
+            View(detail).AddNewRow();
+            View(detail).SetFocusedRowCellValue("cha_id", "MHKA1CA0000000002");
+            Ok(detail);
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT count(*) FROM sl_kwi_c WHERE kwi_id = 'KP-K02'")));
+            t.Close();
+        }
+
+        [Fact]
+        public void Kwi_NewReceiptFromTheOrder_CopiesTheCustomer_BuildsTheRemarkAndVat_AndSavesTheServerAmounts()
+        {
+            var f = OpenKwi("PANJAR");
+            Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
+            Assert.Empty(Dialogs(() => Pick(Get<GridLookUpEdit>(f, "mwGlueCustomer"), "cus_id", "KP-C1")));
+            Assert.Equal("Budi", Get<TextEdit>(f, "textEditContact").EditValue);
+            Assert.Equal("0812", Get<TextEdit>(f, "textEditPhone2").EditValue);
+            var pk = Get<GridLookUpEdit>(f, "mwGluePk");
+            Assert.Empty(Dialogs(() => Pick(pk, "pk_id", "KP-PK1")));
+            Assert.Empty(Dialogs(() => Get<TextEdit>(f, "textEditKwi_amt").EditValue = 11100000m));
+            Assert.Empty(Dialogs(() => Pick(Get<LookUpEdit>(f, "lookUpEditPay_for"), "pay_for", "Uang Jaminan Pemesanan")));
+            Assert.Equal("Uang Jaminan Pemesanan atas 2 (dua) Unit Avanza G Warna Putih", Get<TextEdit>(f, "textEditRemark_pay_for").EditValue);
+            Assert.Equal(11m, Convert.ToDecimal(Get<SpinEdit>(f, "per_ppnSpinEdit").EditValue));
+            Assert.Equal(1100000m, Convert.ToDecimal(Get<TextEdit>(f, "amt_ppnTextEdit").EditValue));
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            var row = Current(f, "slKwiBindingSource");
+            string id = row["kwi_id"].ToString();
+            var db = Db("SELECT * FROM sl_kwi WHERE kwi_id = @id", "id", id).Rows[0];
+            Assert.Equal("PANJAR", db["kwi_type"]);
+            Assert.Equal(id, db["pri_id"]);
+            Assert.Equal("KP-PK1", db["pk_id"]);
+            Assert.Equal(1100000m, db["amt_ppn"]);
+            Assert.Equal(10000000m, db["amt_dpp"]);
+            Assert.Equal(11100000m, db["amt_due"]);
+            Assert.Equal(11100000m, row["amt_due"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_SaveOfAPrintedReceipt_IsRefusedWithItsMessage_AndUndoDropsTheEdit()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K03", "PANJAR", 5000000, 1);
+            var f = OpenKwi("PANJAR", "KP-K03");
+            Click(f, "btnView");
+            Get<TextEdit>(f, "textEditKwi_amt").EditValue = 6000000m;
+            Assert.Equal("KP-K03 6000000 Modified", Current(f, "slKwiBindingSource")["kwi_id"] + " " + Current(f, "slKwiBindingSource")["amt"] + " " + Current(f, "slKwiBindingSource").RowState);
+            var msgs = Dialogs(() => Click(f, "btnSave"));
+            Assert.Equal("Kwitansi KP-K03 sudah dicetak, tidak bisa diubah. Revisi dahulu.", msgs.Single());
+            Assert.Equal(5000000m, Dec("SELECT amt FROM sl_kwi WHERE kwi_id = 'KP-K03'"));
+            Dialogs(() => Click(f, "btnUndo"));
+            Assert.Equal(5000000m, Current(f, "slKwiBindingSource")["amt"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_Revise_ReopensItWithTheReason_AndReprint_IsAuthorisedWithTheRemark()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K04", "PANJAR", 5000000, 1);
+            NewKwi("KP-K05", "PANJAR", 5000000, 2);
+            var f = OpenKwi("PANJAR", "KP-K04");
+            var msgs = Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            Assert.Equal("Kwitansi berhasil direvisi!", msgs.Last());
+            var r = Db("SELECT * FROM sl_kwi WHERE kwi_id = 'KP-K04'").Rows[0];
+            Assert.Equal(1, Convert.ToInt32(r["is_revise"]));
+            Assert.Equal(0, Convert.ToInt32(r["cnt_print"]));
+            Assert.Equal(1, Convert.ToInt32(r["cnt_revise"]));
+            Assert.Equal("salah input", Value("SELECT reason FROM sy_trx_log WHERE tbl_id = 'sl_kwi' AND id = 'KP-K04' AND action = 'REVISE'"));
+            // A reprint needs a printed receipt: the revised one is refused, the other is authorised.
+            msgs = Dialogs(() => Item(f, "&Reprint").PerformClick(), Authorize, Reason);
+            Assert.Contains("Kwitansi KP-K04 belum pernah dicetak", msgs.Single());
+            Focus(Get<GridView>(f, "gridViewList"), "kwi_id", "KP-K05");
+            msgs = Dialogs(() => Item(f, "&Reprint").PerformClick(), Authorize, Reason);
+            Assert.Equal("Kwitansi telah diotorisasi untuk Cetak Ulang!", msgs.Single());
+            r = Db("SELECT * FROM sl_kwi WHERE kwi_id = 'KP-K05'").Rows[0];
+            Assert.Equal(1, Convert.ToInt32(r["is_auth"]));
+            Assert.Equal("ADMIN", r["auth_use_id"]);
+            Assert.Equal("salah input", r["auth_remark"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_Settlement_RefusesMoreThanIsDue_ThenPaysAndTheReceiptShowsIt()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K06", "PANJAR", 5000000);
+            var f = OpenKwi("PANJAR", "KP-K06");
+            var msgs = new List<string>();
+            Dialogs(() => Item(f, "&Pelunasan").PerformClick(),
+                d =>
+                {
+                    if (!(d is Forms.frmSlKwiPay pay)) return false;
+                    var v = Get<GridView>(pay, "gridViewDetail");
+                    v.AddNewRow();
+                    v.SetFocusedRowCellValue("pyr_id", "BKM-01");
+                    v.SetFocusedRowCellValue("amt", 6000000m);
+                    Later(() => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
+                    return true;
+                },
+                d => Message(d, msgs),
+                d =>
+                {
+                    if (!(d is Forms.frmSlKwiPay pay)) return false;
+                    Get<GridView>(pay, "gridViewDetail").SetFocusedRowCellValue("amt", 2000000m);
+                    Later(() => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
+                    return true;
+                });
+            Assert.Equal("Jumlah pelunasan melebihi sisa kwitansi (5,000,000)", msgs.Single());
+            Assert.Equal(2000000m, Dec("SELECT amt FROM sl_kwi_pay WHERE kwi_id = 'KP-K06' AND pyr_id = 'BKM-01'"));
+            Assert.Equal(3000000m, Dec("SELECT amt_due FROM sl_kwi WHERE kwi_id = 'KP-K06'"));
+            Assert.Equal(2000000m, Current(f, "slKwiBindingSource")["amt_pay_all"]);
+            Assert.Equal(2000000m, Current(f, "slKwiBindingSource")["amt_available"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_ChangeToPanjar_MovesAnExtraChargeReceipt()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K07", "TAGIHAN", 750000);
+            var f = OpenKwi("TAGIHAN", "KP-K07");
+            var msgs = Dialogs(() => Item(f, "&Ubah ke Panjar").PerformClick());
+            Assert.Equal(new[] { "Ubah Tipe Kwitansi No.KP-K07 menjadi Kwitansi Panjar?", "Kwitansi berhasil diubah!" }, msgs);
+            Assert.Equal("PANJAR", Value("SELECT kwi_type FROM sl_kwi WHERE kwi_id = 'KP-K07'"));
+            Assert.DoesNotContain("KP-K07", Values(Get<GridView>(f, "gridViewList"), "kwi_id"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_Validate_RefusesAnUnprintedReceipt_AndValidatesAPrintedOne()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K08", "PANJAR", 5000000);
+            NewKwi("KP-K09", "PANJAR", 5000000, 1);
+            var f = OpenKwi("PANJAR", "KP-K08");
+            // No bar item carries this handler (see the report); it is driven directly.
+            var msgs = Dialogs(() => Call(f, "barItemValidate_ItemClick", null, null));
+            Assert.Equal("Kwitansi KP-K08 belum dicetak", msgs.Last());
+            Focus(Get<GridView>(f, "gridViewList"), "kwi_id", "KP-K09");
+            msgs = Dialogs(() => Call(f, "barItemValidate_ItemClick", null, null));
+            Assert.Equal("Kwitansi berhasil divalidasi!", msgs.Last());
+            Assert.Equal(1, Convert.ToInt32(Value("SELECT is_valid FROM sl_kwi WHERE kwi_id = 'KP-K09'")));
+            Assert.Equal("ADMIN", Value("SELECT valid_use_id FROM sl_kwi WHERE kwi_id = 'KP-K09'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_Print_SheetsWithThePrinterWatermarks_Copies_TheTwoPartLayout_AndTheAcknowledgement()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K10", "PANJAR", 5000000);
+            var f = OpenKwi("PANJAR", "KP-K10");
+            var sheets = new List<string[]>();
+            Dialogs(() => Item(f, "Kwitansi").PerformClick());
+            // rp_printer gives 3 sheets: ASLI, COPY1, COPY2; the print is counted.
+            var last = DevExpress.XtraReports.UI.XtraReport.LastDocumentLines;
+            Assert.Contains(last, l => l.Contains("*** COPY2 ***"));
+            Assert.Contains(last, l => l.Contains("KP-K10"));
+            Assert.Equal(1, Convert.ToInt32(Value("SELECT cnt_print FROM sl_kwi WHERE kwi_id = 'KP-K10'")));
+            Dialogs(() => Item(f, "Kwitansi Copy").PerformClick());
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastDocumentLines, l => l.Contains("*** COPY ***"));
+            Dialogs(() => Item(f, "Kwitansi Rangkap").PerformClick());
+            last = DevExpress.XtraReports.UI.XtraReport.LastDocumentLines;
+            Assert.Equal(2, last.Count(l => l.Contains("KP-K10")));
+            Assert.DoesNotContain(last, l => l.Contains("***"));
+            Dialogs(() => Item(f, "Kwitansi Customer Leasing Copy").PerformClick());
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastDocumentLines, l => l.Contains("CUSTOMER"));
+            Dialogs(() => Item(f, "Tanda Terima Kwitansi").PerformClick());
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastDocumentLines, l => l.Contains("TANDA TERIMA KWITANSI"));
+            Assert.Equal(4, Convert.ToInt32(Value("SELECT cnt_print FROM sl_kwi WHERE kwi_id = 'KP-K10'")));
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_Cancel_IsAuthorisedWithAReason_AndACancelledReceiptCannotBeSaved()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K11", "PANJAR", 5000000);
+            var f = OpenKwi("PANJAR", "KP-K11");
+            Dialogs(() => Click(f, "btnCancel"), Authorize, Reason);
+            Assert.Equal(1, Convert.ToInt32(Value("SELECT is_cancel FROM sl_kwi WHERE kwi_id = 'KP-K11'")));
+            Assert.Equal("salah input", Value("SELECT reason FROM sy_trx_log WHERE tbl_id = 'sl_kwi' AND id = 'KP-K11' AND action = 'CANCEL'"));
+            Focus(Get<GridView>(f, "gridViewList"), "kwi_id", "KP-K11");
+            Click(f, "btnView");
+            Get<TextEdit>(f, "textEditKwi_amt").EditValue = 6000000m;
+            var msgs = Dialogs(() => Click(f, "btnSave"));
+            Assert.Equal("Kwitansi KP-K11 sudah dibatalkan", msgs.Single());
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_GenerateRemark_WritesTheOrdersUnitsAndCars()
+        {
+            var f = OpenKwi("PANJAR");
+            Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
+            Assert.Empty(Dialogs(() => Pick(Get<GridLookUpEdit>(f, "mwGlueCustomer"), "cus_id", "KP-C1")));
+            Assert.Empty(Dialogs(() => Pick(Get<GridLookUpEdit>(f, "mwGluePk"), "pk_id", "KP-PK1")));
+            Assert.Empty(Dialogs(() => Get<SimpleButton>(f, "generateBtn").PerformClick()));
+            Assert.Equal("2 Unit Avanza G Warna Putih Tahun 2026\r\nR: MHKA1CA0000000001, MHKA1CA0000000002\r\nM: 1NR0000001, 1NR0000002",
+                Get<MemoEdit>(f, "memoEdit1").Text);
+            Dialogs(() => Click(f, "btnUndo"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Kwi_DoubleClick_OnPaidUsedAndVoucher_OpensTheirDrillDowns()
+        {
+            LoginSession.SignIn(); Seed();
+            NewKwi("KP-K12", "PANJAR", 5000000);
+            Exec(@"INSERT INTO sl_pyc (pyc_id, date, method, amt, cus_id) VALUES ('KP-PYC1', curdate(), 'TRANSFER', 3000000, 'KP-C1');
+INSERT INTO sl_pyc_c (pyc_id, pri_id, amt) VALUES ('KP-PYC1', 'KP-K12', 3000000);
+INSERT INTO sl_do (do_id, date, pk_id, cha_id, amt) VALUES ('KP-DO1', curdate(), 'KP-PK1', 'MHKA1CA0000000001', 1000000);
+INSERT INTO sl_do_kwi (do_id, kwi_id, amt) VALUES ('KP-DO1', 'KP-K12', 1000000);
+INSERT INTO sl_pyr (pyr_id, date, amt, cus_id, remark) VALUES ('KP-PYR1', curdate(), 500000, 'KP-C1', 'Retur');
+INSERT INTO sl_pyr_c (pyr_id, pri_id, amt) VALUES ('KP-PYR1', 'KP-K12', 500000);");
+            var f = OpenKwi("PANJAR", "KP-K12");
+            var v = Get<GridView>(f, "gridViewList");
+            Assert.Equal(3000000m, v.GetFocusedRowCellValue("amt_pay_all"));
+            Assert.Equal(1000000m, v.GetFocusedRowCellValue("amt_use_all"));
+            Assert.Equal(500000m, v.GetFocusedRowCellValue("amt_voucher"));
+            Assert.Equal(1500000m, v.GetFocusedRowCellValue("amt_available"));
+            var seen = new Dictionary<string, List<object>>();
+            foreach (var field in new[] { "amt_pay_all", "amt_use_all", "amt_voucher" })
+                Dialogs(() => DoubleClick(f, field), d =>
+                {
+                    if (!(d is Forms.frmSlKwiPyc) && !(d is Forms.frmSlKwiUse)) return false;
+                    var g = Get<GridView>(d, "gridViewDetail");
+                    seen[field] = Values(g, "pyc_id").Concat(g.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Any(c => c.FieldName == "doc_id") ? Values(g, "doc_id") : new List<object>()).Where(x => x != null).ToList();
+                    d.Close();
+                    return true;
+                });
+            Assert.Equal(new object[] { "KP-PYC1" }, seen["amt_pay_all"]);
+            Assert.Equal(new object[] { "KP-DO1" }, seen["amt_use_all"]);
+            Assert.Equal(new object[] { "KP-PYR1" }, seen["amt_voucher"]);
+            f.Close();
+        }
+
+        /// <summary>Puts the mouse on the focused row's cell of field in the list grid and double-clicks there.</summary>
+        static void DoubleClick(Forms.frmSlKwi f, string field)
+        {
+            var grid = Get<MWgridP>(f, "gridControlList");
+            var v = View(grid);
+            var dgv = Get<DataGridView>(grid, "Grid");
+            var col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field);
+            dgv.FirstDisplayedScrollingColumnIndex = col.Index;
+            Application.DoEvents();
+            var rect = dgv.GetCellDisplayRectangle(col.Index, v.FocusedRowHandle, false);
+            Cursor.Position = dgv.PointToScreen(new Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2));
+            Application.DoEvents();
+            Call(v, "RaiseDoubleClick", EventArgs.Empty);
+        }
+    }
+}
