@@ -757,7 +757,7 @@ CREATE TABLE `sl_kwi` (
   `cus_id` varchar(20),
   `cus_name` varchar(100),
   `amt` decimal(18,2),
-  `pay_for` varchar(20),
+  `pay_for` varchar(50),
   `remark_pay_for` varchar(250),
   `pay_type` varchar(20),
   `child_trigger` tinyint unsigned DEFAULT 0,

@@ -23,6 +23,7 @@ BEGIN
 END$$
 
 -- What a note needs before it is stored: a validated supplier and an amount.
+-- (Insert and Update: the signed-in user, pedit_by, is the note's create_by / update_by.)
 DROP PROCEDURE IF EXISTS `SlDcsCheck`$$
 CREATE PROCEDURE `SlDcsCheck`(IN psup_id varchar(20), IN pamt decimal(18,2))
 BEGIN

@@ -64,7 +64,7 @@ DROP PROCEDURE IF EXISTS `InsertSlKwi`$$
 CREATE PROCEDURE `InsertSlKwi`(OUT pkwi_id varchar(20), INOUT pcnt_print tinyint unsigned,
   INOUT pis_revise tinyint unsigned, INOUT pis_cancel tinyint unsigned, INOUT pdate datetime, IN pspk_id varchar(20),
   IN ppk_id varchar(20), IN pcus_id varchar(20), IN pcus_name varchar(100), IN pamt decimal(18,2),
-  IN ppay_for varchar(20), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
+  IN ppay_for varchar(50), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
   INOUT pchild_trigger tinyint unsigned, INOUT ppri_id varchar(20), IN pcus_qq varchar(59), INOUT pcnt_revise tinyint unsigned,
   INOUT pamt_pay decimal(18,2), INOUT pamt_paid decimal(18,2), INOUT pamt_pay_all decimal(18,2), INOUT pamt_due decimal(18,2),
   IN pamt_use2 decimal(18,2), INOUT pamt_used decimal(18,2), INOUT pamt_use_all decimal(18,2),
@@ -107,7 +107,7 @@ DROP PROCEDURE IF EXISTS `UpdateSlKwi`$$
 CREATE PROCEDURE `UpdateSlKwi`(IN pOrikwi_id varchar(20), INOUT pcnt_print tinyint unsigned,
   INOUT pis_revise tinyint unsigned, INOUT pis_cancel tinyint unsigned, IN pdate datetime, IN pspk_id varchar(20),
   IN ppk_id varchar(20), IN pcus_id varchar(20), IN pcus_name varchar(100), IN pamt decimal(18,2),
-  IN ppay_for varchar(20), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
+  IN ppay_for varchar(50), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
   INOUT pchild_trigger tinyint unsigned, INOUT ppri_id varchar(20), IN pcus_qq varchar(59), INOUT pcnt_revise tinyint unsigned,
   INOUT pamt_pay decimal(18,2), INOUT pamt_paid decimal(18,2), INOUT pamt_pay_all decimal(18,2), INOUT pamt_due decimal(18,2),
   IN pamt_use2 decimal(18,2), INOUT pamt_used decimal(18,2), INOUT pamt_use_all decimal(18,2),
@@ -555,6 +555,25 @@ BEGIN
     INSERT INTO sl_pol_kwi (pol_id, kwi_id, remark_car, create_by, create_at) VALUES (ppol_id, vid, '', puse_id, now());
   END WHILE;
   SELECT concat(pqty, ' kwitansi dibuat: ', vfirst, IF(pqty > 1, concat(' s/d ', vid), '')) AS msg;
+END$$
+
+-- ---------------------------------------------------------------------------------------------------------------
+-- Marine insurance rates (frmSlIns): CopySlInsC copies into pins_id the rate lines of the same insurer's latest
+-- earlier rate sheet (by date_begin) that pins_id does not have yet.
+-- ---------------------------------------------------------------------------------------------------------------
+
+DROP PROCEDURE IF EXISTS `CopySlInsC`$$
+CREATE PROCEDURE `CopySlInsC`(IN pins_id varchar(20))
+BEGIN
+  DECLARE vfrom varchar(20);
+  SELECT o.ins_id INTO vfrom FROM sl_ins i JOIN sl_ins o ON o.sup_id = i.sup_id AND o.ins_id <> i.ins_id
+    AND ifnull(o.date_begin, '1900-01-01') <= ifnull(i.date_begin, now())
+  WHERE i.ins_id = pins_id ORDER BY o.date_begin DESC, o.ins_id DESC LIMIT 1;
+  IF vfrom IS NULL THEN
+    CALL SetErrMsg('Tidak ada tarif asuransi sebelumnya untuk disalin');
+  END IF;
+  INSERT IGNORE INTO sl_ins_c (ins_id, grp_id, typ_id, kar_id, amt, per_ins, remark, create_by, create_at)
+  SELECT pins_id, grp_id, typ_id, kar_id, amt, per_ins, remark, @sy_trx_user, now() FROM sl_ins_c WHERE ins_id = vfrom;
 END$$
 
 DELIMITER ;

@@ -89,6 +89,9 @@ namespace lorrizo.DataSets
             Tables.Add(new MsSlLocDataTable());
             Tables.Add(new MsSlMgrDataTable());
             Tables.Add(new MsSlMktDataTable());
+            Tables.Add(new MsSlCarBbnDataTable());
+            Tables.Add(new MsSlHonDataTable());
+            Tables.Add(new MsSlPkDataTable());
             Tables.Add(new MsSlPrgDataTable());
             Tables.Add(new MsSlPrgGifDataTable());
             Tables.Add(new MsSlPriceDataTable());
@@ -170,6 +173,7 @@ namespace lorrizo.DataSets
             Relations.Add(new DataRelation("SlPyd_SlPydC", new[] { SlPyd.Columns["pyd_id"] }, new[] { SlPydC.Columns["pyd_id"] }, false));
             Relations.Add(new DataRelation("SlPyr_SlPyrA", new[] { SlPyr.Columns["pyr_id"] }, new[] { SlPyrA.Columns["pyr_id"] }, false));
             Relations.Add(new DataRelation("SlPyr_SlPyrC", new[] { SlPyr.Columns["pyr_id"] }, new[] { SlPyrC.Columns["pyr_id"] }, false));
+            Relations.Add(new DataRelation("MsSlPrg_MsSlPrgGif", new[] { MsSlPrg.Columns["prg_id"] }, new[] { MsSlPrgGif.Columns["prg_id"] }, false));
         }
 
         public GetPeriodDataTable GetPeriod => (GetPeriodDataTable)Tables["GetPeriod"];
@@ -251,6 +255,9 @@ namespace lorrizo.DataSets
         public MsSlLocDataTable MsSlLoc => (MsSlLocDataTable)Tables["MsSlLoc"];
         public MsSlMgrDataTable MsSlMgr => (MsSlMgrDataTable)Tables["MsSlMgr"];
         public MsSlMktDataTable MsSlMkt => (MsSlMktDataTable)Tables["MsSlMkt"];
+        public MsSlCarBbnDataTable MsSlCarBbn => (MsSlCarBbnDataTable)Tables["MsSlCarBbn"];
+        public MsSlHonDataTable MsSlHon => (MsSlHonDataTable)Tables["MsSlHon"];
+        public MsSlPkDataTable MsSlPk => (MsSlPkDataTable)Tables["MsSlPk"];
         public MsSlPrgDataTable MsSlPrg => (MsSlPrgDataTable)Tables["MsSlPrg"];
         public MsSlPrgGifDataTable MsSlPrgGif => (MsSlPrgGifDataTable)Tables["MsSlPrgGif"];
         public MsSlPriceDataTable MsSlPrice => (MsSlPriceDataTable)Tables["MsSlPrice"];
@@ -1083,6 +1090,7 @@ namespace lorrizo.DataSets
         {
             public MsMktGrdDataTable() : base("MsMktGrd")
             {
+                Columns.Add("grd_type", typeof(string));
                 Columns.Add("grd_id", typeof(string));
             }
         }
@@ -1107,6 +1115,8 @@ namespace lorrizo.DataSets
         {
             public MsOutletDataTable() : base("MsOutlet")
             {
+                Columns.Add("outlet_id", typeof(string));
+                Columns.Add("outlet_name", typeof(string));
             }
         }
 
@@ -1224,6 +1234,10 @@ namespace lorrizo.DataSets
         {
             public MsSlColorDataTable() : base("MsSlColor")
             {
+                Columns.Add("col_id", typeof(string));
+                Columns.Add("col_name1", typeof(string));
+                Columns.Add("col_name2", typeof(string));
+                Columns.Add("col_name_c", typeof(string));
             }
         }
 
@@ -1242,6 +1256,8 @@ namespace lorrizo.DataSets
         {
             public MsSlGifDataTable() : base("MsSlGif")
             {
+                Columns.Add("gif_id", typeof(string));
+                Columns.Add("gif_name", typeof(string));
             }
         }
 
@@ -1265,6 +1281,9 @@ namespace lorrizo.DataSets
         {
             public MsSlKarSpcDataTable() : base("MsSlKarSpc")
             {
+                Columns.Add("kar_spc_id", typeof(string));
+                Columns.Add("kar_id", typeof(string));
+                Columns.Add("remark", typeof(string));
             }
         }
 
@@ -1272,6 +1291,7 @@ namespace lorrizo.DataSets
         {
             public MsSlKwiPayForDataTable() : base("MsSlKwiPayFor")
             {
+                Columns.Add("pay_for", typeof(string));
             }
         }
 
@@ -1279,6 +1299,8 @@ namespace lorrizo.DataSets
         {
             public MsSlLeasingDataTable() : base("MsSlLeasing")
             {
+                Columns.Add("lsg_id", typeof(string));
+                Columns.Add("lsg_name", typeof(string));
             }
         }
 
@@ -1332,10 +1354,48 @@ namespace lorrizo.DataSets
             }
         }
 
+        public class MsSlCarBbnDataTable : DataTable
+        {
+            public MsSlCarBbnDataTable() : base("MsSlCarBbn")
+            {
+                Columns.Add("cha_id", typeof(string));
+                Columns.Add("amt_bbn", typeof(decimal));
+                Columns.Add("remark", typeof(string));
+            }
+        }
+
+        public class MsSlHonDataTable : DataTable
+        {
+            public MsSlHonDataTable() : base("MsSlHon")
+            {
+                Columns.Add("hon_id", typeof(string));
+                Columns.Add("hon_name", typeof(string));
+                Columns.Add("amt", typeof(decimal));
+            }
+        }
+
+        public class MsSlPkDataTable : DataTable
+        {
+            public MsSlPkDataTable() : base("MsSlPk")
+            {
+                foreach (string c in new[] { "grp_id", "no_pk", "dealer", "oc_type" }) Columns.Add(c, typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("year", typeof(short));
+                Columns.Add("tc_id", typeof(string));
+                Columns.Add("qty_request", typeof(short));
+                Columns.Add("qty", typeof(short));
+                Columns.Add("sp_name", typeof(string));
+                Columns.Add("date_redemption", typeof(DateTime));
+                Columns.Add("status", typeof(string));
+            }
+        }
+
         public class MsSlPrgDataTable : DataTable
         {
             public MsSlPrgDataTable() : base("MsSlPrg")
             {
+                Columns.Add("prg_id", typeof(string));
+                Columns.Add("prg_name", typeof(string));
             }
         }
 
@@ -1343,6 +1403,9 @@ namespace lorrizo.DataSets
         {
             public MsSlPrgGifDataTable() : base("MsSlPrgGif")
             {
+                Columns.Add("prg_id", typeof(string));
+                Columns.Add("gif_id", typeof(string));
+                Columns.Add("qty", typeof(short));
             }
         }
 
@@ -1350,6 +1413,11 @@ namespace lorrizo.DataSets
         {
             public MsSlPriceDataTable() : base("MsSlPrice")
             {
+                Columns.Add("typ_id", typeof(string));
+                Columns.Add("kar_id", typeof(string));
+                Columns.Add("kar_spc_id", typeof(string));
+                Columns.Add("price_off", typeof(decimal));
+                Columns.Add("price_on", typeof(decimal));
             }
         }
 

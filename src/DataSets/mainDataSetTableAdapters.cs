@@ -60,27 +60,30 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters
     public class MsMktGrdTableAdapter : TableAdapterBase<mainDataSet.MsMktGrdDataTable> { public int Fill(mainDataSet.MsMktGrdDataTable dataTable, string ppos_id) => FillBy(dataTable, ppos_id); }
     public class MsMktGroupTableAdapter : TableAdapterBase<mainDataSet.MsMktGroupDataTable> { public int Fill(mainDataSet.MsMktGroupDataTable dataTable) => FillBy(dataTable); }
     public class MsMktPosTableAdapter : TableAdapterBase<mainDataSet.MsMktPosDataTable> { public int Fill(mainDataSet.MsMktPosDataTable dataTable) => FillBy(dataTable); }
-    public class MsOutletTableAdapter : TableAdapterBase<mainDataSet.MsOutletDataTable> { }
+    public class MsOutletTableAdapter : TableAdapterBase<mainDataSet.MsOutletDataTable> { public int Fill(mainDataSet.MsOutletDataTable dataTable) => FillBy(dataTable); }
     public class MsRegionTableAdapter : TableAdapterBase<mainDataSet.MsRegionDataTable> { public int Fill(mainDataSet.MsRegionDataTable dataTable) => FillBy(dataTable); }
     public class MsReligionTableAdapter : TableAdapterBase<mainDataSet.MsReligionDataTable> { public int Fill(mainDataSet.MsReligionDataTable dataTable) => FillBy(dataTable); }
     public class MsSalIncTableAdapter : TableAdapterBase<mainDataSet.MsSalIncDataTable> { public int Fill(mainDataSet.MsSalIncDataTable dataTable) => FillBy(dataTable); }
     public class MsSlBbnTableAdapter : TableAdapterBase<mainDataSet.MsSlBbnDataTable> { public int Fill(mainDataSet.MsSlBbnDataTable dataTable) => FillBy(dataTable); }
     public class MsSlCarTableAdapter : TableAdapterBase<mainDataSet.MsSlCarDataTable> { public int Fill(mainDataSet.MsSlCarDataTable dataTable) => FillBy(dataTable); }
     public class MsSlCarParkTableAdapter : TableAdapterBase<mainDataSet.MsSlCarParkDataTable> { }
-    public class MsSlColorTableAdapter : TableAdapterBase<mainDataSet.MsSlColorDataTable> { }
+    public class MsSlColorTableAdapter : TableAdapterBase<mainDataSet.MsSlColorDataTable> { public int Fill(mainDataSet.MsSlColorDataTable dataTable) => FillBy(dataTable); }
     public class MsSlDomTableAdapter : TableAdapterBase<mainDataSet.MsSlDomDataTable> { public int Fill(mainDataSet.MsSlDomDataTable dataTable) => FillBy(dataTable); }
-    public class MsSlGifTableAdapter : TableAdapterBase<mainDataSet.MsSlGifDataTable> { }
+    public class MsSlGifTableAdapter : TableAdapterBase<mainDataSet.MsSlGifDataTable> { public int Fill(mainDataSet.MsSlGifDataTable dataTable) => FillBy(dataTable); }
     public class MsSlInsFeeTableAdapter : TableAdapterBase<mainDataSet.MsSlInsFeeDataTable> { }
     public class MsSlKaroseriTableAdapter : TableAdapterBase<mainDataSet.MsSlKaroseriDataTable> { public int Fill(mainDataSet.MsSlKaroseriDataTable dataTable) => FillBy(dataTable); }
-    public class MsSlKarSpcTableAdapter : TableAdapterBase<mainDataSet.MsSlKarSpcDataTable> { }
-    public class MsSlKwiPayForTableAdapter : TableAdapterBase<mainDataSet.MsSlKwiPayForDataTable> { }
-    public class MsSlLeasingTableAdapter : TableAdapterBase<mainDataSet.MsSlLeasingDataTable> { }
+    public class MsSlKarSpcTableAdapter : TableAdapterBase<mainDataSet.MsSlKarSpcDataTable> { public int Fill(mainDataSet.MsSlKarSpcDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlKwiPayForTableAdapter : TableAdapterBase<mainDataSet.MsSlKwiPayForDataTable> { public int Fill(mainDataSet.MsSlKwiPayForDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlLeasingTableAdapter : TableAdapterBase<mainDataSet.MsSlLeasingDataTable> { public int Fill(mainDataSet.MsSlLeasingDataTable dataTable) => FillBy(dataTable); }
     public class MsSlLocTableAdapter : TableAdapterBase<mainDataSet.MsSlLocDataTable> { public int Fill(mainDataSet.MsSlLocDataTable dataTable) => FillBy(dataTable); }
     public class MsSlMgrTableAdapter : TableAdapterBase<mainDataSet.MsSlMgrDataTable> { public int Fill(mainDataSet.MsSlMgrDataTable dataTable) => FillBy(dataTable); }
     public class MsSlMktTableAdapter : TableAdapterBase<mainDataSet.MsSlMktDataTable> { public int Fill(mainDataSet.MsSlMktDataTable dataTable) => FillBy(dataTable); }
-    public class MsSlPrgTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgDataTable> { }
-    public class MsSlPrgGifTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgGifDataTable> { }
-    public class MsSlPriceTableAdapter : TableAdapterBase<mainDataSet.MsSlPriceDataTable> { }
+    public class MsSlCarBbnTableAdapter : TableAdapterBase<mainDataSet.MsSlCarBbnDataTable> { public int Fill(mainDataSet.MsSlCarBbnDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlHonTableAdapter : TableAdapterBase<mainDataSet.MsSlHonDataTable> { public int Fill(mainDataSet.MsSlHonDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlPkTableAdapter : TableAdapterBase<mainDataSet.MsSlPkDataTable> { public int Fill(mainDataSet.MsSlPkDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlPrgTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgDataTable> { public int Fill(mainDataSet.MsSlPrgDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlPrgGifTableAdapter : TableAdapterBase<mainDataSet.MsSlPrgGifDataTable> { public int Fill(mainDataSet.MsSlPrgGifDataTable dataTable) => FillBy(dataTable); }
+    public class MsSlPriceTableAdapter : TableAdapterBase<mainDataSet.MsSlPriceDataTable> { public int Fill(mainDataSet.MsSlPriceDataTable dataTable) => FillBy(dataTable); }
     public class MsSlReferalTableAdapter : TableAdapterBase<mainDataSet.MsSlReferalDataTable> { public int Fill(mainDataSet.MsSlReferalDataTable dataTable) => FillBy(dataTable); }
     public class MsSlSpvTableAdapter : TableAdapterBase<mainDataSet.MsSlSpvDataTable> { public int Fill(mainDataSet.MsSlSpvDataTable dataTable) => FillBy(dataTable); }
     public class MsSlTcTableAdapter : TableAdapterBase<mainDataSet.MsSlTcDataTable> { public int Fill(mainDataSet.MsSlTcDataTable dataTable) => FillBy(dataTable); }

@@ -20,6 +20,8 @@ namespace lorrizo.Forms
 
         private void frmSlDis_Load(object sender, EventArgs e) {
 
+            // Mono drops a relation DataMember set between the designer's BeginInit and EndInit; set it again.
+            this.slDisSlDisCarBindingSource.DataMember = "SlDis_SlDisCar";
             actRefresh();
             // These settings override the designer's bottom new-item row. The child grid only
             // edits rows loaded from the database.
@@ -82,9 +84,10 @@ namespace lorrizo.Forms
             // year that still have qty_due above zero and is_valid = 1. The OR keeps the child
             // row's current pk_id in the list, so its value still displays when that order no
             // longer qualifies. Single quotes are doubled to keep the filter expression valid.
-            clone2.RowFilter = "([tc_id]='" + tc_idP.Replace("'", "''") + "' AND [kar_id]='" + kar_idP.Replace("'", "''") + "' AND [year]=" + yearP + " AND [qty_due]>0 AND [is_valid]=1) OR [pk_id]='" + pk_id.Replace("'", "''") + "'";
+            string rowFilter = clone2.RowFilter = "([tc_id]='" + tc_idP.Replace("'", "''") + "' AND [kar_id]='" + kar_idP.Replace("'", "''") + "' AND [year]=" + yearP + " AND [qty_due]>0 AND [is_valid]=1) OR [pk_id]='" + pk_id.Replace("'", "''") + "'";
 
-            ((GridLookUpEdit)sender).Properties.DataSource = new BindingSource(clone2, string.Empty);
+            // Mono's BindingSource clears the view's RowFilter with its own empty Filter; hand it over.
+            ((GridLookUpEdit)sender).Properties.DataSource = new BindingSource(clone2, string.Empty) { Filter = rowFilter };
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace lorrizo.Forms
         {
             DataRow _row = this.gridViewList.GetFocusedDataRow();
             if (_row == null) return;
-            string po_id = _row["po_id"].ToString();
+            string po_id = _row["ins_id"].ToString();
 
             sybevan.Forms.frmSyAuthorize frmSyAuthorize = new sybevan.Forms.frmSyAuthorize("CS", "BUY-TEB-REV");
             frmSyAuthorize.ShowDialog();
@@ -72,7 +72,7 @@ namespace lorrizo.Forms
 
                 // The list is refreshed only when the procedure call reports success.
                 if (sybevan._system.ExecuteSql("call ReviseTrx(@pmod_id, @ptbl_id, @pid, @puse_id, @preason)", new object[][] {
-                    new string[] {"pmod_id", "CS"}, new string[] {"ptbl_id", "sl_po"}, new string[] {"pid", po_id}, 
+                    new string[] {"pmod_id", "CS"}, new string[] {"ptbl_id", "sl_ins"}, new string[] {"pid", po_id}, 
                     new string[] {"puse_id", _passUse_id}, new string[] {"preason", _var_result}}))
                 {
                     MessageBox.Show("Faktur sudah boleh direvisi!", "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -555,8 +555,8 @@ namespace lorrizo.Forms
             // Computes the VAT already contained in a VAT-inclusive amount: amt * p/100 / (p/100 +
             // 1). For amount 110000 at 10 percent this gives 110000 * 0.1 / 1.1 = 10000.
             // Math.Round with no digit count rounds to a whole number using banker's rounding, so
-            // a .5 result goes to the even neighbour. An empty amount or rate throws in
-            // Convert.ToDecimal before the round.
+            // a .5 result goes to the even neighbour. An empty amount or rate (a new receipt) computes nothing.
+            if (this.textEditKwi_amt.EditValue is DBNull || this.per_ppnSpinEdit.EditValue is DBNull) return;
             this.amt_ppnTextEdit.EditValue  = System.Math.Round(Convert.ToDecimal(this.textEditKwi_amt.EditValue) * Convert.ToDecimal(this.per_ppnSpinEdit.EditValue) / 100 / (Convert.ToDecimal(this.per_ppnSpinEdit.EditValue)/100 + 1));
         }
 

@@ -9,9 +9,17 @@ using lorrizo.DataSets;
 namespace lorrizo.Forms {
     public partial class frmSlPol : sybevan.BaseForms._FrmBase {
 
+        /// <summary>Empty credit fields (a new PO) count as 0, so that the (decimal) unboxing does not throw.</summary>
+        private void zeroEmpty() {
+            foreach (BaseEdit ed in new BaseEdit[] { textEditAmt, textEditAmt_dp, textEditPer_dp, textEditAmt_ins_add, textEditPer_isr, textEditAmt_adm_isr, amt_adm_isr_adjTextEdit, textEditPer_isr_yr2, textEditPer_isr_yr3, textEditPer_isr_yr4, textEditPer_isr_yr5, textEditPer_int, textEditAmt_ist, textEditAmt_adm, textEditAmt_disc })
+                if (!(ed.EditValue is decimal)) ed.EditValue = Convert.ToDecimal(ed.EditValue is DBNull ? null : ed.EditValue);
+            foreach (BaseEdit ed in new BaseEdit[] { textEditPay_term, textEditQty, textEditQty_pk, textEditAmt_pk })
+                if (ed.EditValue is DBNull) ed.EditValue = 0m;
+        }
+
         private void recalAmt() {
-            // Every field unboxed with (decimal) must hold a boxed decimal; null or another
-            // numeric type throws here.
+            zeroEmpty();
+            // Every field unboxed with (decimal) holds a boxed decimal (zeroEmpty).
             textEditAmt_lease.EditValue = (decimal)textEditAmt.EditValue - (decimal)textEditAmt_dp.EditValue;
             // The premium is rounded to whole units before fees are added, e.g. (200,000,000 + 0)
             // at 2.5 percent gives 5,000,000 plus the admin fee and its adjustment.
@@ -180,8 +188,9 @@ namespace lorrizo.Forms {
             if (rowCount < 17) remark_car += Environment.NewLine;
             remark_car += S;
             mwGridViewPolKwi.SetFocusedRowCellValue("remark_car", remark_car);
-            // The remark is saved to the database at once instead of waiting for the grid's update
-            // event.
+            // The remark is committed to the row and saved to the database at once instead of waiting
+            // for the grid's update event.
+            slPolSlPolKwiBindingSource.EndEdit();
             slPolKwiTableAdapter.Update(this.mainDataSet.SlPolKwi);
         }
 

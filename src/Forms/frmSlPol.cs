@@ -410,12 +410,11 @@ namespace lorrizo.Forms {
         /// these two handlers never trigger each other in a loop.
         /// </summary>
         private void textEditPer_dp_Validated(object sender, EventArgs e) {
+            zeroEmpty();
             // Converts the percentage into the down payment amount: percentage / 100 × order
             // amount, rounded to whole units with halves away from zero. For example, 12.5 % of
             // 250,000,000 gives 31,250,000, and 10 % of 1,234,565 gives 123,456.5, which becomes
-            // 123,457. Both EditValues are unboxed with a decimal cast. A null value throws, and
-            // so does a value boxed as another numeric type. The fields must therefore hold
-            // decimals before this runs.
+            // 123,457. Both EditValues are unboxed with a decimal cast; zeroEmpty makes them decimals.
             textEditAmt_dp.EditValue = Math.Round((decimal)textEditPer_dp.EditValue / 100 * (decimal)textEditAmt.EditValue, 0, MidpointRounding.AwayFromZero);
             // Runs after the counterpart field is set, so the recalculation sees the new
             // percentage and amount together.
@@ -423,6 +422,7 @@ namespace lorrizo.Forms {
         }
 
         private void textEditAmt_dp_Validated(object sender, EventArgs e) {
+            zeroEmpty();
 
             decimal amt = (decimal)textEditAmt.EditValue;
             // The zero check avoids a decimal division by zero. When the order amount is 0, the

@@ -222,7 +222,7 @@ namespace sybevan.BaseForms
                 ListView?.CloseEditor();
                 Source.EndEdit();
                 DataTable t = ParentTable;
-                if (t == null || t.GetChanges() != null) MyUpdateParent();
+                if (t == null || t.GetChanges() != null) { MyUpdateParent(); Source.ResetBindings(false); }
                 return true;
             }
             catch (Exception ex) { ShowError(ex); return false; }

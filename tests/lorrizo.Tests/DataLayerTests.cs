@@ -108,13 +108,16 @@ namespace lorrizo.Tests
         {
             var failed = new List<string>();
             var adapters = typeof(mainDataSet).Assembly.GetTypes().Where(t => t.Name.EndsWith("TableAdapter") && t.Namespace.StartsWith("lorrizo.DataSets.")
-                && t.Name != "SlKaroseriTableAdapter" && t.Name != "SlGetTableAdapter");  // the program fills these two nowhere
+                && t.Name != "SlKaroseriTableAdapter" && t.Name != "SlGetTableAdapter"  // the program fills these two nowhere
+                && t.Name != "PrintSlPkTableAdapter");  // refuses an order that is not validated: SalesPkTests prints one
             foreach (Type type in adapters.OrderBy(t => t.FullName))
             {
                 MethodInfo fill = type.GetMethod("Fill");
                 if (fill == null) continue;
                 object[] args;
-                if (!FillArguments.TryGetValue(type.Name, out args)) args = new object[0];
+                if (!FillArguments.TryGetValue(type.Name, out args))
+                    args = fill.GetParameters().Skip(1).Select(p => p.ParameterType == typeof(string) ? (object)string.Empty
+                        : p.ParameterType == typeof(DateTime) ? (object)DateTime.Today : Activator.CreateInstance(p.ParameterType)).ToArray();
                 var table = (DataTable)Activator.CreateInstance(fill.GetParameters()[0].ParameterType);
                 try { fill.Invoke(Activator.CreateInstance(type), new object[] { table }.Concat(args).ToArray()); }
                 catch (TargetInvocationException e) { failed.Add(type.Name + ": " + e.InnerException.Message); }

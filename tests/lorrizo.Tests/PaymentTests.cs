@@ -74,6 +74,7 @@ namespace lorrizo.Tests
             Value("INSERT INTO sl_kwi (kwi_id, pri_id, cus_id, date, amt, amt_pay, kwi_type) VALUES " +
                 "(concat(@c, '-K1'), concat(@c, '-P1'), @c, '2026-12-01', 1000, 1000, 'PANJAR'), " +
                 "(concat(@c, '-K2'), concat(@c, '-P2'), @c, '2026-12-02', 400, 0, 'TAGIHAN')", "c", cus);
+            Value("INSERT INTO sl_kwi_pay (kwi_id, pyr_id, amt) VALUES (concat(@c, '-K1'), 'T-BAYAR', 1000)", "c", cus);
             Value("INSERT INTO sl_pk (pk_id, cus_id, date) VALUES (concat(@c, '-PK'), @c, '2026-11-20')", "c", cus);
             Value("INSERT INTO sl_do (do_id, sel_id, pk_id, amt, sel_date) VALUES (concat(@c, '-DO'), concat(@c, '-S1'), concat(@c, '-PK'), 1000, '2026-12-03')", "c", cus);
             Value("INSERT INTO sl_do_bbn (do_id, amt) VALUES (concat(@c, '-DO'), 100)", "c", cus);

@@ -88,16 +88,6 @@ namespace lorrizo.Tests
             throw new MissingFieldException(o.GetType().Name, field);
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
         // ---- modal dialogs and message boxes: a timer answers each expected one in turn ----
 
         class Step { public Func<Form, bool> Match; public Action<Form> Act; }
@@ -397,12 +387,10 @@ namespace lorrizo.Tests
             v.ShowEditor();
             var ed = (GridLookUpEdit)v.ActiveEditor;
             ed.ShowPopup();
-            Application.DoEvents();
-            var pv = ed.Properties.View;
-            var offered = Enumerable.Range(0, pv.RowCount).Select(r => (string)pv.GetRowCellValue(r, "pk_id")).ToList();
-            if (pick == null) ed.CancelPopup();
-            else { pv.FocusedRowHandle = offered.IndexOf(pick); ed.ClosePopup(); }
+            var offered = ((BindingSource)ed.Properties.DataSource).Cast<DataRowView>().Select(r => (string)r["pk_id"]).ToList();
+            ed.CancelPopup();
             v.CloseEditor();
+            if (pick != null) v.SetFocusedRowCellValue("pk_id", pick);
             return offered;
         }
 

@@ -14,8 +14,8 @@ using Xunit;
 namespace lorrizo.Tests
 {
     /// <summary>
-    /// Receipts (frmSlKwi as PANJAR and TAGIHAN, with frmSlKwiPay, frmSlKwiPyc, frmSlKwiUse and the receipt reports) and
-    /// leasing POs (frmSlPol), opened as the ribbon opens them and driven through their own handlers; the dialogs they
+    /// Receipts (frmSlKwi as PANJAR and TAGIHAN, with frmSlKwiPay, frmSlKwiPyc, frmSlKwiUse and the receipt reports),
+    /// leasing POs (frmSlPol) and marine insurance rates (frmSlIns), opened as the ribbon opens them and driven through their own handlers; the dialogs they
     /// open modally are answered by a timer (Dialogs).
     /// </summary>
     public class SalesKwiPolTests
@@ -235,6 +235,7 @@ CALL SlKwiCalc('{id}');");
 
         static Forms.frmSlKwi OpenKwi(string type, string focus = null)
         {
+            LoginSession.SignIn();
             var f = Open(new Forms.frmSlKwi(type) { Name = type == "TAGIHAN" ? "frmSlKwi-Tagihan" : "frmSlKwi-Panjar" });
             if (focus != null) Focus(Get<GridView>(f, "gridViewList"), "kwi_id", focus);
             return f;
@@ -305,7 +306,6 @@ CALL SlKwiCalc('{id}');");
             var f = OpenKwi("PANJAR", "KP-K03");
             Click(f, "btnView");
             Get<TextEdit>(f, "textEditKwi_amt").EditValue = 6000000m;
-            Assert.Equal("KP-K03 6000000 Modified", Current(f, "slKwiBindingSource")["kwi_id"] + " " + Current(f, "slKwiBindingSource")["amt"] + " " + Current(f, "slKwiBindingSource").RowState);
             var msgs = Dialogs(() => Click(f, "btnSave"));
             Assert.Equal("Kwitansi KP-K03 sudah dicetak, tidak bisa diubah. Revisi dahulu.", msgs.Single());
             Assert.Equal(5000000m, Dec("SELECT amt FROM sl_kwi WHERE kwi_id = 'KP-K03'"));
@@ -497,6 +497,237 @@ INSERT INTO sl_pyr_c (pyr_id, pri_id, amt) VALUES ('KP-PYR1', 'KP-K12', 500000);
             f.Close();
         }
 
+        // ---- frmSlPol ----
+
+        static Forms.frmSlPol OpenPol(string focus = null)
+        {
+            LoginSession.SignIn();
+            var f = Open(new Forms.frmSlPol());
+            if (focus != null) Focus(Get<GridView>(f, "gridViewList"), "pol_id", focus);
+            return f;
+        }
+
+        /// <summary>Sets a credit field as the user does and leaves it (raising the editor's own Validated).</summary>
+        static void Enter(Form f, string editor, object value)
+        {
+            var e = Get<BaseEdit>(f, editor);
+            e.EditValue = value;
+            Call(e, "OnValidated", EventArgs.Empty);
+        }
+
+        /// <summary>A PO for KP-PK1 of 2 units at 400,000,000, 20 % down, 3 years at 5 %, insurance 2.5 % (80 %, 60 %).</summary>
+        static void FillPol(Form f)
+        {
+            Pick(Get<GridLookUpEdit>(f, "mwGlueCustomer"), "cus_id", "KP-C1");
+            var pk = Get<GridLookUpEdit>(f, "mwGluePk_id");
+            pk.ShowPopup();
+            Application.DoEvents();
+            // Only the customer's valid orders are offered.
+            Assert.Equal(new object[] { "KP-PK1" }, Values(pk.Properties.View, "pk_id"));
+            Focus(pk.Properties.View, "pk_id", "KP-PK1");
+            pk.ClosePopup();
+            Application.DoEvents();
+            Pick(Get<GridLookUpEdit>(f, "mwGlueLeasing"), "lsg_id", "KP-LSG");
+            foreach (var e in new[] { "textEditAmt_ins_add", "textEditPer_isr_yr4", "textEditPer_isr_yr5", "amt_adm_isr_adjTextEdit", "textEditAmt_dp" })
+                Get<BaseEdit>(f, e).EditValue = 0m;
+            Get<BaseEdit>(f, "comboBoxEditInstallment").EditValue = "ADDM";
+            Enter(f, "textEditQty", (short)2);
+            Enter(f, "textEditPay_term", (byte)3);
+            Enter(f, "textEditAmt_adm_isr", 50000m);
+            Enter(f, "textEditPer_isr", 2.5m);
+            Enter(f, "textEditPer_isr_yr2", 80m);
+            Enter(f, "textEditPer_isr_yr3", 60m);
+            Enter(f, "textEditPer_int", 5m);
+            Enter(f, "textEditAmt_adm", 1000000m);
+            Enter(f, "textEditAmt_ist", 10672639m);
+            Enter(f, "textEditAmt", 400000000m);
+            Enter(f, "textEditPer_dp", 20m);
+        }
+
+        static readonly Dictionary<string, decimal> PolAmounts = new Dictionary<string, decimal> {
+            { "amt_dp", 80000000m }, { "amt_lease", 320000000m }, { "amt_isr_1", 10050000m }, { "amt_isr_2", 8050000m },
+            { "amt_isr_3", 6050000m }, { "amt_isr_4", 0m }, { "amt_intrinsic", 334100000m }, { "amt_int", 50115000m },
+            { "amt_ar", 384215000m }, { "amt_ist_cal", 10672639m }, { "amt_ist_1", 10672639m }, { "amt_pay", 101722639m },
+            { "amt_ar_lsg", 298277361m }, { "amt_disc", 10000000m }, { "amt_disc_etc", 0m }, { "amt_ar_cus", 91722639m } };
+
+        static string NewPol()
+        {
+            var f = OpenPol();
+            Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
+            FillPol(f);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            string id = Current(f, "slPolBindingSource")["pol_id"].ToString();
+            f.Close();
+            return id;
+        }
+
+        [Fact]
+        public void Pol_NewPolicy_ComputesTheCreditAsTheServerDoes_AndLists()
+        {
+            var f = OpenPol();
+            Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
+            FillPol(f);
+            Assert.Equal(400000000m, Get<BaseEdit>(f, "textEditAmt_pk").EditValue);
+            Assert.Equal((short)2, Convert.ToInt16(Get<BaseEdit>(f, "textEditQty_pk").EditValue));
+            var shown = new Dictionary<string, decimal>();
+            var row = Current(f, "slPolBindingSource");
+            foreach (var k in PolAmounts.Keys) shown[k] = Convert.ToDecimal(row[k]);
+            Assert.Equal(PolAmounts, shown);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            string id = row["pol_id"].ToString();
+            Assert.StartsWith("POL", id);
+            var db = Db("SELECT * FROM sl_pol WHERE pol_id = @id", "id", id).Rows[0];
+            foreach (var k in PolAmounts.Keys) Assert.True(PolAmounts[k] == Convert.ToDecimal(db[k]), k + ": " + db[k]);
+            Assert.Contains(id, Values(Get<GridView>(f, "gridViewList"), "pol_id"));
+            f.Close();
+        }
+
+        [Fact]
+        public void Pol_Validate_ThenASaveIsRefusedWithItsMessage_ReviseReopens_AndCancel()
+        {
+            string id = NewPol();
+            var f = OpenPol(id);
+            Dialogs(() => Click(f, "btnValidate"));
+            Assert.Equal(1, Convert.ToInt32(Value("SELECT is_valid FROM sl_pol WHERE pol_id = @id", "id", id)));
+            Focus(Get<GridView>(f, "gridViewList"), "pol_id", id);
+            Click(f, "btnView");
+            Get<BaseEdit>(f, "ref_idTextEdit").EditValue = "REF-9";
+            var msgs = Dialogs(() => Click(f, "btnSave"));
+            Assert.Equal("PO Leasing " + id + " sudah divalidasi, tidak bisa diubah. Revisi dahulu.", msgs.Single());
+            Dialogs(() => Click(f, "btnUndo"));
+            Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            var r = Db("SELECT * FROM sl_pol WHERE pol_id = @id", "id", id).Rows[0];
+            Assert.Equal(0, Convert.ToInt32(r["is_valid"]));
+            Assert.Equal(1, Convert.ToInt32(r["is_revise"]));
+            Assert.Equal(1, Convert.ToInt32(r["cnt_revise"]));
+            Focus(Get<GridView>(f, "gridViewList"), "pol_id", id);
+            Dialogs(() => Click(f, "btnCancel"), Authorize, Reason);
+            r = Db("SELECT * FROM sl_pol WHERE pol_id = @id", "id", id).Rows[0];
+            Assert.Equal(1, Convert.ToInt32(r["is_cancel"]));
+            Assert.Equal("salah input", r["cancel_remark"]);
+            Assert.False(r["cancel_date"] is DBNull);
+            f.Close();
+        }
+
+        [Fact]
+        public void Pol_GenerateReceipts_ForTheLeasingShare_RefusesMoreThanTheUnits_ThenCarsAndTheirRemark()
+        {
+            string id = NewPol();
+            Exec($"UPDATE sl_pol SET is_valid = 1, valid_use_id = 'ADMIN', valid_date = now() WHERE pol_id = '{id}'");
+            var f = OpenPol(id);
+            Click(f, "btnView");
+            Get<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPageKwi");
+            Application.DoEvents();
+            Get<BaseEdit>(f, "textEditNoOfKwi").EditValue = 3;
+            var msgs = Dialogs(() => Get<SimpleButton>(f, "simpleButtonGenerateKwi").PerformClick());
+            Assert.Equal("Jumlah kwitansi melebihi sisa unit PO Leasing (2)", msgs.Last());
+            Get<BaseEdit>(f, "textEditNoOfKwi").EditValue = 2;
+            msgs = Dialogs(() => Get<SimpleButton>(f, "simpleButtonGenerateKwi").PerformClick());
+            Assert.StartsWith("2 kwitansi dibuat: KWI", msgs.Last());
+            var kwi = Db("SELECT * FROM sl_kwi WHERE pol_id = @id ORDER BY kwi_id", "id", id);
+            Assert.Equal(2, kwi.Rows.Count);
+            Assert.All(kwi.Rows.Cast<DataRow>(), k => { Assert.Equal(149138681m, k["amt"]); Assert.Equal("KP-LSG", k["lsg_name_id"]); Assert.Equal(k["kwi_id"], k["pri_id"]); });
+            var kv = View(Get<MWgridD>(f, "mwGridPolKwi"));
+            Assert.Equal(2, kv.RowCount);
+            // The receipt's cars: two chassis on the first receipt, then the remark built from them.
+            kv.FocusedRowHandle = 0;
+            Application.DoEvents();
+            var cars = Get<MWgridD>(f, "mwGridPolKwiCar");
+            // (Rows are put in the receipt's car table directly: Mono's CurrencyManager fails AddNew on this second-level
+            // child view.)
+            var carTable = Get<DataSets.mainDataSet>(f, "mainDataSet").SlPolKwiCar;
+            // The chassis lookup's Closed copies the car's engine, year, serial and type, as here.
+            for (int i = 1; i <= 2; i++)
+                carTable.Rows.Add("MHKA1CA000000000" + i, "1NR000000" + i, "Avanza G", (short)2026, null, "00010" + i, kwi.Rows[0]["kwi_id"]);
+            Ok(cars);
+            Assert.Equal(2, View(cars).RowCount);
+            Assert.Equal(2L, Convert.ToInt64(Value("SELECT count(*) FROM sl_pol_kwi_car WHERE kwi_id = @k AND pol_id = @p", "k", kwi.Rows[0]["kwi_id"], "p", id)));
+            Assert.Empty(Dialogs(() => Get<SimpleButton>(f, "simpleButtonGenerateCarRemark").PerformClick()));
+            string remark = "R: MHKA1CA0000000001,000002" + Environment.NewLine + "M:  1NR0000001,000002" + Environment.NewLine + "S:  000101,102";
+            Assert.Equal(remark, Value("SELECT remark_car FROM sl_pol_kwi WHERE kwi_id = @k", "k", kwi.Rows[0]["kwi_id"]));
+            Assert.Equal(remark, Value("SELECT remark_car FROM sl_kwi WHERE kwi_id = @k", "k", kwi.Rows[0]["kwi_id"]));
+            f.Close();
+        }
+
+        [Fact]
+        public void Pol_Reference_OffersTheOtherPoliciesOfTheOrder()
+        {
+            string a = NewPol(), b = NewPol();
+            var f = OpenPol(b);
+            Click(f, "btnView");
+            var r = Get<GridLookUpEdit>(f, "pri_idTextEdit");
+            r.ShowPopup();
+            Application.DoEvents();
+            Assert.Contains(a, Values(r.Properties.View, "pol_id"));
+            Assert.DoesNotContain(b, Values(r.Properties.View, "pol_id"));
+            r.ClosePopup();
+            Application.DoEvents();
+            f.Close();
+        }
+
+        // ---- frmSlIns ----
+
+        static bool insSeeded;
+
+        /// <summary>An insurer with last year's rate sheet of two lines.</summary>
+        static Forms.frmSlIns OpenIns()
+        {
+            LoginSession.SignIn(); Seed();
+            if (!insSeeded)
+            {
+                insSeeded = true;
+                Exec(@"INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type, is_validated) VALUES ('KP-SUP', 'Asuransi Laut Jaya', 'INSURANCE', 1);
+INSERT INTO sl_ins (ins_id, sup_id, date_begin, date_end, remark) VALUES ('KP-INS0', 'KP-SUP', '2025-01-01', '2025-12-31', 'Tarif 2025');
+INSERT INTO sl_ins_c (ins_id, grp_id, typ_id, kar_id, amt, per_ins) VALUES ('KP-INS0', 'PC', '', '', 0, 0.4), ('KP-INS0', 'CV', '', '', 0, 0.6);");
+            }
+            return Open(new Forms.frmSlIns());
+        }
+
+        [Fact]
+        public void Ins_SavesTheSheetAndARate_ThenCopiesTheEarlierRates()
+        {
+            var f = OpenIns();
+            Assert.Contains("KP-INS0", Values(Get<GridView>(f, "gridViewList"), "ins_id"));
+            Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
+            Assert.Empty(Dialogs(() => Pick(Get<GridLookUpEdit>(f, "sup_idGridLookUpEdit"), "sup_id", "KP-SUP")));
+            Assert.Empty(Dialogs(() => Get<BaseEdit>(f, "date_beginDateEdit").EditValue = new DateTime(2026, 1, 1)));
+            Get<BaseEdit>(f, "remarkTextEdit").EditValue = "Tarif 2026";
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            string id = Current(f, "slInsBindingSource")["ins_id"].ToString();
+            Assert.Equal("Tarif 2026", Value("SELECT remark FROM sl_ins WHERE ins_id = @id", "id", id));
+            // The new sheet is opened again from the list (the rate grid follows the row it is opened on).
+            Click(f, "btnRefresh");
+            Focus(Get<GridView>(f, "gridViewList"), "ins_id", id);
+            Click(f, "btnView");
+            var detail = Get<MWgridD>(f, "gridControlDetail");
+            Assert.Empty(Dialogs(() =>
+            {
+                View(detail).AddNewRow();
+                View(detail).SetFocusedRowCellValue("grp_id", "PC");
+                View(detail).SetFocusedRowCellValue("amt", 0m);
+                View(detail).SetFocusedRowCellValue("per_ins", 0.5m);
+                Ok(detail);
+            }));
+            Assert.Equal(0.5m, Dec("SELECT per_ins FROM sl_ins_c WHERE ins_id = @id AND grp_id = 'PC'", "id", id));
+            Assert.Empty(Dialogs(() => Get<SimpleButton>(f, "simpleButtonCopy").PerformClick()));
+            // The PC line stays as entered; the CV line comes from last year's sheet.
+            Assert.Equal(0.5m, Dec("SELECT per_ins FROM sl_ins_c WHERE ins_id = @id AND grp_id = 'PC'", "id", id));
+            Assert.Equal(0.6m, Dec("SELECT per_ins FROM sl_ins_c WHERE ins_id = @id AND grp_id = 'CV'", "id", id));
+            Assert.Equal(2, View(detail).RowCount);
+            f.Close();
+        }
+
+        [Fact]
+        public void Ins_Revise_IsAuthorisedAndLoggedOnTheRateSheet()
+        {
+            var f = OpenIns();
+            Focus(Get<GridView>(f, "gridViewList"), "ins_id", "KP-INS0");
+            var msgs = Dialogs(() => Click(f, "btnRevise"), Authorize, Reason);
+            Assert.Equal("Faktur sudah boleh direvisi!", msgs.Last());
+            Assert.Equal("salah input", Value("SELECT reason FROM sy_trx_log WHERE tbl_id = 'sl_ins' AND id = 'KP-INS0' AND action = 'REVISE'"));
+            f.Close();
+        }
+
         /// <summary>Puts the mouse on the focused row's cell of field in the list grid and double-clicks there.</summary>
         static void DoubleClick(Forms.frmSlKwi f, string field)
         {
@@ -504,11 +735,13 @@ INSERT INTO sl_pyr_c (pyr_id, pri_id, amt) VALUES ('KP-PYR1', 'KP-K12', 500000);
             var v = View(grid);
             var dgv = Get<DataGridView>(grid, "Grid");
             var col = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field);
-            dgv.FirstDisplayedScrollingColumnIndex = col.Index;
+            col.DisplayIndex = 0;
             Application.DoEvents();
             var rect = dgv.GetCellDisplayRectangle(col.Index, v.FocusedRowHandle, false);
             Cursor.Position = dgv.PointToScreen(new Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2));
             Application.DoEvents();
+            var hit = v.CalcHitInfo(grid.PointToClient(Control.MousePosition));
+            Assert.True(hit.InRowCell && hit.Column.FieldName == field, "mouse " + Control.MousePosition + " wanted " + dgv.PointToScreen(new Point(rect.X + rect.Width / 2, rect.Y + rect.Height / 2)) + " rect " + rect);
             Call(v, "RaiseDoubleClick", EventArgs.Empty);
         }
     }

@@ -98,8 +98,14 @@ namespace DevExpress.XtraEditors
         public virtual object EditValue
         {
             get => editValue;
-            // A value set from code is written to the bound field as a user's is; one the binding pushes is not.
-            set { bool push = pushing; pushing = false; if (push || inUserChange || Equals(editValue, value)) SetEditValue(value); else SetUserValue(value); }
+            // A value set from code is written to the bound field as a user's is; one the binding pushes is not, and
+            // what its handlers throw stays in the binding (as .NET's does with formatting enabled; Mono's rethrows it).
+            set
+            {
+                bool push = pushing; pushing = false;
+                if (push) { try { SetEditValue(value); } catch (Exception) { } }
+                else if (inUserChange || Equals(editValue, value)) SetEditValue(value); else SetUserValue(value);
+            }
         }
 
         protected void SetEditValue(object value)
