@@ -9,8 +9,11 @@ if ! mysqladmin ping >/dev/null 2>&1; then
 fi
 dotnet build lorrizo.sln -c Debug -nologo -v q
 out=tests/lorrizo.Tests/bin/Debug/net48
-runner="$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe"
-cp src/App.config "$out/lorrizo.Tests.dll.config"
+# The runner runs the tests in its own application domain (Mono times out unloading a second one
+# full of forms), so it sits beside them with the program's config as its own.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* "$out/"
+cp src/App.config "$out/xunit.console.exe.config"
+runner="$out/xunit.console.exe"
 export MONO_IOMAP=all LORRIZO_TEST_DB=lorrizo_test
 results="$(mktemp -d)"
 # The results are read from each class's XML report: Mono may time out finalizing the domain after
@@ -20,7 +23,7 @@ for class in $(grep -ho "public class [A-Za-z]*Tests\b" tests/lorrizo.Tests/*.cs
     db/create.sh lorrizo_test
     code=0
     timeout 600 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/lorrizo.Tests.dll" \
-      -noshadow -parallel none -class "lorrizo.Tests.$class" -xml "$results/$class.xml" || code=$?
+      -noshadow -appdomains denied -parallel none -class "lorrizo.Tests.$class" -xml "$results/$class.xml" || code=$?
     [ -s "$results/$class.xml" ] || [ $code -eq 124 ] && break
   done
   [ -s "$results/$class.xml" ] || echo "crashed" > "$results/$class.xml"
