@@ -114,6 +114,7 @@ INSERT INTO sy_postcode (KODEPOS, KELURAHAN, KECAMATAN, KABUPATEN, PROPINSI, PRE
             LoginSession.SignIn();
             Seed();
             if (mdi == null) { mdi = new Form { IsMdiContainer = true }; mdi.Show(); }
+            foreach (Form open in mdi.MdiChildren) open.Dispose();  // one order window at a time keeps Mono's drawing memory small
             var f = new Forms.frmSlPk();
             // The designer hides xtraTabControl1 (Visible = false) inside layoutControl1; DevExpress's LayoutControl shows
             // the control of a shown item all the same, the stand-in's keeps it hidden (its editors then bind nothing).
