@@ -116,9 +116,6 @@ INSERT INTO sy_postcode (KODEPOS, KELURAHAN, KECAMATAN, KABUPATEN, PROPINSI, PRE
             if (mdi == null) { mdi = new Form { IsMdiContainer = true }; mdi.Show(); }
             foreach (Form open in mdi.MdiChildren) open.Dispose();  // one order window at a time keeps Mono's drawing memory small
             var f = new Forms.frmSlPk();
-            // The designer hides xtraTabControl1 (Visible = false) inside layoutControl1; DevExpress's LayoutControl shows
-            // the control of a shown item all the same, the stand-in's keeps it hidden (its editors then bind nothing).
-            Get<Control>(f, "xtraTabControl1").Visible = true;
             f.MdiParent = mdi;
             f.Show();
             Application.DoEvents();

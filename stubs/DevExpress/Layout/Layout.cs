@@ -123,7 +123,7 @@ namespace DevExpress.XtraLayout
             if (control == null || owner == null || owner.initializing) return;
             bool shown = IsShown;
             if (!shown) { hiddenByLayout = true; control.Visible = false; }
-            else if (hiddenByLayout) { control.Visible = true; hiddenByLayout = false; }
+            else { control.Visible = true; hiddenByLayout = false; }  // a shown item shows its control, as the designers expect
             Control host = control.Parent;
             bool showText = shown && TextVisible && !string.IsNullOrEmpty(Text) && host != null;
             if (!showText) { if (label != null) label.Visible = false; return; }
