@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
@@ -67,16 +68,6 @@ namespace lorrizo.Tests
                 new MySqlDataAdapter(cmd).Fill(t);
             }
             return t;
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
         }
 
         static GridView View(MWgridD grid) => (GridView)grid.MainView;

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
@@ -29,16 +30,6 @@ namespace lorrizo.Tests
             f.Show();
             Application.DoEvents();
             return f;
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
         }
 
         static void Call(object o, string method, params object[] args)

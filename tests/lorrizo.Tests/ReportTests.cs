@@ -9,14 +9,13 @@ using DevExpress.XtraTreeList;
 using MySql.Data.MySqlClient;
 using lorrizo.Forms;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
     /// <summary>The report screen, opened as the ribbon opens it, and the reports it and the forms print.</summary>
     public class ReportTests
     {
-        static T Get<T>(object o, string field) =>
-            (T)o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
         static void Exec(string sql)
         {

@@ -11,6 +11,7 @@ using lorrizo.Forms;
 using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
@@ -76,16 +77,6 @@ namespace lorrizo.Tests
                 new MySqlDataAdapter(cmd).Fill(t);
             }
             return t.Rows.Count == 0 ? null : t.Rows[0];
-        }
-
-        static T Get<T>(object o, string field)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var fi = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, field);
         }
 
         // ---- modal dialogs and message boxes: a timer answers each expected one in turn ----
