@@ -643,30 +643,6 @@ CREATE PROCEDURE `DeleteMsSlKaroseri`(IN pOrikar_id varchar(30), IN pOrigrp_id v
 DELETE FROM `ms_sl_karoseri` WHERE `kar_id` = pOrikar_id AND `grp_id` = ifnull(pOrigrp_id,'');
 $$
 
-CREATE PROCEDURE `SelectMsSlKarSpc`()
-SELECT t.`kar_spc_id`, t.`remark`
-FROM `ms_sl_kar_spc` t;
-$$
-
-CREATE PROCEDURE `InsertMsSlKarSpc`(IN pkar_spc_id varchar(20), IN premark varchar(100), IN pcreate_by varchar(10),
-  OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `ms_sl_kar_spc` (`kar_spc_id`, `remark`, `create_by`, `create_at`)
-  VALUES (pkar_spc_id, premark, pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateMsSlKarSpc`(IN pOrikar_spc_id varchar(20), IN pkar_spc_id varchar(20),
-  IN premark varchar(100), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `ms_sl_kar_spc` SET `kar_spc_id` = pkar_spc_id, `remark` = premark, `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `kar_spc_id` = pOrikar_spc_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteMsSlKarSpc`(IN pOrikar_spc_id varchar(20))
 DELETE FROM `ms_sl_kar_spc` WHERE `kar_spc_id` = pOrikar_spc_id;
 $$
@@ -848,10 +824,6 @@ BEGIN
   UPDATE `ms_sl_prg` SET `prg_id` = pprg_id, `prg_name` = pprg_name, `edit_by` = pedit_by, `edit_at` = pedit_at
   WHERE `prg_id` = pOriprg_id;
 END
-$$
-
-CREATE PROCEDURE `DeleteMsSlPrg`(IN pOriprg_id varchar(20))
-DELETE FROM `ms_sl_prg` WHERE `prg_id` = pOriprg_id;
 $$
 
 CREATE PROCEDURE `SelectMsSlPrgGif`()

@@ -127,57 +127,6 @@ FROM `sl_dcs` t LEFT JOIN ms_sl_car c ON c.cha_id = t.cha_id LEFT JOIN ms_sl_tc 
   LEFT JOIN ms_sl_type ty ON ty.typ_id = tc.typ_id;
 $$
 
-CREATE PROCEDURE `InsertSlDcs`(OUT pdcs_id varchar(20), IN pref_id varchar(25), IN pdate datetime,
-  IN pcha_id varchar(20), IN premark varchar(1000), IN psup_id varchar(20), IN pamt decimal(18,2),
-  IN pamt_dpp decimal(18,2), IN pamt_tax decimal(18,2), IN pupdate_by varchar(10), IN pupdate_at datetime,
-  IN pis_revise tinyint unsigned, IN previse_use_id varchar(10), IN previse_dt datetime,
-  IN previse_remark varchar(250), IN pcnt_print tinyint unsigned, IN pprint_use_id varchar(10), IN pprint_dt datetime,
-  IN pvalid_use_id varchar(10), IN pvalid_dt datetime, IN pcancel_use_id varchar(10), IN pcancel_dt datetime,
-  IN pcancel_remark varchar(250), IN pis_cancel tinyint unsigned, IN ppembelian varchar(50),
-  IN pbiaya_ekspesdisi varchar(50), IN pjenis_supplier varchar(50), IN pper_ppn decimal(9,4), IN psub_id varchar(20),
-  IN psub_id2 varchar(20), IN psub_id3 varchar(20), IN ptrigger_print tinyint unsigned, IN pcreate_by varchar(10),
-  OUT pcreate_at datetime)
-BEGIN
-  SET pdcs_id = NextSlId('DCS');
-  SET pcreate_at = now();
-  INSERT INTO `sl_dcs` (`dcs_id`, `ref_id`, `date`, `cha_id`, `remark`, `sup_id`, `amt`, `amt_dpp`, `amt_tax`,
-    `update_by`, `update_at`, `is_revise`, `revise_use_id`, `revise_dt`, `revise_remark`, `cnt_print`, `print_use_id`,
-    `print_dt`, `valid_use_id`, `valid_dt`, `cancel_use_id`, `cancel_dt`, `cancel_remark`, `is_cancel`, `pembelian`,
-    `biaya_ekspesdisi`, `jenis_supplier`, `per_ppn`, `sub_id`, `sub_id2`, `sub_id3`, `trigger_print`, `create_by`,
-    `create_at`)
-  VALUES (pdcs_id, pref_id, pdate, pcha_id, premark, psup_id, pamt, pamt_dpp, pamt_tax, pupdate_by, pupdate_at,
-    ifnull(pis_revise,0), previse_use_id, previse_dt, previse_remark, ifnull(pcnt_print,0), pprint_use_id, pprint_dt,
-    pvalid_use_id, pvalid_dt, pcancel_use_id, pcancel_dt, pcancel_remark, ifnull(pis_cancel,0), ppembelian,
-    pbiaya_ekspesdisi, pjenis_supplier, pper_ppn, psub_id, psub_id2, psub_id3, ifnull(ptrigger_print,0), pcreate_by,
-    pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlDcs`(IN pOridcs_id varchar(20), IN pref_id varchar(25), IN pdate datetime,
-  IN pcha_id varchar(20), IN premark varchar(1000), IN psup_id varchar(20), IN pamt decimal(18,2),
-  IN pamt_dpp decimal(18,2), IN pamt_tax decimal(18,2), IN pupdate_by varchar(10), IN pupdate_at datetime,
-  IN pis_revise tinyint unsigned, IN previse_use_id varchar(10), IN previse_dt datetime,
-  IN previse_remark varchar(250), IN pcnt_print tinyint unsigned, IN pprint_use_id varchar(10), IN pprint_dt datetime,
-  IN pvalid_use_id varchar(10), IN pvalid_dt datetime, IN pcancel_use_id varchar(10), IN pcancel_dt datetime,
-  IN pcancel_remark varchar(250), IN pis_cancel tinyint unsigned, IN ppembelian varchar(50),
-  IN pbiaya_ekspesdisi varchar(50), IN pjenis_supplier varchar(50), IN pper_ppn decimal(9,4), IN psub_id varchar(20),
-  IN psub_id2 varchar(20), IN psub_id3 varchar(20), IN ptrigger_print tinyint unsigned, IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_dcs` SET `ref_id` = pref_id, `date` = pdate, `cha_id` = pcha_id, `remark` = premark, `sup_id` = psup_id,
-    `amt` = pamt, `amt_dpp` = pamt_dpp, `amt_tax` = pamt_tax, `update_by` = pupdate_by, `update_at` = pupdate_at,
-    `is_revise` = ifnull(pis_revise,0), `revise_use_id` = previse_use_id, `revise_dt` = previse_dt,
-    `revise_remark` = previse_remark, `cnt_print` = ifnull(pcnt_print,0), `print_use_id` = pprint_use_id,
-    `print_dt` = pprint_dt, `valid_use_id` = pvalid_use_id, `valid_dt` = pvalid_dt, `cancel_use_id` = pcancel_use_id,
-    `cancel_dt` = pcancel_dt, `cancel_remark` = pcancel_remark, `is_cancel` = ifnull(pis_cancel,0),
-    `pembelian` = ppembelian, `biaya_ekspesdisi` = pbiaya_ekspesdisi, `jenis_supplier` = pjenis_supplier,
-    `per_ppn` = pper_ppn, `sub_id` = psub_id, `sub_id2` = psub_id2, `sub_id3` = psub_id3,
-    `trigger_print` = ifnull(ptrigger_print,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `dcs_id` = pOridcs_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlDcs`(IN pOridcs_id varchar(20))
 DELETE FROM `sl_dcs` WHERE `dcs_id` = pOridcs_id;
 $$
@@ -413,91 +362,6 @@ CREATE PROCEDURE `DeleteSlKaroseri`(IN pOribka_id varchar(20))
 DELETE FROM `sl_karoseri` WHERE `bka_id` = pOribka_id;
 $$
 
-CREATE PROCEDURE `SelectSlKwi`(IN pkwi_type varchar(20))
-SELECT t.`kwi_id`, t.`cnt_print`, t.`is_revise`, t.`is_cancel`, t.`date`, t.`spk_id`, t.`pk_id`, t.`cus_id`,
-  t.`cus_name`, t.`amt`, t.`pay_for`, t.`remark_pay_for`, t.`pay_type`, t.`child_trigger`, t.`pri_id`, t.`cus_qq`,
-  t.`cnt_revise`, t.`amt_pay`, t.`amt_paid`, t.`amt_pay_all`, t.`amt_due`, t.`amt_use2`, t.`amt_used`,
-  t.`amt_use_all`, t.`amt_available`, t.`lsg_name_id`, t.`date_kwi`, t.`is_auth`, t.`auth_date`, t.`auth_use_id`,
-  t.`auth_remark`, t.`mkt_name_id`, t.`outlet_id`, t.`pol_id`, t.`amt_ppn`, t.`amt_dpp`, t.`amt_available_dpp`,
-  t.`amt_available_ppn`, t.`amt_voucher`, t.`fp_id`, t.`per_ppn`, t.`address_qq`, t.`remark_car`, t.`phone2`,
-  t.`phone`, t.`address`, t.`contact`, t.`trigger_print`, t.`kwi_type`, t.`trigger_reprint`, t.`trigger_valid`,
-  t.`trigger_pay`
-FROM `sl_kwi` t WHERE (pkwi_type IS NULL OR t.kwi_type = pkwi_type);
-$$
-
-CREATE PROCEDURE `InsertSlKwi`(OUT pkwi_id varchar(20), IN pcnt_print tinyint unsigned,
-  IN pis_revise tinyint unsigned, IN pis_cancel tinyint unsigned, IN pdate datetime, IN pspk_id varchar(20),
-  IN ppk_id varchar(20), IN pcus_id varchar(20), IN pcus_name varchar(100), IN pamt decimal(18,2),
-  IN ppay_for varchar(20), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
-  IN pchild_trigger tinyint unsigned, IN ppri_id varchar(20), IN pcus_qq varchar(59), IN pcnt_revise tinyint unsigned,
-  IN pamt_pay decimal(18,2), IN pamt_paid decimal(18,2), IN pamt_pay_all decimal(18,2), IN pamt_due decimal(18,2),
-  IN pamt_use2 decimal(18,2), IN pamt_used decimal(18,2), IN pamt_use_all decimal(18,2),
-  IN pamt_available decimal(18,2), IN plsg_name_id varchar(20), IN pdate_kwi datetime, IN pis_auth tinyint unsigned,
-  IN pauth_date datetime, IN pauth_use_id varchar(10), IN pauth_remark varchar(250), IN pmkt_name_id varchar(20),
-  IN poutlet_id varchar(20), IN ppol_id varchar(20), IN pamt_ppn decimal(18,2), IN pamt_dpp decimal(18,2),
-  IN pamt_available_dpp decimal(18,2), IN pamt_available_ppn decimal(18,2), IN pamt_voucher decimal(18,2),
-  IN pfp_id varchar(20), IN pper_ppn decimal(9,4), IN paddress_qq varchar(250), IN premark_car varchar(1000),
-  IN pphone2 varchar(30), IN pphone varchar(30), IN paddress varchar(250), IN pcontact varchar(50),
-  IN ptrigger_print tinyint unsigned, IN pkwi_type varchar(20), IN ptrigger_reprint tinyint unsigned,
-  IN ptrigger_valid tinyint unsigned, IN ptrigger_pay tinyint unsigned, IN pcreate_by varchar(10),
-  OUT pcreate_at datetime)
-BEGIN
-  SET pkwi_id = NextSlId('KWI');
-  SET pcreate_at = now();
-  INSERT INTO `sl_kwi` (`kwi_id`, `cnt_print`, `is_revise`, `is_cancel`, `date`, `spk_id`, `pk_id`, `cus_id`,
-    `cus_name`, `amt`, `pay_for`, `remark_pay_for`, `pay_type`, `child_trigger`, `pri_id`, `cus_qq`, `cnt_revise`,
-    `amt_pay`, `amt_paid`, `amt_pay_all`, `amt_due`, `amt_use2`, `amt_used`, `amt_use_all`, `amt_available`,
-    `lsg_name_id`, `date_kwi`, `is_auth`, `auth_date`, `auth_use_id`, `auth_remark`, `mkt_name_id`, `outlet_id`,
-    `pol_id`, `amt_ppn`, `amt_dpp`, `amt_available_dpp`, `amt_available_ppn`, `amt_voucher`, `fp_id`, `per_ppn`,
-    `address_qq`, `remark_car`, `phone2`, `phone`, `address`, `contact`, `trigger_print`, `kwi_type`,
-    `trigger_reprint`, `trigger_valid`, `trigger_pay`, `create_by`, `create_at`)
-  VALUES (pkwi_id, ifnull(pcnt_print,0), ifnull(pis_revise,0), ifnull(pis_cancel,0), pdate, pspk_id, ppk_id, pcus_id,
-    pcus_name, pamt, ppay_for, premark_pay_for, ppay_type, ifnull(pchild_trigger,0), ppri_id, pcus_qq,
-    ifnull(pcnt_revise,0), pamt_pay, pamt_paid, pamt_pay_all, pamt_due, pamt_use2, pamt_used, pamt_use_all,
-    pamt_available, plsg_name_id, pdate_kwi, ifnull(pis_auth,0), pauth_date, pauth_use_id, pauth_remark, pmkt_name_id,
-    poutlet_id, ppol_id, pamt_ppn, pamt_dpp, pamt_available_dpp, pamt_available_ppn, pamt_voucher, pfp_id, pper_ppn,
-    paddress_qq, premark_car, pphone2, pphone, paddress, pcontact, ifnull(ptrigger_print,0), pkwi_type,
-    ifnull(ptrigger_reprint,0), ifnull(ptrigger_valid,0), ifnull(ptrigger_pay,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlKwi`(IN pOrikwi_id varchar(20), IN pcnt_print tinyint unsigned,
-  IN pis_revise tinyint unsigned, IN pis_cancel tinyint unsigned, IN pdate datetime, IN pspk_id varchar(20),
-  IN ppk_id varchar(20), IN pcus_id varchar(20), IN pcus_name varchar(100), IN pamt decimal(18,2),
-  IN ppay_for varchar(20), IN premark_pay_for varchar(250), IN ppay_type varchar(20),
-  IN pchild_trigger tinyint unsigned, IN ppri_id varchar(20), IN pcus_qq varchar(59), IN pcnt_revise tinyint unsigned,
-  IN pamt_pay decimal(18,2), IN pamt_paid decimal(18,2), IN pamt_pay_all decimal(18,2), IN pamt_due decimal(18,2),
-  IN pamt_use2 decimal(18,2), IN pamt_used decimal(18,2), IN pamt_use_all decimal(18,2),
-  IN pamt_available decimal(18,2), IN plsg_name_id varchar(20), IN pdate_kwi datetime, IN pis_auth tinyint unsigned,
-  IN pauth_date datetime, IN pauth_use_id varchar(10), IN pauth_remark varchar(250), IN pmkt_name_id varchar(20),
-  IN poutlet_id varchar(20), IN ppol_id varchar(20), IN pamt_ppn decimal(18,2), IN pamt_dpp decimal(18,2),
-  IN pamt_available_dpp decimal(18,2), IN pamt_available_ppn decimal(18,2), IN pamt_voucher decimal(18,2),
-  IN pfp_id varchar(20), IN pper_ppn decimal(9,4), IN paddress_qq varchar(250), IN premark_car varchar(1000),
-  IN pphone2 varchar(30), IN pphone varchar(30), IN paddress varchar(250), IN pcontact varchar(50),
-  IN ptrigger_print tinyint unsigned, IN pkwi_type varchar(20), IN ptrigger_reprint tinyint unsigned,
-  IN ptrigger_valid tinyint unsigned, IN ptrigger_pay tinyint unsigned, IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_kwi` SET `cnt_print` = ifnull(pcnt_print,0), `is_revise` = ifnull(pis_revise,0),
-    `is_cancel` = ifnull(pis_cancel,0), `date` = pdate, `spk_id` = pspk_id, `pk_id` = ppk_id, `cus_id` = pcus_id,
-    `cus_name` = pcus_name, `amt` = pamt, `pay_for` = ppay_for, `remark_pay_for` = premark_pay_for,
-    `pay_type` = ppay_type, `child_trigger` = ifnull(pchild_trigger,0), `pri_id` = ppri_id, `cus_qq` = pcus_qq,
-    `cnt_revise` = ifnull(pcnt_revise,0), `amt_pay` = pamt_pay, `amt_paid` = pamt_paid, `amt_pay_all` = pamt_pay_all,
-    `amt_due` = pamt_due, `amt_use2` = pamt_use2, `amt_used` = pamt_used, `amt_use_all` = pamt_use_all,
-    `amt_available` = pamt_available, `lsg_name_id` = plsg_name_id, `date_kwi` = pdate_kwi,
-    `is_auth` = ifnull(pis_auth,0), `auth_date` = pauth_date, `auth_use_id` = pauth_use_id,
-    `auth_remark` = pauth_remark, `mkt_name_id` = pmkt_name_id, `outlet_id` = poutlet_id, `pol_id` = ppol_id,
-    `amt_ppn` = pamt_ppn, `amt_dpp` = pamt_dpp, `amt_available_dpp` = pamt_available_dpp,
-    `amt_available_ppn` = pamt_available_ppn, `amt_voucher` = pamt_voucher, `fp_id` = pfp_id, `per_ppn` = pper_ppn,
-    `address_qq` = paddress_qq, `remark_car` = premark_car, `phone2` = pphone2, `phone` = pphone,
-    `address` = paddress, `contact` = pcontact, `trigger_print` = ifnull(ptrigger_print,0), `kwi_type` = pkwi_type,
-    `trigger_reprint` = ifnull(ptrigger_reprint,0), `trigger_valid` = ifnull(ptrigger_valid,0),
-    `trigger_pay` = ifnull(ptrigger_pay,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `kwi_id` = pOrikwi_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlKwi`(IN pOrikwi_id varchar(20))
 DELETE FROM `sl_kwi` WHERE `kwi_id` = pOrikwi_id;
 $$
@@ -529,203 +393,15 @@ CREATE PROCEDURE `DeleteSlKwiC`(IN pOrikwi_id varchar(20), IN pOricha_id varchar
 DELETE FROM `sl_kwi_c` WHERE `kwi_id` = pOrikwi_id AND `cha_id` = ifnull(pOricha_id,'');
 $$
 
-CREATE PROCEDURE `SelectSlKwiPay`()
-SELECT t.`kwi_id`, t.`pyr_id`, t.`amt`
-FROM `sl_kwi_pay` t;
-$$
-
-CREATE PROCEDURE `InsertSlKwiPay`(IN pkwi_id varchar(20), IN ppyr_id varchar(20), IN pamt decimal(18,2),
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_kwi_pay` (`kwi_id`, `pyr_id`, `amt`, `create_by`, `create_at`)
-  VALUES (pkwi_id, ifnull(ppyr_id,''), pamt, pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlKwiPay`(IN pOrikwi_id varchar(20), IN pOripyr_id varchar(20), IN pkwi_id varchar(20),
-  IN ppyr_id varchar(20), IN pamt decimal(18,2), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_kwi_pay` SET `kwi_id` = pkwi_id, `pyr_id` = ifnull(ppyr_id,''), `amt` = pamt, `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `kwi_id` = pOrikwi_id AND `pyr_id` = ifnull(pOripyr_id,'');
-END
-$$
-
-CREATE PROCEDURE `DeleteSlKwiPay`(IN pOrikwi_id varchar(20), IN pOripyr_id varchar(20))
-DELETE FROM `sl_kwi_pay` WHERE `kwi_id` = pOrikwi_id AND `pyr_id` = ifnull(pOripyr_id,'');
-$$
-
-CREATE PROCEDURE `SelectSlPk`()
-SELECT t.`pk_id`, t.`date`, t.`do_date`, t.`cus_id`, t.`tc_id`, t.`typ_name`, t.`col_name1`, t.`kar_id`, t.`year`,
-  t.`qty`, t.`amt_net`, t.`amt_total`, t.`spk_id`, t.`spk_date`, t.`verify_status`, t.`verify_date`,
-  t.`verify_use_id`, t.`valid_date`, t.`valid_use_id`, t.`status`, t.`cnt_print`, t.`qty_dis`, t.`qty_do`,
-  t.`mkt_name_id`, t.`spv_name_id`, t.`amt_on`, t.`pay_type`, t.`lsg_name`, t.`is_cancel`, t.`is_revise`, t.`amt_com`,
-  t.`com_id`, t.`mkt_id`, t.`request_tax`, t.`outlet_id`, t.`verify_remark`, t.`kar_spc_id`, t.`propinsi`,
-  t.`postcode`, t.`kabupaten_prefix`, t.`kelurahan`, t.`kabupaten`, t.`kecamatan`, t.`pp_id`, t.`delivery_date`,
-  t.`delivery_indent`, t.`delivery_address`, t.`amt_do`, t.`amt_due_do`, t.`amt_pay`, t.`phone2`, t.`phone`,
-  t.`address`, t.`contact`, t.`amt_off_sys`, t.`ar_days`, t.`amt_bbn_etc`, t.`remark`, t.`price`, t.`is_skp_ppnbm`,
-  t.`is_ppnbm`, t.`amt_type`, t.`amt_on_sys`, t.`amt_bbn_add_sys`, t.`amt_bbn_base_sys`, t.`amt_bbn_base`,
-  t.`pay_term`, t.`amt_etc`, t.`amt_disc`, t.`amt_bbn_add`, t.`amt_off`, t.`use_id_temp`, t.`trigger_valid`,
-  t.`trigger_auth`, t.`trigger_revise`, t.`per_ppn`, t.`trigger_print`
-FROM `sl_pk` t;
-$$
-
-CREATE PROCEDURE `InsertSlPk`(OUT ppk_id varchar(20), IN pdate datetime, IN pdo_date datetime, IN pcus_id varchar(20),
-  IN ptc_id varchar(10), IN ptyp_name varchar(100), IN pcol_name1 varchar(100), IN pkar_id varchar(30),
-  IN pyear smallint, IN pqty smallint, IN pamt_net decimal(18,2), IN pamt_total decimal(18,2), IN pspk_id varchar(20),
-  IN pspk_date datetime, IN pverify_status varchar(50), IN pverify_date datetime, IN pverify_use_id varchar(10),
-  IN pvalid_date datetime, IN pvalid_use_id varchar(10), IN pstatus varchar(50), IN pcnt_print tinyint unsigned,
-  IN pqty_dis smallint, IN pqty_do decimal(18,2), IN pmkt_name_id varchar(20), IN pspv_name_id varchar(20),
-  IN pamt_on decimal(18,2), IN ppay_type varchar(20), IN plsg_name varchar(100), IN pis_cancel tinyint unsigned,
-  IN pis_revise tinyint unsigned, IN pamt_com decimal(18,2), IN pcom_id varchar(20), IN pmkt_id varchar(20),
-  IN prequest_tax varchar(50), IN poutlet_id varchar(20), IN pverify_remark varchar(250), IN pkar_spc_id varchar(20),
-  IN ppropinsi varchar(50), IN ppostcode varchar(30), IN pkabupaten_prefix varchar(50), IN pkelurahan varchar(50),
-  IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN ppp_id varchar(20), IN pdelivery_date datetime,
-  IN pdelivery_indent varchar(50), IN pdelivery_address varchar(250), IN pamt_do decimal(18,2),
-  IN pamt_due_do decimal(18,2), IN pamt_pay decimal(18,2), IN pphone2 varchar(30), IN pphone varchar(30),
-  IN paddress varchar(250), IN pcontact varchar(50), IN pamt_off_sys decimal(18,2), IN par_days varchar(50),
-  IN pamt_bbn_etc decimal(18,2), IN premark varchar(100), IN pprice decimal(18,2), IN pis_skp_ppnbm tinyint unsigned,
-  IN pis_ppnbm tinyint unsigned, IN pamt_type decimal(18,2), IN pamt_on_sys decimal(18,2),
-  IN pamt_bbn_add_sys decimal(18,2), IN pamt_bbn_base_sys decimal(18,2), IN pamt_bbn_base decimal(18,2),
-  IN ppay_term smallint, IN pamt_etc decimal(18,2), IN pamt_disc decimal(18,2), IN pamt_bbn_add decimal(18,2),
-  IN pamt_off decimal(18,2), IN puse_id_temp varchar(10), IN ptrigger_valid tinyint unsigned,
-  IN ptrigger_auth tinyint unsigned, IN ptrigger_revise tinyint unsigned, IN pper_ppn decimal(9,4),
-  IN ptrigger_print tinyint unsigned, IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET ppk_id = NextSlId('PK');
-  SET pcreate_at = now();
-  INSERT INTO `sl_pk` (`pk_id`, `date`, `do_date`, `cus_id`, `tc_id`, `typ_name`, `col_name1`, `kar_id`, `year`,
-    `qty`, `amt_net`, `amt_total`, `spk_id`, `spk_date`, `verify_status`, `verify_date`, `verify_use_id`,
-    `valid_date`, `valid_use_id`, `status`, `cnt_print`, `qty_dis`, `qty_do`, `mkt_name_id`, `spv_name_id`, `amt_on`,
-    `pay_type`, `lsg_name`, `is_cancel`, `is_revise`, `amt_com`, `com_id`, `mkt_id`, `request_tax`, `outlet_id`,
-    `verify_remark`, `kar_spc_id`, `propinsi`, `postcode`, `kabupaten_prefix`, `kelurahan`, `kabupaten`, `kecamatan`,
-    `pp_id`, `delivery_date`, `delivery_indent`, `delivery_address`, `amt_do`, `amt_due_do`, `amt_pay`, `phone2`,
-    `phone`, `address`, `contact`, `amt_off_sys`, `ar_days`, `amt_bbn_etc`, `remark`, `price`, `is_skp_ppnbm`,
-    `is_ppnbm`, `amt_type`, `amt_on_sys`, `amt_bbn_add_sys`, `amt_bbn_base_sys`, `amt_bbn_base`, `pay_term`,
-    `amt_etc`, `amt_disc`, `amt_bbn_add`, `amt_off`, `use_id_temp`, `trigger_valid`, `trigger_auth`, `trigger_revise`,
-    `per_ppn`, `trigger_print`, `create_by`, `create_at`)
-  VALUES (ppk_id, pdate, pdo_date, pcus_id, ptc_id, ptyp_name, pcol_name1, pkar_id, pyear, pqty, pamt_net, pamt_total,
-    pspk_id, pspk_date, pverify_status, pverify_date, pverify_use_id, pvalid_date, pvalid_use_id, pstatus,
-    ifnull(pcnt_print,0), pqty_dis, pqty_do, pmkt_name_id, pspv_name_id, pamt_on, ppay_type, plsg_name,
-    ifnull(pis_cancel,0), ifnull(pis_revise,0), pamt_com, pcom_id, pmkt_id, prequest_tax, poutlet_id, pverify_remark,
-    pkar_spc_id, ppropinsi, ppostcode, pkabupaten_prefix, pkelurahan, pkabupaten, pkecamatan, ppp_id, pdelivery_date,
-    pdelivery_indent, pdelivery_address, pamt_do, pamt_due_do, pamt_pay, pphone2, pphone, paddress, pcontact,
-    pamt_off_sys, par_days, pamt_bbn_etc, premark, pprice, ifnull(pis_skp_ppnbm,0), ifnull(pis_ppnbm,0), pamt_type,
-    pamt_on_sys, pamt_bbn_add_sys, pamt_bbn_base_sys, pamt_bbn_base, ppay_term, pamt_etc, pamt_disc, pamt_bbn_add,
-    pamt_off, puse_id_temp, ifnull(ptrigger_valid,0), ifnull(ptrigger_auth,0), ifnull(ptrigger_revise,0), pper_ppn,
-    ifnull(ptrigger_print,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPk`(IN pOripk_id varchar(20), IN pdate datetime, IN pdo_date datetime,
-  IN pcus_id varchar(20), IN ptc_id varchar(10), IN ptyp_name varchar(100), IN pcol_name1 varchar(100),
-  IN pkar_id varchar(30), IN pyear smallint, IN pqty smallint, IN pamt_net decimal(18,2), IN pamt_total decimal(18,2),
-  IN pspk_id varchar(20), IN pspk_date datetime, IN pverify_status varchar(50), IN pverify_date datetime,
-  IN pverify_use_id varchar(10), IN pvalid_date datetime, IN pvalid_use_id varchar(10), IN pstatus varchar(50),
-  IN pcnt_print tinyint unsigned, IN pqty_dis smallint, IN pqty_do decimal(18,2), IN pmkt_name_id varchar(20),
-  IN pspv_name_id varchar(20), IN pamt_on decimal(18,2), IN ppay_type varchar(20), IN plsg_name varchar(100),
-  IN pis_cancel tinyint unsigned, IN pis_revise tinyint unsigned, IN pamt_com decimal(18,2), IN pcom_id varchar(20),
-  IN pmkt_id varchar(20), IN prequest_tax varchar(50), IN poutlet_id varchar(20), IN pverify_remark varchar(250),
-  IN pkar_spc_id varchar(20), IN ppropinsi varchar(50), IN ppostcode varchar(30), IN pkabupaten_prefix varchar(50),
-  IN pkelurahan varchar(50), IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN ppp_id varchar(20),
-  IN pdelivery_date datetime, IN pdelivery_indent varchar(50), IN pdelivery_address varchar(250),
-  IN pamt_do decimal(18,2), IN pamt_due_do decimal(18,2), IN pamt_pay decimal(18,2), IN pphone2 varchar(30),
-  IN pphone varchar(30), IN paddress varchar(250), IN pcontact varchar(50), IN pamt_off_sys decimal(18,2),
-  IN par_days varchar(50), IN pamt_bbn_etc decimal(18,2), IN premark varchar(100), IN pprice decimal(18,2),
-  IN pis_skp_ppnbm tinyint unsigned, IN pis_ppnbm tinyint unsigned, IN pamt_type decimal(18,2),
-  IN pamt_on_sys decimal(18,2), IN pamt_bbn_add_sys decimal(18,2), IN pamt_bbn_base_sys decimal(18,2),
-  IN pamt_bbn_base decimal(18,2), IN ppay_term smallint, IN pamt_etc decimal(18,2), IN pamt_disc decimal(18,2),
-  IN pamt_bbn_add decimal(18,2), IN pamt_off decimal(18,2), IN puse_id_temp varchar(10),
-  IN ptrigger_valid tinyint unsigned, IN ptrigger_auth tinyint unsigned, IN ptrigger_revise tinyint unsigned,
-  IN pper_ppn decimal(9,4), IN ptrigger_print tinyint unsigned, IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pk` SET `date` = pdate, `do_date` = pdo_date, `cus_id` = pcus_id, `tc_id` = ptc_id,
-    `typ_name` = ptyp_name, `col_name1` = pcol_name1, `kar_id` = pkar_id, `year` = pyear, `qty` = pqty,
-    `amt_net` = pamt_net, `amt_total` = pamt_total, `spk_id` = pspk_id, `spk_date` = pspk_date,
-    `verify_status` = pverify_status, `verify_date` = pverify_date, `verify_use_id` = pverify_use_id,
-    `valid_date` = pvalid_date, `valid_use_id` = pvalid_use_id, `status` = pstatus,
-    `cnt_print` = ifnull(pcnt_print,0), `qty_dis` = pqty_dis, `qty_do` = pqty_do, `mkt_name_id` = pmkt_name_id,
-    `spv_name_id` = pspv_name_id, `amt_on` = pamt_on, `pay_type` = ppay_type, `lsg_name` = plsg_name,
-    `is_cancel` = ifnull(pis_cancel,0), `is_revise` = ifnull(pis_revise,0), `amt_com` = pamt_com, `com_id` = pcom_id,
-    `mkt_id` = pmkt_id, `request_tax` = prequest_tax, `outlet_id` = poutlet_id, `verify_remark` = pverify_remark,
-    `kar_spc_id` = pkar_spc_id, `propinsi` = ppropinsi, `postcode` = ppostcode,
-    `kabupaten_prefix` = pkabupaten_prefix, `kelurahan` = pkelurahan, `kabupaten` = pkabupaten,
-    `kecamatan` = pkecamatan, `pp_id` = ppp_id, `delivery_date` = pdelivery_date,
-    `delivery_indent` = pdelivery_indent, `delivery_address` = pdelivery_address, `amt_do` = pamt_do,
-    `amt_due_do` = pamt_due_do, `amt_pay` = pamt_pay, `phone2` = pphone2, `phone` = pphone, `address` = paddress,
-    `contact` = pcontact, `amt_off_sys` = pamt_off_sys, `ar_days` = par_days, `amt_bbn_etc` = pamt_bbn_etc,
-    `remark` = premark, `price` = pprice, `is_skp_ppnbm` = ifnull(pis_skp_ppnbm,0), `is_ppnbm` = ifnull(pis_ppnbm,0),
-    `amt_type` = pamt_type, `amt_on_sys` = pamt_on_sys, `amt_bbn_add_sys` = pamt_bbn_add_sys,
-    `amt_bbn_base_sys` = pamt_bbn_base_sys, `amt_bbn_base` = pamt_bbn_base, `pay_term` = ppay_term,
-    `amt_etc` = pamt_etc, `amt_disc` = pamt_disc, `amt_bbn_add` = pamt_bbn_add, `amt_off` = pamt_off,
-    `use_id_temp` = puse_id_temp, `trigger_valid` = ifnull(ptrigger_valid,0),
-    `trigger_auth` = ifnull(ptrigger_auth,0), `trigger_revise` = ifnull(ptrigger_revise,0), `per_ppn` = pper_ppn,
-    `trigger_print` = ifnull(ptrigger_print,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pk_id` = pOripk_id;
-END
-$$
-
-CREATE PROCEDURE `DeleteSlPk`(IN pOripk_id varchar(20))
-DELETE FROM `sl_pk` WHERE `pk_id` = pOripk_id;
-$$
-
 CREATE PROCEDURE `SelectSlPkCar`()
 SELECT t.`pk_id`, t.`cha_id`, c.eng_id AS `eng_id`, c.kar_id AS `kar_id`, c.kar_spc_id AS `kar_spc_id`,
   c.year AS `year`, tc.typ_name AS `typ_name`, tc.col_name1 AS `col_name1`, c.do_id AS `do_id`
 FROM `sl_pk_car` t LEFT JOIN ms_sl_car c ON c.cha_id = t.cha_id LEFT JOIN ms_sl_tc tc ON tc.tc_id = c.tc_id;
 $$
 
-CREATE PROCEDURE `InsertSlPkCar`(IN ppk_id varchar(20), IN pcha_id varchar(20), IN pcreate_by varchar(10),
-  OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_pk_car` (`pk_id`, `cha_id`, `create_by`, `create_at`)
-  VALUES (ppk_id, ifnull(pcha_id,''), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPkCar`(IN pOripk_id varchar(20), IN pOricha_id varchar(20), IN ppk_id varchar(20),
-  IN pcha_id varchar(20), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pk_car` SET `pk_id` = ppk_id, `cha_id` = ifnull(pcha_id,''), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pk_id` = pOripk_id AND `cha_id` = ifnull(pOricha_id,'');
-END
-$$
-
-CREATE PROCEDURE `DeleteSlPkCar`(IN pOripk_id varchar(20), IN pOricha_id varchar(20))
-DELETE FROM `sl_pk_car` WHERE `pk_id` = pOripk_id AND `cha_id` = ifnull(pOricha_id,'');
-$$
-
 CREATE PROCEDURE `SelectSlPkFee`()
 SELECT t.`pk_id`, t.`remark`, t.`amt`
 FROM `sl_pk_fee` t;
-$$
-
-CREATE PROCEDURE `InsertSlPkFee`(IN ppk_id varchar(20), IN premark varchar(100), IN pamt decimal(18,2),
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_pk_fee` (`pk_id`, `remark`, `amt`, `create_by`, `create_at`)
-  VALUES (ppk_id, ifnull(premark,''), pamt, pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPkFee`(IN pOripk_id varchar(20), IN pOriremark varchar(100), IN ppk_id varchar(20),
-  IN premark varchar(100), IN pamt decimal(18,2), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pk_fee` SET `pk_id` = ppk_id, `remark` = ifnull(premark,''), `amt` = pamt, `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `pk_id` = pOripk_id AND `remark` = ifnull(pOriremark,'');
-END
-$$
-
-CREATE PROCEDURE `DeleteSlPkFee`(IN pOripk_id varchar(20), IN pOriremark varchar(100))
-DELETE FROM `sl_pk_fee` WHERE `pk_id` = pOripk_id AND `remark` = ifnull(pOriremark,'');
 $$
 
 CREATE PROCEDURE `SelectSlPoa`()
@@ -756,107 +432,6 @@ $$
 
 CREATE PROCEDURE `DeleteSlPoa`(IN pOripoa_id varchar(20))
 DELETE FROM `sl_poa` WHERE `poa_id` = pOripoa_id;
-$$
-
-CREATE PROCEDURE `SelectSlPol`()
-SELECT t.`pol_id`, t.`ref_id`, t.`pk_id`, t.`date`, t.`date_pol`, t.`cus_id`, t.`lsg_id`, t.`date_due`, t.`qty`,
-  t.`amt`, t.`pay_term`, t.`per_dp`, t.`per_int`, t.`per_isr`, t.`per_isr_yr2`, t.`per_isr_yr3`, t.`per_isr_yr4`,
-  t.`amt_adm_isr`, t.`amt_ist`, t.`amt_adm`, t.`insurance`, t.`amt_pro`, t.`is_valid`, t.`valid_date`,
-  t.`valid_use_id`, t.`is_revise`, t.`cnt_revise`, t.`date_revise`, t.`use_id_revise`, t.`remark_revise`,
-  t.`cnt_print`, t.`print_date`, t.`print_use_id`, t.`is_reprint`, t.`reprint_date`, t.`reprint_use_id`,
-  t.`reprint_remark`, pk.date AS `date_pk`, cus.cus_name AS `cus_name`, pk.qty AS `qty_pk`, pk.amt_total AS `amt_pk`,
-  t.`amt_dp`, t.`amt_lease`, t.`amt_isr_1`, t.`amt_isr_2`, t.`amt_isr_3`, t.`amt_isr_4`, t.`amt_intrinsic`,
-  t.`amt_int`, t.`amt_ar`, t.`amt_ist_cal`, t.`amt_pay`, t.`amt_ar_cus`, t.`amt_ar_lsg`, t.`trigger_print`,
-  t.`trigger_valid`, t.`trigger_revise`, t.`trigger_cancel`, t.`amt_disc`, t.`pri_id`, t.`cus_qq`, t.`address_qq`,
-  t.`per_isr_yr5`, t.`amt_isr_5`, t.`date_kwi`, t.`installment`, t.`amt_ist_1`, t.`car_remark`, t.`remark`,
-  t.`amt_ins_add`, t.`amt_disc_etc`, t.`amt_adm_isr_adj`, t.`is_cancel`, t.`cancel_date`, t.`cancel_use_id`,
-  t.`cancel_remark`, pk.pay_term AS `pay_term_pk`
-FROM `sl_pol` t LEFT JOIN sl_pk pk ON pk.pk_id = t.pk_id LEFT JOIN ms_cus_sl cus ON cus.cus_id = t.cus_id;
-$$
-
-CREATE PROCEDURE `InsertSlPol`(OUT ppol_id varchar(20), IN pref_id varchar(25), IN ppk_id varchar(20),
-  IN pdate datetime, IN pdate_pol datetime, IN pcus_id varchar(20), IN plsg_id varchar(20), IN pdate_due datetime,
-  IN pqty smallint, IN pamt decimal(18,2), IN ppay_term tinyint unsigned, IN pper_dp decimal(9,4),
-  IN pamt_dp decimal(18,2), IN pper_int decimal(9,5), IN pper_isr decimal(9,5), IN pper_isr_yr2 decimal(9,4),
-  IN pper_isr_yr3 decimal(9,4), IN pper_isr_yr4 decimal(9,4), IN pper_isr_yr5 decimal(9,4),
-  IN pamt_adm_isr decimal(18,2), IN pamt_adm_isr_adj decimal(18,2), IN pamt_ist decimal(18,2),
-  IN pamt_adm decimal(18,2), IN pinsurance enum('TLO','ALL RISK'), IN pamt_pro decimal(18,2), IN pcus_qq varchar(100),
-  IN paddress_qq varchar(250), OUT pamt_lease decimal(18,2), OUT pamt_isr_1 decimal(18,2),
-  OUT pamt_isr_2 decimal(18,2), OUT pamt_isr_3 decimal(18,2), OUT pamt_isr_4 decimal(18,2),
-  OUT pamt_isr_5 decimal(18,2), OUT pamt_intrinsic decimal(18,2), OUT pamt_int decimal(18,2),
-  OUT pamt_ar decimal(18,2), OUT pamt_ist_cal decimal(18,2), OUT pamt_ist_1 decimal(18,2), OUT pamt_pay decimal(18,2),
-  OUT pamt_ar_cus decimal(18,2), OUT pamt_ar_lsg decimal(18,2), IN pdate_kwi datetime,
-  IN pinstallment enum('ADDM','ADDB'), OUT pamt_disc decimal(18,2), IN pcar_remark varchar(1000),
-  IN premark varchar(100), IN pamt_ins_add decimal(18,2), OUT pamt_disc_etc decimal(18,2))
-BEGIN
-  SET ppol_id = NextSlId('POL');
-  INSERT INTO `sl_pol` (`pol_id`, `ref_id`, `pk_id`, `date`, `date_pol`, `cus_id`, `lsg_id`, `date_due`, `qty`, `amt`,
-    `pay_term`, `per_dp`, `amt_dp`, `per_int`, `per_isr`, `per_isr_yr2`, `per_isr_yr3`, `per_isr_yr4`, `per_isr_yr5`,
-    `amt_adm_isr`, `amt_adm_isr_adj`, `amt_ist`, `amt_adm`, `insurance`, `amt_pro`, `cus_qq`, `address_qq`,
-    `date_kwi`, `installment`, `car_remark`, `remark`, `amt_ins_add`)
-  VALUES (ppol_id, pref_id, ppk_id, pdate, pdate_pol, pcus_id, plsg_id, pdate_due, pqty, pamt, ifnull(ppay_term,0),
-    pper_dp, pamt_dp, pper_int, pper_isr, pper_isr_yr2, pper_isr_yr3, pper_isr_yr4, pper_isr_yr5, pamt_adm_isr,
-    pamt_adm_isr_adj, pamt_ist, pamt_adm, pinsurance, pamt_pro, pcus_qq, paddress_qq, pdate_kwi, pinstallment,
-    pcar_remark, premark, pamt_ins_add);
-  SELECT `amt_lease`, `amt_isr_1`, `amt_isr_2`, `amt_isr_3`, `amt_isr_4`, `amt_isr_5`, `amt_intrinsic`, `amt_int`,
-    `amt_ar`, `amt_ist_cal`, `amt_ist_1`, `amt_pay`, `amt_ar_cus`, `amt_ar_lsg`, `amt_disc`,
-    `amt_disc_etc` INTO pamt_lease, pamt_isr_1, pamt_isr_2, pamt_isr_3, pamt_isr_4, pamt_isr_5, pamt_intrinsic,
-    pamt_int, pamt_ar, pamt_ist_cal, pamt_ist_1, pamt_pay, pamt_ar_cus, pamt_ar_lsg, pamt_disc,
-    pamt_disc_etc FROM `sl_pol` WHERE `pol_id` = ppol_id;
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPol`(IN pOripol_id varchar(20), IN pref_id varchar(25), INOUT ppri_id varchar(20),
-  IN ppk_id varchar(20), IN pdate datetime, IN pdate_pol datetime, IN pcus_id varchar(20), IN plsg_id varchar(20),
-  IN pdate_due datetime, IN pqty smallint, IN pamt decimal(18,2), IN ppay_term tinyint unsigned,
-  IN pper_dp decimal(9,4), IN pamt_dp decimal(18,2), IN pper_int decimal(9,5), IN pper_isr decimal(9,5),
-  IN pper_isr_yr2 decimal(9,4), IN pper_isr_yr3 decimal(9,4), IN pper_isr_yr4 decimal(9,4),
-  IN pper_isr_yr5 decimal(9,4), IN pamt_adm_isr decimal(18,2), IN pamt_adm_isr_adj decimal(18,2),
-  IN pamt_ist decimal(18,2), IN pamt_adm decimal(18,2), IN pinsurance enum('TLO','ALL RISK'),
-  IN pamt_pro decimal(18,2), IN pcus_qq varchar(100), IN paddress_qq varchar(250), INOUT pis_valid tinyint unsigned,
-  INOUT pvalid_date datetime, INOUT pvalid_use_id varchar(10), INOUT pis_revise tinyint unsigned,
-  INOUT pcnt_revise tinyint unsigned, INOUT pdate_revise datetime, INOUT puse_id_revise varchar(10),
-  INOUT premark_revise varchar(250), INOUT pcnt_print tinyint unsigned, INOUT pprint_date datetime,
-  INOUT pprint_use_id varchar(10), INOUT pis_reprint tinyint unsigned, INOUT preprint_date datetime,
-  INOUT preprint_use_id varchar(10), INOUT preprint_remark varchar(250), INOUT pis_cancel tinyint unsigned,
-  INOUT pcancel_date datetime, INOUT pcancel_use_id varchar(10), INOUT pcancel_remark varchar(250),
-  OUT pamt_lease decimal(18,2), OUT pamt_isr_1 decimal(18,2), OUT pamt_isr_2 decimal(18,2),
-  OUT pamt_isr_3 decimal(18,2), OUT pamt_isr_4 decimal(18,2), OUT pamt_isr_5 decimal(18,2),
-  OUT pamt_intrinsic decimal(18,2), OUT pamt_int decimal(18,2), OUT pamt_ar decimal(18,2),
-  OUT pamt_ist_cal decimal(18,2), OUT pamt_ist_1 decimal(18,2), OUT pamt_pay decimal(18,2),
-  OUT pamt_ar_cus decimal(18,2), OUT pamt_ar_lsg decimal(18,2), INOUT ptrigger_valid tinyint unsigned,
-  INOUT ptrigger_revise tinyint unsigned, INOUT ptrigger_cancel tinyint unsigned, IN pdate_kwi datetime,
-  IN pinstallment enum('ADDM','ADDB'), OUT pamt_disc decimal(18,2), IN pcar_remark varchar(1000),
-  IN premark varchar(100), IN pamt_ins_add decimal(18,2), OUT pamt_disc_etc decimal(18,2))
-BEGIN
-  UPDATE `sl_pol` SET `ref_id` = pref_id, `pri_id` = ppri_id, `pk_id` = ppk_id, `date` = pdate,
-    `date_pol` = pdate_pol, `cus_id` = pcus_id, `lsg_id` = plsg_id, `date_due` = pdate_due, `qty` = pqty,
-    `amt` = pamt, `pay_term` = ppay_term, `per_dp` = pper_dp, `amt_dp` = pamt_dp, `per_int` = pper_int,
-    `per_isr` = pper_isr, `per_isr_yr2` = pper_isr_yr2, `per_isr_yr3` = pper_isr_yr3, `per_isr_yr4` = pper_isr_yr4,
-    `per_isr_yr5` = pper_isr_yr5, `amt_adm_isr` = pamt_adm_isr, `amt_adm_isr_adj` = pamt_adm_isr_adj,
-    `amt_ist` = pamt_ist, `amt_adm` = pamt_adm, `insurance` = pinsurance, `amt_pro` = pamt_pro, `cus_qq` = pcus_qq,
-    `address_qq` = paddress_qq, `is_valid` = pis_valid, `valid_date` = pvalid_date, `valid_use_id` = pvalid_use_id,
-    `is_revise` = pis_revise, `cnt_revise` = pcnt_revise, `date_revise` = pdate_revise,
-    `use_id_revise` = puse_id_revise, `remark_revise` = premark_revise, `cnt_print` = pcnt_print,
-    `print_date` = pprint_date, `print_use_id` = pprint_use_id, `is_reprint` = pis_reprint,
-    `reprint_date` = preprint_date, `reprint_use_id` = preprint_use_id, `reprint_remark` = preprint_remark,
-    `is_cancel` = pis_cancel, `cancel_date` = pcancel_date, `cancel_use_id` = pcancel_use_id,
-    `cancel_remark` = pcancel_remark, `trigger_valid` = ptrigger_valid, `trigger_revise` = ptrigger_revise,
-    `trigger_cancel` = ptrigger_cancel, `date_kwi` = pdate_kwi, `installment` = pinstallment,
-    `car_remark` = pcar_remark, `remark` = premark, `amt_ins_add` = pamt_ins_add
-  WHERE `pol_id` = pOripol_id;
-  SELECT `pri_id`, `is_valid`, `valid_date`, `valid_use_id`, `is_revise`, `cnt_revise`, `date_revise`,
-    `use_id_revise`, `remark_revise`, `cnt_print`, `print_date`, `print_use_id`, `is_reprint`, `reprint_date`,
-    `reprint_use_id`, `reprint_remark`, `is_cancel`, `cancel_date`, `cancel_use_id`, `cancel_remark`, `amt_lease`,
-    `amt_isr_1`, `amt_isr_2`, `amt_isr_3`, `amt_isr_4`, `amt_isr_5`, `amt_intrinsic`, `amt_int`, `amt_ar`,
-    `amt_ist_cal`, `amt_ist_1`, `amt_pay`, `amt_ar_cus`, `amt_ar_lsg`, `trigger_valid`, `trigger_revise`,
-    `trigger_cancel`, `amt_disc`, `amt_disc_etc` INTO ppri_id, pis_valid, pvalid_date, pvalid_use_id, pis_revise,
-    pcnt_revise, pdate_revise, puse_id_revise, premark_revise, pcnt_print, pprint_date, pprint_use_id, pis_reprint,
-    preprint_date, preprint_use_id, preprint_remark, pis_cancel, pcancel_date, pcancel_use_id, pcancel_remark,
-    pamt_lease, pamt_isr_1, pamt_isr_2, pamt_isr_3, pamt_isr_4, pamt_isr_5, pamt_intrinsic, pamt_int, pamt_ar,
-    pamt_ist_cal, pamt_ist_1, pamt_pay, pamt_ar_cus, pamt_ar_lsg, ptrigger_valid, ptrigger_revise, ptrigger_cancel,
-    pamt_disc, pamt_disc_etc FROM `sl_pol` WHERE `pol_id` = pOripol_id;
-END
 $$
 
 CREATE PROCEDURE `DeleteSlPol`(IN pOripol_id varchar(20))
@@ -927,44 +502,6 @@ SELECT t.`pyc_id`, t.`date`, t.`method`, t.`ban_id`, t.`giro_no`, t.`amt`, t.`am
 FROM `sl_pyc` t;
 $$
 
-CREATE PROCEDURE `InsertSlPyc`(OUT ppyc_id varchar(20), IN pdate datetime, IN pmethod varchar(50),
-  IN pban_id varchar(20), IN pgiro_no varchar(20), IN pamt decimal(18,2), IN pamt_c decimal(18,2),
-  IN pamt_a decimal(18,2), IN pcus_id varchar(20), IN pupdate_at datetime, IN pupdate_by varchar(10),
-  IN pcnt_print tinyint unsigned, IN pvalid_date datetime, IN pvalid_use_id varchar(10),
-  IN pis_revise tinyint unsigned, IN premark varchar(1000), IN pcard_bank varchar(50), IN pcard_holder varchar(50),
-  IN pcard_no varchar(20), IN pgiro_duedate datetime, IN pref_no varchar(20), IN ptrigger_print tinyint unsigned,
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET ppyc_id = NextSlId('PYC');
-  SET pcreate_at = now();
-  INSERT INTO `sl_pyc` (`pyc_id`, `date`, `method`, `ban_id`, `giro_no`, `amt`, `amt_c`, `amt_a`, `cus_id`,
-    `update_at`, `update_by`, `cnt_print`, `valid_date`, `valid_use_id`, `is_revise`, `remark`, `card_bank`,
-    `card_holder`, `card_no`, `giro_duedate`, `ref_no`, `trigger_print`, `create_by`, `create_at`)
-  VALUES (ppyc_id, pdate, pmethod, pban_id, pgiro_no, pamt, pamt_c, pamt_a, pcus_id, pupdate_at, pupdate_by,
-    ifnull(pcnt_print,0), pvalid_date, pvalid_use_id, ifnull(pis_revise,0), premark, pcard_bank, pcard_holder,
-    pcard_no, pgiro_duedate, pref_no, ifnull(ptrigger_print,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPyc`(IN pOripyc_id varchar(20), IN pdate datetime, IN pmethod varchar(50),
-  IN pban_id varchar(20), IN pgiro_no varchar(20), IN pamt decimal(18,2), IN pamt_c decimal(18,2),
-  IN pamt_a decimal(18,2), IN pcus_id varchar(20), IN pupdate_at datetime, IN pupdate_by varchar(10),
-  IN pcnt_print tinyint unsigned, IN pvalid_date datetime, IN pvalid_use_id varchar(10),
-  IN pis_revise tinyint unsigned, IN premark varchar(1000), IN pcard_bank varchar(50), IN pcard_holder varchar(50),
-  IN pcard_no varchar(20), IN pgiro_duedate datetime, IN pref_no varchar(20), IN ptrigger_print tinyint unsigned,
-  IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pyc` SET `date` = pdate, `method` = pmethod, `ban_id` = pban_id, `giro_no` = pgiro_no, `amt` = pamt,
-    `amt_c` = pamt_c, `amt_a` = pamt_a, `cus_id` = pcus_id, `update_at` = pupdate_at, `update_by` = pupdate_by,
-    `cnt_print` = ifnull(pcnt_print,0), `valid_date` = pvalid_date, `valid_use_id` = pvalid_use_id,
-    `is_revise` = ifnull(pis_revise,0), `remark` = premark, `card_bank` = pcard_bank, `card_holder` = pcard_holder,
-    `card_no` = pcard_no, `giro_duedate` = pgiro_duedate, `ref_no` = pref_no,
-    `trigger_print` = ifnull(ptrigger_print,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pyc_id` = pOripyc_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlPyc`(IN pOripyc_id varchar(20))
 DELETE FROM `sl_pyc` WHERE `pyc_id` = pOripyc_id;
 $$
@@ -1033,42 +570,6 @@ SELECT t.`pyd_id`, t.`trigger_cancel`, t.`is_revise`, t.`date`, t.`cus_id`, t.`u
   t.`amt_a`, t.`update_by`, t.`valid_use_id`, t.`valid_date`, t.`child_trigger`, t.`trigger_print`,
   t.`trigger_revise`, t.`trigger_valid`
 FROM `sl_pyd` t;
-$$
-
-CREATE PROCEDURE `InsertSlPyd`(OUT ppyd_id varchar(20), IN ptrigger_cancel tinyint unsigned,
-  IN pis_revise tinyint unsigned, IN pdate datetime, IN pcus_id varchar(20), IN pupdate_at datetime,
-  IN pamt decimal(18,2), IN pamt_c decimal(18,2), IN pamt_a decimal(18,2), IN pupdate_by varchar(10),
-  IN pvalid_use_id varchar(10), IN pvalid_date datetime, IN pchild_trigger tinyint unsigned,
-  IN ptrigger_print tinyint unsigned, IN ptrigger_revise tinyint unsigned, IN ptrigger_valid tinyint unsigned,
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET ppyd_id = NextSlId('PYD');
-  SET pcreate_at = now();
-  INSERT INTO `sl_pyd` (`pyd_id`, `trigger_cancel`, `is_revise`, `date`, `cus_id`, `update_at`, `amt`, `amt_c`,
-    `amt_a`, `update_by`, `valid_use_id`, `valid_date`, `child_trigger`, `trigger_print`, `trigger_revise`,
-    `trigger_valid`, `create_by`, `create_at`)
-  VALUES (ppyd_id, ifnull(ptrigger_cancel,0), ifnull(pis_revise,0), pdate, pcus_id, pupdate_at, pamt, pamt_c, pamt_a,
-    pupdate_by, pvalid_use_id, pvalid_date, ifnull(pchild_trigger,0), ifnull(ptrigger_print,0),
-    ifnull(ptrigger_revise,0), ifnull(ptrigger_valid,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPyd`(IN pOripyd_id varchar(20), IN ptrigger_cancel tinyint unsigned,
-  IN pis_revise tinyint unsigned, IN pdate datetime, IN pcus_id varchar(20), IN pupdate_at datetime,
-  IN pamt decimal(18,2), IN pamt_c decimal(18,2), IN pamt_a decimal(18,2), IN pupdate_by varchar(10),
-  IN pvalid_use_id varchar(10), IN pvalid_date datetime, IN pchild_trigger tinyint unsigned,
-  IN ptrigger_print tinyint unsigned, IN ptrigger_revise tinyint unsigned, IN ptrigger_valid tinyint unsigned,
-  IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pyd` SET `trigger_cancel` = ifnull(ptrigger_cancel,0), `is_revise` = ifnull(pis_revise,0),
-    `date` = pdate, `cus_id` = pcus_id, `update_at` = pupdate_at, `amt` = pamt, `amt_c` = pamt_c, `amt_a` = pamt_a,
-    `update_by` = pupdate_by, `valid_use_id` = pvalid_use_id, `valid_date` = pvalid_date,
-    `child_trigger` = ifnull(pchild_trigger,0), `trigger_print` = ifnull(ptrigger_print,0),
-    `trigger_revise` = ifnull(ptrigger_revise,0), `trigger_valid` = ifnull(ptrigger_valid,0), `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `pyd_id` = pOripyd_id;
-END
 $$
 
 CREATE PROCEDURE `DeleteSlPyd`(IN pOripyd_id varchar(20))
@@ -1152,50 +653,6 @@ SELECT t.`pyr_id`, t.`date`, t.`ref_id`, t.`date_acc`, t.`method`, t.`ban_id`, t
 FROM `sl_pyr` t;
 $$
 
-CREATE PROCEDURE `InsertSlPyr`(OUT ppyr_id varchar(20), IN pdate datetime, IN pref_id varchar(25),
-  IN pdate_acc datetime, IN pmethod varchar(50), IN pban_id varchar(20), IN pgro_id varchar(20),
-  IN pamt decimal(18,2), IN pamt_c decimal(18,2), IN pamt_a decimal(18,2), IN pcus_id varchar(20),
-  IN pupdate_dt datetime, IN pupdate_use_id varchar(10), IN pcnt_print tinyint unsigned, IN pvalid_dt datetime,
-  IN pvalid_use_id varchar(10), IN pout_dt datetime, IN pout_use_id varchar(10), IN pis_revise tinyint unsigned,
-  IN pis_cancel tinyint unsigned, IN premark varchar(1000), IN pdate_due datetime, IN pref_no varchar(20),
-  IN ptrigger_valid tinyint unsigned, IN ptrigger_out tinyint unsigned, IN ptrigger_print tinyint unsigned,
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET ppyr_id = NextSlId('PYR');
-  SET pcreate_at = now();
-  INSERT INTO `sl_pyr` (`pyr_id`, `date`, `ref_id`, `date_acc`, `method`, `ban_id`, `gro_id`, `amt`, `amt_c`, `amt_a`,
-    `cus_id`, `update_dt`, `update_use_id`, `cnt_print`, `valid_dt`, `valid_use_id`, `out_dt`, `out_use_id`,
-    `is_revise`, `is_cancel`, `remark`, `date_due`, `ref_no`, `trigger_valid`, `trigger_out`, `trigger_print`,
-    `create_by`, `create_at`)
-  VALUES (ppyr_id, pdate, pref_id, pdate_acc, pmethod, pban_id, pgro_id, pamt, pamt_c, pamt_a, pcus_id, pupdate_dt,
-    pupdate_use_id, ifnull(pcnt_print,0), pvalid_dt, pvalid_use_id, pout_dt, pout_use_id, ifnull(pis_revise,0),
-    ifnull(pis_cancel,0), premark, pdate_due, pref_no, ifnull(ptrigger_valid,0), ifnull(ptrigger_out,0),
-    ifnull(ptrigger_print,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPyr`(IN pOripyr_id varchar(20), IN pdate datetime, IN pref_id varchar(25),
-  IN pdate_acc datetime, IN pmethod varchar(50), IN pban_id varchar(20), IN pgro_id varchar(20),
-  IN pamt decimal(18,2), IN pamt_c decimal(18,2), IN pamt_a decimal(18,2), IN pcus_id varchar(20),
-  IN pupdate_dt datetime, IN pupdate_use_id varchar(10), IN pcnt_print tinyint unsigned, IN pvalid_dt datetime,
-  IN pvalid_use_id varchar(10), IN pout_dt datetime, IN pout_use_id varchar(10), IN pis_revise tinyint unsigned,
-  IN pis_cancel tinyint unsigned, IN premark varchar(1000), IN pdate_due datetime, IN pref_no varchar(20),
-  IN ptrigger_valid tinyint unsigned, IN ptrigger_out tinyint unsigned, IN ptrigger_print tinyint unsigned,
-  IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pyr` SET `date` = pdate, `ref_id` = pref_id, `date_acc` = pdate_acc, `method` = pmethod,
-    `ban_id` = pban_id, `gro_id` = pgro_id, `amt` = pamt, `amt_c` = pamt_c, `amt_a` = pamt_a, `cus_id` = pcus_id,
-    `update_dt` = pupdate_dt, `update_use_id` = pupdate_use_id, `cnt_print` = ifnull(pcnt_print,0),
-    `valid_dt` = pvalid_dt, `valid_use_id` = pvalid_use_id, `out_dt` = pout_dt, `out_use_id` = pout_use_id,
-    `is_revise` = ifnull(pis_revise,0), `is_cancel` = ifnull(pis_cancel,0), `remark` = premark,
-    `date_due` = pdate_due, `ref_no` = pref_no, `trigger_valid` = ifnull(ptrigger_valid,0),
-    `trigger_out` = ifnull(ptrigger_out,0), `trigger_print` = ifnull(ptrigger_print,0), `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `pyr_id` = pOripyr_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlPyr`(IN pOripyr_id varchar(20))
 DELETE FROM `sl_pyr` WHERE `pyr_id` = pOripyr_id;
 $$
@@ -1203,30 +660,6 @@ $$
 CREATE PROCEDURE `SelectSlPyrA`()
 SELECT t.`pyr_id`, t.`acc_id`, t.`remark`, t.`amt`
 FROM `sl_pyr_a` t;
-$$
-
-CREATE PROCEDURE `InsertSlPyrA`(IN ppyr_id varchar(20), IN pacc_id varchar(20), IN premark varchar(100),
-  IN pamt decimal(18,2), IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_pyr_a` (`pyr_id`, `acc_id`, `remark`, `amt`, `create_by`, `create_at`)
-  VALUES (ppyr_id, ifnull(pacc_id,''), premark, pamt, pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPyrA`(IN pOripyr_id varchar(20), IN pOriacc_id varchar(20), IN ppyr_id varchar(20),
-  IN pacc_id varchar(20), IN premark varchar(100), IN pamt decimal(18,2), IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pyr_a` SET `pyr_id` = ppyr_id, `acc_id` = ifnull(pacc_id,''), `remark` = premark, `amt` = pamt,
-    `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pyr_id` = pOripyr_id AND `acc_id` = ifnull(pOriacc_id,'');
-END
-$$
-
-CREATE PROCEDURE `DeleteSlPyrA`(IN pOripyr_id varchar(20), IN pOriacc_id varchar(20))
-DELETE FROM `sl_pyr_a` WHERE `pyr_id` = pOripyr_id AND `acc_id` = ifnull(pOriacc_id,'');
 $$
 
 CREATE PROCEDURE `SelectSlPyrC`()
@@ -1258,30 +691,6 @@ $$
 
 CREATE PROCEDURE `DeleteSlPyrC`(IN pOripyr_id varchar(20), IN pOripri_id varchar(20))
 DELETE FROM `sl_pyr_c` WHERE `pyr_id` = pOripyr_id AND `pri_id` = ifnull(pOripri_id,'');
-$$
-
-CREATE PROCEDURE `SelectSlPyrOut`()
-SELECT t.`pyr_id`, t.`date`, t.`remark`
-FROM `sl_pyr_out` t;
-$$
-
-CREATE PROCEDURE `InsertSlPyrOut`(IN ppyr_id varchar(20), IN pdate datetime, IN premark varchar(100),
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_pyr_out` (`pyr_id`, `date`, `remark`, `create_by`, `create_at`)
-  VALUES (ppyr_id, pdate, premark, pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPyrOut`(IN pOripyr_id varchar(20), IN ppyr_id varchar(20), IN pdate datetime,
-  IN premark varchar(100), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pyr_out` SET `pyr_id` = ppyr_id, `date` = pdate, `remark` = premark, `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `pyr_id` = pOripyr_id;
-END
 $$
 
 CREATE PROCEDURE `DeleteSlPyrOut`(IN pOripyr_id varchar(20))
@@ -1600,13 +1009,6 @@ CREATE PROCEDURE `DeleteSlGifStC`(IN pOrigif_st_id varchar(20), IN pOrigif_id va
 DELETE FROM `sl_gif_st_c` WHERE `gif_st_id` = pOrigif_st_id AND `gif_id` = ifnull(pOrigif_id,'');
 $$
 
-CREATE PROCEDURE `SelectSlDis`()
-SELECT t.`tc_id`, t.`kar_id`, t.`year`, t.`qty_pk_ok_due`, t.`qty_pk_valid_due`, t.`qty_due_all`,
-  tc.typ_name AS `typ_name`, tc.col_name1 AS `col_name1`, t.`qty_car`, t.`qty_ok`, t.`qty_pk_ok`, t.`qty_pk_ok_dis`,
-  t.`qty_pk_valid`, t.`qty_pk_valid_dis`, t.`qty_due`, t.`is_trigger_update`
-FROM `sl_dis` t LEFT JOIN ms_sl_tc tc ON tc.tc_id = t.tc_id;
-$$
-
 CREATE PROCEDURE `InsertSlDis`(IN ptc_id varchar(10), IN pkar_id varchar(30), IN pyear smallint,
   IN pqty_pk_ok_due smallint, IN pqty_pk_valid_due smallint, IN pqty_due_all smallint, IN pqty_car smallint,
   IN pqty_ok smallint, IN pqty_pk_ok smallint, IN pqty_pk_ok_dis smallint, IN pqty_pk_valid smallint,
@@ -1623,31 +1025,8 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlDis`(IN pOritc_id varchar(10), IN pOrikar_id varchar(30), IN pOriyear smallint,
-  IN ptc_id varchar(10), IN pkar_id varchar(30), IN pyear smallint, IN pqty_pk_ok_due smallint,
-  IN pqty_pk_valid_due smallint, IN pqty_due_all smallint, IN pqty_car smallint, IN pqty_ok smallint,
-  IN pqty_pk_ok smallint, IN pqty_pk_ok_dis smallint, IN pqty_pk_valid smallint, IN pqty_pk_valid_dis smallint,
-  IN pqty_due smallint, IN pis_trigger_update tinyint unsigned, IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_dis` SET `tc_id` = ptc_id, `kar_id` = ifnull(pkar_id,''), `year` = ifnull(pyear,0),
-    `qty_pk_ok_due` = pqty_pk_ok_due, `qty_pk_valid_due` = pqty_pk_valid_due, `qty_due_all` = pqty_due_all,
-    `qty_car` = pqty_car, `qty_ok` = pqty_ok, `qty_pk_ok` = pqty_pk_ok, `qty_pk_ok_dis` = pqty_pk_ok_dis,
-    `qty_pk_valid` = pqty_pk_valid, `qty_pk_valid_dis` = pqty_pk_valid_dis, `qty_due` = pqty_due,
-    `is_trigger_update` = ifnull(pis_trigger_update,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `tc_id` = pOritc_id AND `kar_id` = ifnull(pOrikar_id,'') AND `year` = ifnull(pOriyear,0);
-END
-$$
-
 CREATE PROCEDURE `DeleteSlDis`(IN pOritc_id varchar(10), IN pOrikar_id varchar(30), IN pOriyear smallint)
 DELETE FROM `sl_dis` WHERE `tc_id` = pOritc_id AND `kar_id` = ifnull(pOrikar_id,'') AND `year` = ifnull(pOriyear,0);
-$$
-
-CREATE PROCEDURE `SelectSlDisCar`()
-SELECT t.`cha_id`, t.`status`, t.`pk_id`, c.eng_id AS `eng_id`, c.serial_no AS `serial_no`, c.cond AS `cond`,
-  t.`cus_id_name`, t.`mkt_id_name`, t.`remark_book`, t.`date_book`, c.oc_sp_name AS `oc_sp_name`, c.tc_id AS `tc_id`,
-  c.kar_id AS `kar_id`, c.year AS `year`
-FROM `sl_dis_car` t LEFT JOIN ms_sl_car c ON c.cha_id = t.cha_id LEFT JOIN ms_sl_tc tc ON tc.tc_id = c.tc_id;
 $$
 
 CREATE PROCEDURE `InsertSlDisCar`(IN pcha_id varchar(20), IN pstatus varchar(50), IN ppk_id varchar(20),
@@ -1661,25 +1040,8 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlDisCar`(IN pOricha_id varchar(20), IN pcha_id varchar(20), IN pstatus varchar(50),
-  IN ppk_id varchar(20), IN pcus_id_name varchar(100), IN pmkt_id_name varchar(100), IN premark_book varchar(250),
-  IN pdate_book datetime, IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_dis_car` SET `cha_id` = pcha_id, `status` = pstatus, `pk_id` = ppk_id, `cus_id_name` = pcus_id_name,
-    `mkt_id_name` = pmkt_id_name, `remark_book` = premark_book, `date_book` = pdate_book, `edit_by` = pedit_by,
-    `edit_at` = pedit_at
-  WHERE `cha_id` = pOricha_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlDisCar`(IN pOricha_id varchar(20))
 DELETE FROM `sl_dis_car` WHERE `cha_id` = pOricha_id;
-$$
-
-CREATE PROCEDURE `SelectSlPolKwi`()
-SELECT t.`pol_id`, t.`kwi_id`, t.`remark_car`
-FROM `sl_pol_kwi` t;
 $$
 
 CREATE PROCEDURE `InsertSlPolKwi`(IN ppol_id varchar(20), IN pkwi_id varchar(20), IN premark_car varchar(250),
@@ -1691,16 +1053,6 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlPolKwi`(IN pOripol_id varchar(20), IN pOrikwi_id varchar(20), IN ppol_id varchar(20),
-  IN pkwi_id varchar(20), IN premark_car varchar(250), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_pol_kwi` SET `pol_id` = ppol_id, `kwi_id` = ifnull(pkwi_id,''), `remark_car` = premark_car,
-    `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pol_id` = pOripol_id AND `kwi_id` = ifnull(pOrikwi_id,'');
-END
-$$
-
 CREATE PROCEDURE `DeleteSlPolKwi`(IN pOripol_id varchar(20), IN pOrikwi_id varchar(20))
 DELETE FROM `sl_pol_kwi` WHERE `pol_id` = pOripol_id AND `kwi_id` = ifnull(pOrikwi_id,'');
 $$
@@ -1709,15 +1061,6 @@ CREATE PROCEDURE `SelectSlPolKwiCar`()
 SELECT t.`kwi_id`, t.`cha_id`, c.eng_id AS `eng_id`, tc.typ_name AS `typ_name`, c.year AS `year`,
   tc.col_name1 AS `col_name1`, c.serial_no AS `serial_no`, t.`pol_id`
 FROM `sl_pol_kwi_car` t LEFT JOIN ms_sl_car c ON c.cha_id = t.cha_id LEFT JOIN ms_sl_tc tc ON tc.tc_id = c.tc_id;
-$$
-
-CREATE PROCEDURE `InsertSlPolKwiCar`(IN pkwi_id varchar(20), IN pcha_id varchar(20), IN ppol_id varchar(20),
-  IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_pol_kwi_car` (`kwi_id`, `cha_id`, `pol_id`, `create_by`, `create_at`)
-  VALUES (pkwi_id, ifnull(pcha_id,''), ppol_id, pcreate_by, pcreate_at);
-END
 $$
 
 CREATE PROCEDURE `UpdateSlPolKwiCar`(IN pOrikwi_id varchar(20), IN pOricha_id varchar(20), IN pkwi_id varchar(20),
@@ -1754,22 +1097,6 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlAlo`(IN pOrialo_id varchar(20), IN pOrigrp_id varchar(3), IN palo_id varchar(20),
-  IN pgrp_id varchar(3), IN pdate datetime, IN pis_validate tinyint unsigned, IN poc_type varchar(20),
-  IN poc_cond varchar(50), IN pno_pk varchar(20), IN pno_po varchar(50), IN pamt decimal(18,2),
-  IN ptrigger_revise tinyint unsigned, IN ptrigger_valid tinyint unsigned, IN pupdate_by varchar(10),
-  IN poc_sp_name varchar(100), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_alo` SET `alo_id` = palo_id, `grp_id` = ifnull(pgrp_id,''), `date` = pdate,
-    `is_validate` = ifnull(pis_validate,0), `oc_type` = poc_type, `oc_cond` = poc_cond, `no_pk` = pno_pk,
-    `no_po` = pno_po, `amt` = pamt, `trigger_revise` = ifnull(ptrigger_revise,0),
-    `trigger_valid` = ifnull(ptrigger_valid,0), `update_by` = pupdate_by, `oc_sp_name` = poc_sp_name,
-    `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `alo_id` = pOrialo_id AND `grp_id` = ifnull(pOrigrp_id,'');
-END
-$$
-
 CREATE PROCEDURE `DeleteSlAlo`(IN pOrialo_id varchar(20), IN pOrigrp_id varchar(3))
 DELETE FROM `sl_alo` WHERE `alo_id` = pOrialo_id AND `grp_id` = ifnull(pOrigrp_id,'');
 $$
@@ -1802,21 +1129,6 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlBuy`(IN pOribuy_id varchar(20), IN psup_id varchar(20), IN pdate datetime,
-  IN ploc_id_ori varchar(10), IN ploc_id_des varchar(10), IN ptransport varchar(30), IN pamt decimal(18,2),
-  IN pamt_tax decimal(18,2), IN ptotal_fee decimal(18,2), IN pcnt_print tinyint unsigned, IN pprint_by varchar(10),
-  IN pprint_at datetime, IN ptrigger_out tinyint unsigned, IN prec_id varchar(20), IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_buy` SET `sup_id` = psup_id, `date` = pdate, `loc_id_ori` = ploc_id_ori, `loc_id_des` = ploc_id_des,
-    `transport` = ptransport, `amt` = pamt, `amt_tax` = pamt_tax, `total_fee` = ptotal_fee,
-    `cnt_print` = ifnull(pcnt_print,0), `print_by` = pprint_by, `print_at` = pprint_at,
-    `trigger_out` = ifnull(ptrigger_out,0), `rec_id` = prec_id, `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `buy_id` = pOribuy_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlBuy`(IN pOribuy_id varchar(20))
 DELETE FROM `sl_buy` WHERE `buy_id` = pOribuy_id;
 $$
@@ -1826,40 +1138,6 @@ SELECT t.`buy_id`, t.`cha_id`, t.`kar_id`, t.`kar_spc_id`, t.`eng_id`, t.`serial
   t.`cond`, t.`driver`, t.`fee`, t.`price`, t.`per_tax`, t.`amt_tax`, t.`bbn`, t.`amt_net`, t.`amt_ppnbm`,
   tc.typ_name AS `typ_name`, tc.col_name2 AS `col_name2`
 FROM `sl_buy_c` t LEFT JOIN ms_sl_tc tc ON tc.tc_id = t.tc_id;
-$$
-
-CREATE PROCEDURE `InsertSlBuyC`(IN pbuy_id varchar(20), IN pcha_id varchar(20), IN peng_id varchar(20),
-  IN pserial_no varchar(20), IN ptc_id varchar(10), IN pyear smallint, IN pkm int, OUT pfee decimal(18,2),
-  OUT pprice decimal(18,2), IN pkar_id varchar(30), IN pkar_spc_id varchar(20), IN pdriver varchar(20),
-  IN pcond enum('Baik','Cacat','Accident'), IN pper_tax decimal(9,4), OUT pamt_tax decimal(18,2),
-  IN pamt_net decimal(18,2), IN pamt_ppnbm decimal(18,2), IN pbbn decimal(18,2))
-BEGIN
-  INSERT INTO `sl_buy_c` (`buy_id`, `cha_id`, `eng_id`, `serial_no`, `tc_id`, `year`, `km`, `kar_id`, `kar_spc_id`,
-    `driver`, `cond`, `per_tax`, `amt_net`, `amt_ppnbm`, `bbn`)
-  VALUES (pbuy_id, pcha_id, peng_id, pserial_no, ptc_id, pyear, pkm, pkar_id, pkar_spc_id, pdriver, pcond, pper_tax,
-    pamt_net, pamt_ppnbm, pbbn);
-  SELECT `fee`, `price`, `amt_tax` INTO pfee, pprice,
-    pamt_tax FROM `sl_buy_c` WHERE `buy_id` = pbuy_id AND `cha_id` = pcha_id;
-END
-$$
-
-CREATE PROCEDURE `UpdateSlBuyC`(IN pOribuy_id varchar(20), IN pcha_id varchar(20), IN pOricha_id varchar(20),
-  IN peng_id varchar(20), IN pserial_no varchar(20), IN ptc_id varchar(10), IN pyear smallint, IN pkm int,
-  IN pcond enum('Baik','Cacat','Accident'), IN pper_tax decimal(9,4), IN pdriver varchar(20), OUT pfee decimal(18,2),
-  OUT pprice decimal(18,2), IN pkar_id varchar(30), IN pkar_spc_id varchar(20), OUT pamt_tax decimal(18,2),
-  IN pamt_net decimal(18,2), IN pamt_ppnbm decimal(18,2), IN pbbn decimal(18,2))
-BEGIN
-  UPDATE `sl_buy_c` SET `cha_id` = pcha_id, `eng_id` = peng_id, `serial_no` = pserial_no, `tc_id` = ptc_id,
-    `year` = pyear, `km` = pkm, `cond` = pcond, `per_tax` = pper_tax, `driver` = pdriver, `kar_id` = pkar_id,
-    `kar_spc_id` = pkar_spc_id, `amt_net` = pamt_net, `amt_ppnbm` = pamt_ppnbm, `bbn` = pbbn
-  WHERE `buy_id` = pOribuy_id AND `cha_id` = pOricha_id;
-  SELECT `fee`, `price`, `amt_tax` INTO pfee, pprice,
-    pamt_tax FROM `sl_buy_c` WHERE `buy_id` = pOribuy_id AND `cha_id` = pcha_id;
-END
-$$
-
-CREATE PROCEDURE `DeleteSlBuyC`(IN pOribuy_id varchar(20), IN pOricha_id varchar(20))
-DELETE FROM `sl_buy_c` WHERE `buy_id` = pOribuy_id AND `cha_id` = pOricha_id;
 $$
 
 CREATE PROCEDURE `SelectSlPo`()
@@ -1886,49 +1164,6 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlPo`(IN pOripo_id varchar(20), IN palo_id varchar(20), IN pgrp_id varchar(3),
-  IN pdate datetime, INOUT pamt decimal(18,2), INOUT pamt_dpp decimal(18,2), INOUT pamt_pph decimal(18,2),
-  INOUT pamt_interest decimal(18,2), INOUT pamt_pay_dpp decimal(18,2), INOUT pamt_pay_pph decimal(18,2),
-  INOUT pamt_pay_interest decimal(18,2), INOUT pamt_vou_dpp decimal(18,2), INOUT pamt_vou_pph decimal(18,2),
-  INOUT pamt_vou_interest decimal(18,2), INOUT pamt_dpp_due decimal(18,2), INOUT pamt_pph_due decimal(18,2),
-  INOUT pamt_interest_due decimal(18,2), INOUT pamt_due decimal(18,2), INOUT pamt_dpp_due_now decimal(18,2),
-  INOUT pamt_pph_due_now decimal(18,2), INOUT pamt_interest_due_now decimal(18,2), INOUT pamt_due_now decimal(18,2),
-  INOUT pamt_pay_dpp_all decimal(18,2), INOUT pamt_pay_pph_all decimal(18,2),
-  INOUT pamt_pay_interest_all decimal(18,2), INOUT pamt_pay_all decimal(18,2), INOUT pamt_pays_dpp decimal(18,2),
-  INOUT pamt_pays_pph decimal(18,2), INOUT pamt_pays_interest decimal(18,2), INOUT pamt_pays decimal(18,2),
-  INOUT pis_validate tinyint unsigned, IN pedit_by varchar(10), OUT pedit_at datetime,
-  INOUT pchild_trigger tinyint unsigned, INOUT ptrigger_revise tinyint unsigned,
-  INOUT ptrigger_valid tinyint unsigned, INOUT ptrigger_print tinyint unsigned, INOUT ptrigger_pay tinyint unsigned,
-  IN pdate_send datetime, IN ppay_type varchar(20), IN pso_no varchar(20), IN pdate_so datetime)
-BEGIN
-  UPDATE `sl_po` SET `alo_id` = palo_id, `grp_id` = pgrp_id, `date` = pdate, `amt` = pamt, `amt_dpp` = pamt_dpp,
-    `amt_pph` = pamt_pph, `amt_interest` = pamt_interest, `amt_pay_dpp` = pamt_pay_dpp, `amt_pay_pph` = pamt_pay_pph,
-    `amt_pay_interest` = pamt_pay_interest, `amt_vou_dpp` = pamt_vou_dpp, `amt_vou_pph` = pamt_vou_pph,
-    `amt_vou_interest` = pamt_vou_interest, `amt_dpp_due` = pamt_dpp_due, `amt_pph_due` = pamt_pph_due,
-    `amt_interest_due` = pamt_interest_due, `amt_due` = pamt_due, `amt_dpp_due_now` = pamt_dpp_due_now,
-    `amt_pph_due_now` = pamt_pph_due_now, `amt_interest_due_now` = pamt_interest_due_now,
-    `amt_due_now` = pamt_due_now, `amt_pay_dpp_all` = pamt_pay_dpp_all, `amt_pay_pph_all` = pamt_pay_pph_all,
-    `amt_pay_interest_all` = pamt_pay_interest_all, `amt_pay_all` = pamt_pay_all, `amt_pays_dpp` = pamt_pays_dpp,
-    `amt_pays_pph` = pamt_pays_pph, `amt_pays_interest` = pamt_pays_interest, `amt_pays` = pamt_pays,
-    `is_validate` = pis_validate, `edit_by` = pedit_by, `child_trigger` = pchild_trigger,
-    `trigger_revise` = ptrigger_revise, `trigger_valid` = ptrigger_valid, `trigger_print` = ptrigger_print,
-    `trigger_pay` = ptrigger_pay, `date_send` = pdate_send, `pay_type` = ppay_type, `so_no` = pso_no,
-    `date_so` = pdate_so, `edit_at` = now()
-  WHERE `po_id` = pOripo_id AND `grp_id` = pgrp_id;
-  SELECT `amt`, `amt_dpp`, `amt_pph`, `amt_interest`, `amt_pay_dpp`, `amt_pay_pph`, `amt_pay_interest`, `amt_vou_dpp`,
-    `amt_vou_pph`, `amt_vou_interest`, `amt_dpp_due`, `amt_pph_due`, `amt_interest_due`, `amt_due`, `amt_dpp_due_now`,
-    `amt_pph_due_now`, `amt_interest_due_now`, `amt_due_now`, `amt_pay_dpp_all`, `amt_pay_pph_all`,
-    `amt_pay_interest_all`, `amt_pay_all`, `amt_pays_dpp`, `amt_pays_pph`, `amt_pays_interest`, `amt_pays`,
-    `is_validate`, `edit_at`, `child_trigger`, `trigger_revise`, `trigger_valid`, `trigger_print`,
-    `trigger_pay` INTO pamt, pamt_dpp, pamt_pph, pamt_interest, pamt_pay_dpp, pamt_pay_pph, pamt_pay_interest,
-    pamt_vou_dpp, pamt_vou_pph, pamt_vou_interest, pamt_dpp_due, pamt_pph_due, pamt_interest_due, pamt_due,
-    pamt_dpp_due_now, pamt_pph_due_now, pamt_interest_due_now, pamt_due_now, pamt_pay_dpp_all, pamt_pay_pph_all,
-    pamt_pay_interest_all, pamt_pay_all, pamt_pays_dpp, pamt_pays_pph, pamt_pays_interest, pamt_pays, pis_validate,
-    pedit_at, pchild_trigger, ptrigger_revise, ptrigger_valid, ptrigger_print,
-    ptrigger_pay FROM `sl_po` WHERE `po_id` = pOripo_id AND `grp_id` = pgrp_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlPo`(IN pOripo_id varchar(20), IN pgrp_id varchar(3))
 DELETE FROM `sl_po` WHERE `po_id` = pOripo_id AND `grp_id` = pgrp_id;
 $$
@@ -1940,55 +1175,10 @@ SELECT t.`po_id`, t.`grp_id`, t.`tc_id`, t.`year`, t.`qty`, t.`typ_name`, t.`col
 FROM `sl_po_c` t;
 $$
 
-CREATE PROCEDURE `InsertSlPoC`(IN ppo_id varchar(20), IN pgrp_id varchar(3), IN ptc_id varchar(10), IN pyear smallint,
-  IN pqty smallint, IN ptyp_name varchar(100), IN pcol_name2 varchar(100), IN pprice decimal(18,2),
-  IN ppph decimal(18,2), IN psub_total decimal(18,2), IN pinterest decimal(18,2), IN pqty_get smallint,
-  IN pamt_dpp decimal(18,2), IN pamt_ppn decimal(18,2), IN pamt_ppnbm decimal(18,2), IN pamt_deposit decimal(18,2),
-  IN pamt_ac decimal(18,2), IN ptyp_id varchar(20), IN premark varchar(100), IN pcreate_by varchar(10),
-  OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_po_c` (`po_id`, `grp_id`, `tc_id`, `year`, `qty`, `typ_name`, `col_name2`, `price`, `pph`,
-    `sub_total`, `interest`, `qty_get`, `amt_dpp`, `amt_ppn`, `amt_ppnbm`, `amt_deposit`, `amt_ac`, `typ_id`,
-    `remark`, `create_by`, `create_at`)
-  VALUES (ppo_id, ifnull(pgrp_id,''), ifnull(ptc_id,''), ifnull(pyear,0), pqty, ptyp_name, pcol_name2, pprice, ppph,
-    psub_total, pinterest, pqty_get, pamt_dpp, pamt_ppn, pamt_ppnbm, pamt_deposit, pamt_ac, ptyp_id, premark,
-    pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPoC`(IN pOripo_id varchar(20), IN pOrigrp_id varchar(3), IN pOritc_id varchar(10),
-  IN pOriyear smallint, IN ppo_id varchar(20), IN pgrp_id varchar(3), IN ptc_id varchar(10), IN pyear smallint,
-  IN pqty smallint, IN ptyp_name varchar(100), IN pcol_name2 varchar(100), IN pprice decimal(18,2),
-  IN ppph decimal(18,2), IN psub_total decimal(18,2), IN pinterest decimal(18,2), IN pqty_get smallint,
-  IN pamt_dpp decimal(18,2), IN pamt_ppn decimal(18,2), IN pamt_ppnbm decimal(18,2), IN pamt_deposit decimal(18,2),
-  IN pamt_ac decimal(18,2), IN ptyp_id varchar(20), IN premark varchar(100), IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_po_c` SET `po_id` = ppo_id, `grp_id` = ifnull(pgrp_id,''), `tc_id` = ifnull(ptc_id,''),
-    `year` = ifnull(pyear,0), `qty` = pqty, `typ_name` = ptyp_name, `col_name2` = pcol_name2, `price` = pprice,
-    `pph` = ppph, `sub_total` = psub_total, `interest` = pinterest, `qty_get` = pqty_get, `amt_dpp` = pamt_dpp,
-    `amt_ppn` = pamt_ppn, `amt_ppnbm` = pamt_ppnbm, `amt_deposit` = pamt_deposit, `amt_ac` = pamt_ac,
-    `typ_id` = ptyp_id, `remark` = premark, `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `po_id` = pOripo_id AND `grp_id` = ifnull(pOrigrp_id,'') AND `tc_id` = ifnull(pOritc_id,'')
-    AND `year` = ifnull(pOriyear,0);
-END
-$$
-
 CREATE PROCEDURE `DeleteSlPoC`(IN pOripo_id varchar(20), IN pOrigrp_id varchar(3), IN pOritc_id varchar(10),
   IN pOriyear smallint)
 DELETE FROM `sl_po_c` WHERE `po_id` = pOripo_id AND `grp_id` = ifnull(pOrigrp_id,'')
   AND `tc_id` = ifnull(pOritc_id,'') AND `year` = ifnull(pOriyear,0);
-$$
-
-CREATE PROCEDURE `SelectSlPoPay`(IN ppo_id varchar(20))
-SELECT t.`pys_id`, t.`update_use_id`, t.`remark`, t.`amt_pay`, t.`pay_type`, t.`amt_adj_interest`, t.`amt_adj_pph`,
-  t.`amt_adj_dpp`, t.`amt_pay_interest`, t.`amt_pay_pph`, t.`amt_pay_dpp`, t.`amt_interest_due`, t.`amt_pph_due`,
-  t.`amt_dpp_due`, t.`amt_interest`, t.`amt_pph`, t.`amt_dpp`, t.`giro_id`, t.`date`, t.`date_so`, t.`po_date_due`,
-  t.`date_po`, t.`date_due`, t.`date_send`, t.`so_no`, t.`alo_id`, t.`dealer_code`, t.`po_dealer_id`, t.`po_id`,
-  t.`factoring`, t.`method`, t.`sup_bank_id`, t.`ban_id`
-FROM `sl_po_pay` t WHERE t.po_id = ppo_id;
 $$
 
 CREATE PROCEDURE `InsertSlPoPay`(OUT ppys_id varchar(20), IN pupdate_use_id varchar(10), IN premark varchar(1000),
@@ -2014,32 +1204,6 @@ BEGIN
     pamt_pph, pamt_dpp, pgiro_id, pdate, pdate_so, ppo_date_due, pdate_po, pdate_due, pdate_send, pso_no, palo_id,
     pdealer_code, ppo_dealer_id, ppo_id, ifnull(pfactoring,0), pmethod, psup_bank_id, pban_id, pcreate_by,
     pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlPoPay`(IN pOripys_id varchar(20), IN pupdate_use_id varchar(10), IN premark varchar(1000),
-  IN pamt_pay decimal(18,2), IN ppay_type varchar(20), IN pamt_adj_interest decimal(18,2),
-  IN pamt_adj_pph decimal(18,2), IN pamt_adj_dpp decimal(18,2), IN pamt_pay_interest decimal(18,2),
-  IN pamt_pay_pph decimal(18,2), IN pamt_pay_dpp decimal(18,2), IN pamt_interest_due decimal(18,2),
-  IN pamt_pph_due decimal(18,2), IN pamt_dpp_due decimal(18,2), IN pamt_interest decimal(18,2),
-  IN pamt_pph decimal(18,2), IN pamt_dpp decimal(18,2), IN pgiro_id varchar(20), IN pdate datetime,
-  IN pdate_so datetime, IN ppo_date_due datetime, IN pdate_po datetime, IN pdate_due datetime, IN pdate_send datetime,
-  IN pso_no varchar(20), IN palo_id varchar(20), IN pdealer_code varchar(20), IN ppo_dealer_id varchar(20),
-  IN ppo_id varchar(20), IN pfactoring tinyint unsigned, IN pmethod varchar(50), IN psup_bank_id varchar(20),
-  IN pban_id varchar(20), IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_po_pay` SET `update_use_id` = pupdate_use_id, `remark` = premark, `amt_pay` = pamt_pay,
-    `pay_type` = ppay_type, `amt_adj_interest` = pamt_adj_interest, `amt_adj_pph` = pamt_adj_pph,
-    `amt_adj_dpp` = pamt_adj_dpp, `amt_pay_interest` = pamt_pay_interest, `amt_pay_pph` = pamt_pay_pph,
-    `amt_pay_dpp` = pamt_pay_dpp, `amt_interest_due` = pamt_interest_due, `amt_pph_due` = pamt_pph_due,
-    `amt_dpp_due` = pamt_dpp_due, `amt_interest` = pamt_interest, `amt_pph` = pamt_pph, `amt_dpp` = pamt_dpp,
-    `giro_id` = pgiro_id, `date` = pdate, `date_so` = pdate_so, `po_date_due` = ppo_date_due, `date_po` = pdate_po,
-    `date_due` = pdate_due, `date_send` = pdate_send, `so_no` = pso_no, `alo_id` = palo_id,
-    `dealer_code` = pdealer_code, `po_dealer_id` = ppo_dealer_id, `po_id` = ppo_id,
-    `factoring` = ifnull(pfactoring,0), `method` = pmethod, `sup_bank_id` = psup_bank_id, `ban_id` = pban_id,
-    `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `pys_id` = pOripys_id;
 END
 $$
 
@@ -2095,14 +1259,6 @@ CREATE PROCEDURE `DeleteSlGet`(IN pOriget_id varchar(20))
 DELETE FROM `sl_get` WHERE `get_id` = pOriget_id;
 $$
 
-CREATE PROCEDURE `SelectSlMut`(IN pmut_type enum('MUTASI','TRF-OUT','TRF-IN'))
-SELECT t.`mut_id`, t.`date`, t.`loc_id_ori`, t.`loc_id_des`, t.`transport`, t.`total_fee`, t.`create_by`,
-  t.`create_at`, t.`edit_by`, t.`edit_at`, t.`exp_id`, t.`ins_id`, t.`amt_ins`, t.`date_eta`, t.`exp_remark`,
-  t.`ak_id`, t.`date_ak`, t.`cnt_print`, t.`print_by`, t.`print_at`, t.`is_done`, t.`child_trigger`, t.`trigger_out`,
-  t.`mut_type`, t.`date_etd`, t.`date_rta`
-FROM `sl_mut` t WHERE t.mut_type = pmut_type;
-$$
-
 CREATE PROCEDURE `InsertSlMut`(OUT pmut_id varchar(20), IN pdate datetime, IN ploc_id_ori varchar(10),
   IN ploc_id_des varchar(10), IN ptransport varchar(30), IN pcreate_by varchar(10), OUT pcreate_at datetime,
   IN pexp_id varchar(20), IN pins_id varchar(20), IN pdate_eta datetime, IN pexp_remark varchar(20),
@@ -2117,25 +1273,6 @@ BEGIN
 END
 $$
 
-CREATE PROCEDURE `UpdateSlMut`(IN pOrimut_id varchar(20), IN pdate datetime, IN ploc_id_ori varchar(10),
-  IN ploc_id_des varchar(10), IN ptransport varchar(30), IN pedit_by varchar(10), OUT pedit_at datetime,
-  INOUT pchild_trigger tinyint unsigned, INOUT ptotal_fee decimal(18,2), IN pexp_id varchar(20),
-  IN pins_id varchar(20), INOUT pamt_ins decimal(18,2), IN pdate_eta datetime, IN pexp_remark varchar(20),
-  INOUT ptrigger_out tinyint unsigned, INOUT pcnt_print tinyint unsigned, INOUT pprint_by varchar(10),
-  INOUT pprint_at datetime, INOUT pis_done tinyint unsigned, IN pdate_etd datetime, IN pdate_rta datetime)
-BEGIN
-  UPDATE `sl_mut` SET `date` = pdate, `loc_id_ori` = ploc_id_ori, `loc_id_des` = ploc_id_des,
-    `transport` = ptransport, `edit_by` = pedit_by, `child_trigger` = pchild_trigger, `total_fee` = ptotal_fee,
-    `exp_id` = pexp_id, `ins_id` = pins_id, `amt_ins` = pamt_ins, `date_eta` = pdate_eta, `exp_remark` = pexp_remark,
-    `trigger_out` = ptrigger_out, `cnt_print` = pcnt_print, `print_by` = pprint_by, `print_at` = pprint_at,
-    `is_done` = pis_done, `date_etd` = pdate_etd, `date_rta` = pdate_rta, `edit_at` = now()
-  WHERE `mut_id` = pOrimut_id;
-  SELECT `edit_at`, `child_trigger`, `total_fee`, `amt_ins`, `trigger_out`, `cnt_print`, `print_by`, `print_at`,
-    `is_done` INTO pedit_at, pchild_trigger, ptotal_fee, pamt_ins, ptrigger_out, pcnt_print, pprint_by, pprint_at,
-    pis_done FROM `sl_mut` WHERE `mut_id` = pOrimut_id;
-END
-$$
-
 CREATE PROCEDURE `DeleteSlMut`(IN pOrimut_id varchar(20))
 DELETE FROM `sl_mut` WHERE `mut_id` = pOrimut_id;
 $$
@@ -2145,45 +1282,6 @@ SELECT t.`mut_id`, t.`cha_id`, t.`typ_name`, t.`col_name_c`, t.`year`, t.`cha_su
   t.`serial_no`, t.`driver`, t.`price`, t.`fee`, t.`amt_dpp`, t.`amt_ppn`, t.`date_rec`, t.`per_ppn`, t.`kar_id`,
   t.`typ_id`, t.`remark`, t.`col_name2`
 FROM `sl_mut_c` t WHERE t.mut_id = pmut_id;
-$$
-
-CREATE PROCEDURE `InsertSlMutC`(IN pmut_id varchar(20), IN pcha_id varchar(20), IN ptyp_name varchar(100),
-  IN pcol_name_c varchar(100), IN pyear smallint, IN pcha_suf varchar(50), IN peng_pre varchar(20),
-  IN peng_suf varchar(50), IN pserial_no varchar(20), IN pdriver varchar(20), IN pprice decimal(18,2),
-  IN pfee decimal(18,2), IN pamt_dpp decimal(18,2), IN pamt_ppn decimal(18,2), IN pdate_rec datetime,
-  IN pper_ppn decimal(9,4), IN pkar_id varchar(30), IN ptyp_id varchar(20), IN premark varchar(100),
-  IN pcol_name2 varchar(100), IN pcreate_by varchar(10), OUT pcreate_at datetime)
-BEGIN
-  SET pcreate_at = now();
-  INSERT INTO `sl_mut_c` (`mut_id`, `cha_id`, `typ_name`, `col_name_c`, `year`, `cha_suf`, `eng_pre`, `eng_suf`,
-    `serial_no`, `driver`, `price`, `fee`, `amt_dpp`, `amt_ppn`, `date_rec`, `per_ppn`, `kar_id`, `typ_id`, `remark`,
-    `col_name2`, `create_by`, `create_at`)
-  VALUES (pmut_id, ifnull(pcha_id,''), ptyp_name, pcol_name_c, pyear, pcha_suf, peng_pre, peng_suf, pserial_no,
-    pdriver, pprice, pfee, pamt_dpp, pamt_ppn, pdate_rec, pper_ppn, pkar_id, ptyp_id, premark, pcol_name2, pcreate_by,
-    pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlMutC`(IN pOrimut_id varchar(20), IN pOricha_id varchar(20), IN pmut_id varchar(20),
-  IN pcha_id varchar(20), IN ptyp_name varchar(100), IN pcol_name_c varchar(100), IN pyear smallint,
-  IN pcha_suf varchar(50), IN peng_pre varchar(20), IN peng_suf varchar(50), IN pserial_no varchar(20),
-  IN pdriver varchar(20), IN pprice decimal(18,2), IN pfee decimal(18,2), IN pamt_dpp decimal(18,2),
-  IN pamt_ppn decimal(18,2), IN pdate_rec datetime, IN pper_ppn decimal(9,4), IN pkar_id varchar(30),
-  IN ptyp_id varchar(20), IN premark varchar(100), IN pcol_name2 varchar(100), IN pedit_by varchar(10),
-  OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_mut_c` SET `mut_id` = pmut_id, `cha_id` = ifnull(pcha_id,''), `typ_name` = ptyp_name,
-    `col_name_c` = pcol_name_c, `year` = pyear, `cha_suf` = pcha_suf, `eng_pre` = peng_pre, `eng_suf` = peng_suf,
-    `serial_no` = pserial_no, `driver` = pdriver, `price` = pprice, `fee` = pfee, `amt_dpp` = pamt_dpp,
-    `amt_ppn` = pamt_ppn, `date_rec` = pdate_rec, `per_ppn` = pper_ppn, `kar_id` = pkar_id, `typ_id` = ptyp_id,
-    `remark` = premark, `col_name2` = pcol_name2, `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `mut_id` = pOrimut_id AND `cha_id` = ifnull(pOricha_id,'');
-END
-$$
-
-CREATE PROCEDURE `DeleteSlMutC`(IN pOrimut_id varchar(20), IN pOricha_id varchar(20))
-DELETE FROM `sl_mut_c` WHERE `mut_id` = pOrimut_id AND `cha_id` = ifnull(pOricha_id,'');
 $$
 
 CREATE PROCEDURE `SelectSlRec`()
@@ -2208,23 +1306,6 @@ BEGIN
   VALUES (prec_id, ifnull(pis_validate,0), pget_id, pdate, ploc_id_ori, ploc_id_des, ptransport, ptotal_fee,
     pdate_get, ppo_id, pso_no, pdate_so, pdate_send, pexp_id, pins_id, ifnull(pcnt_print,0), pprint_at, pprint_by,
     ifnull(ptrigger_out,0), pcreate_by, pcreate_at);
-END
-$$
-
-CREATE PROCEDURE `UpdateSlRec`(IN pOrirec_id varchar(20), IN pis_validate tinyint unsigned, IN pget_id varchar(20),
-  IN pdate datetime, IN ploc_id_ori varchar(10), IN ploc_id_des varchar(10), IN ptransport varchar(30),
-  IN ptotal_fee decimal(18,2), IN pdate_get datetime, IN ppo_id varchar(20), IN pso_no varchar(20),
-  IN pdate_so datetime, IN pdate_send datetime, IN pexp_id varchar(20), IN pins_id varchar(20),
-  IN pcnt_print tinyint unsigned, IN pprint_at datetime, IN pprint_by varchar(10), IN ptrigger_out tinyint unsigned,
-  IN pedit_by varchar(10), OUT pedit_at datetime)
-BEGIN
-  SET pedit_at = now();
-  UPDATE `sl_rec` SET `is_validate` = ifnull(pis_validate,0), `get_id` = pget_id, `date` = pdate,
-    `loc_id_ori` = ploc_id_ori, `loc_id_des` = ploc_id_des, `transport` = ptransport, `total_fee` = ptotal_fee,
-    `date_get` = pdate_get, `po_id` = ppo_id, `so_no` = pso_no, `date_so` = pdate_so, `date_send` = pdate_send,
-    `exp_id` = pexp_id, `ins_id` = pins_id, `cnt_print` = ifnull(pcnt_print,0), `print_at` = pprint_at,
-    `print_by` = pprint_by, `trigger_out` = ifnull(ptrigger_out,0), `edit_by` = pedit_by, `edit_at` = pedit_at
-  WHERE `rec_id` = pOrirec_id;
 END
 $$
 
