@@ -255,6 +255,8 @@ namespace lorrizo.Forms
             barItemReprint.Glyph = global::lorrizo.Properties.Resources.edit;
             barItemReprint.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barItemReprint_ItemClick);
             barList.AddItem(barItemReprint);
+            barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barItemValidate_ItemClick);
+            barList.AddItem(barButtonItem1);
             
             DevExpress.XtraBars.BarStaticItem barStaticSpace2 = new DevExpress.XtraBars.BarStaticItem();
             barStaticSpace2.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;

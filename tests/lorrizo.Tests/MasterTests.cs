@@ -382,18 +382,23 @@ namespace lorrizo.Tests
             Assert.Equal(0L, Value("SELECT COUNT(*) FROM ms_sl_transport_loc WHERE exp_id = 'X-EXP1'"));
         }
 
-        [Fact(Skip = "the fee grid shows no row for a route added in code (RowCount 0): open in [masters]")]
+        [Fact]
         public void TransportFee_KeepsTheFeeGridWhileARowHasAnErrorAndKeepsTheSplitterInTheMiddle()
         {
+            Exec("INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type) VALUES ('X-EXP9', 'EKSPEDISI', 'EXPEDITION')");
+            Exec("INSERT INTO ms_sl_loc (loc_id, loc_name) VALUES ('X-A', 'A'), ('X-B', 'B')");
+            Exec("INSERT INTO ms_sl_transport_loc (exp_id, loc_id_ori, loc_id_des) VALUES ('X-EXP9', 'X-A', 'X-B')");
             var f = Open(new Forms.frmMsSlTransportFee());
-            var ms = Get<DataSets.msDataSet>(f, "msDataSet");
-            ms.MsSlTransportLoc.Rows.Add("X-EXP9", "X-A", "X-B");
-            var feeRow = ms.MsSlTransportFee.NewRow();
-            feeRow["exp_id"] = "X-EXP9"; feeRow["loc_id_ori"] = "X-A"; feeRow["loc_id_des"] = "X-B";
-            ms.MsSlTransportFee.Rows.Add(feeRow);
-            ms.MsSlTransportFee.Rows[0].RowError = "Biaya belum diisi";
+            var fee = Get<MWgridD>(f, "gridControlFee");
+            Focus(Get<MWgridD>(f, "gridControlLoc"), "exp_id", "X-EXP9");
+            Application.DoEvents();
+            // Another user saves the same fee after the form has loaded: this save is refused and the row keeps the error.
+            Exec("INSERT INTO ms_sl_transport_fee (exp_id, loc_id_ori, loc_id_des, grp_typ, kar_id, fee) VALUES ('X-EXP9', 'X-A', 'X-B', '', '', 5)");
+            AddRow(fee, "fee", 7m);
+            Ok(fee);
+            Assert.Contains("Duplicate", Assert.Single(shown));
             var e = new CancelEventArgs();
-            Assert.Contains("Biaya belum diisi", Message(() => Call(f, "gridControlFee_Validating", Get<MWgridD>(f, "gridControlFee"), e)));
+            Assert.NotEmpty(Message(() => Call(f, "gridControlFee_Validating", fee, e)));
             Assert.True(e.Cancel);
             f.Width = 1000;
             Assert.Equal(520, Get<DevExpress.XtraEditors.SplitContainerControl>(f, "splitContainerControl1").SplitterPosition);

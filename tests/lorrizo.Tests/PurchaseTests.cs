@@ -312,9 +312,9 @@ INSERT INTO sl_po (po_id, grp_id, alo_id, date, date_send, date_so, pay_type, so
             Assert.Contains("No. giro", msgs.Single());
             string pys = (string)Value("SELECT pys_id FROM sl_po_pay WHERE po_id = 'PT-PO2'");
             Assert.Equal(150000000m, Dec("SELECT amt_pay FROM sl_po_pay WHERE pys_id = @p", "p", pys));
-            // The giro slip is laid out; it is filled by the pys_id its editor shows, which the editors do not re-read
-            // after the save yet (see the report), so its fields stay empty here.
+            // The giro slip is filled by the pys_id that the save gave the payment.
             AssertLine(l => l.Contains("BUKTI PEMBAYARAN GIRO"));
+            AssertLine(l => l.Contains("No. Pelunasan:") && l.Contains(pys));
             // frmSlPo saves the PO with trigger_pay and reads back the paid, not-yet-cleared and due amounts.
             var row = ((DataRowView)Get<BindingSource>(f, "slPoBindingSource").Current).Row;
             Assert.Equal(150000000m, row["amt_pays_dpp"]);
@@ -561,13 +561,8 @@ INSERT INTO ms_sl_car (cha_id, tc_id, year, po_id, status, loc_id) VALUES ('{po}
             Assert.Equal("PT-GDG", row["loc_id_ori"]);
             Assert.Equal("PT-EXP", row["exp_id"]);
             Assert.Equal("SO-PT-PO5", row["so_no"]);
-            // Saved, refreshed and chosen again in the list, the receipt shows its new number (the editors do not yet
-            // re-read a row the server changed on save: see the report).
             Assert.Empty(Dialogs(() => Click(f, "btnSave")));
             string rec = (string)row["rec_id"];
-            Click(f, "btnRefresh");
-            Focus(Get<GridView>(f, "gridViewList"), "rec_id", rec);
-            row = ((DataRowView)Get<BindingSource>(f, "slRecBindingSource").Current).Row;
             Forms.frmSlRecGet pick = null;
             Dialogs(() => Button(Get<GridLookUpEdit>(f, "get_idGridLookUpEdit"), 1),
                 d =>

@@ -386,11 +386,10 @@ CALL SlKwiCalc('{id}');");
             NewKwi("KP-K08", "PANJAR", 5000000);
             NewKwi("KP-K09", "PANJAR", 5000000, 1);
             var f = OpenKwi("PANJAR", "KP-K08");
-            // No bar item carries this handler (see the report); it is driven directly.
-            var msgs = Dialogs(() => Call(f, "barItemValidate_ItemClick", null, null));
+            var msgs = Dialogs(() => Item(f, "Verifikasi").PerformClick());
             Assert.Equal("Kwitansi KP-K08 belum dicetak", msgs.Last());
             Focus(Get<GridView>(f, "gridViewList"), "kwi_id", "KP-K09");
-            msgs = Dialogs(() => Call(f, "barItemValidate_ItemClick", null, null));
+            msgs = Dialogs(() => Item(f, "Verifikasi").PerformClick());
             Assert.Equal("Kwitansi berhasil divalidasi!", msgs.Last());
             Assert.Equal(1, Convert.ToInt32(Value("SELECT is_valid FROM sl_kwi WHERE kwi_id = 'KP-K09'")));
             Assert.Equal("ADMIN", Value("SELECT valid_use_id FROM sl_kwi WHERE kwi_id = 'KP-K09'"));
@@ -686,10 +685,6 @@ INSERT INTO sl_ins_c (ins_id, grp_id, typ_id, kar_id, amt, per_ins) VALUES ('KP-
             Assert.Empty(Dialogs(() => Click(f, "btnSave")));
             string id = Current(f, "slInsBindingSource")["ins_id"].ToString();
             Assert.Equal("Tarif 2026", Value("SELECT remark FROM sl_ins WHERE ins_id = @id", "id", id));
-            // The new sheet is opened again from the list (the rate grid follows the row it is opened on).
-            Click(f, "btnRefresh");
-            Focus(Get<GridView>(f, "gridViewList"), "ins_id", id);
-            Click(f, "btnView");
             var detail = Get<MWgridD>(f, "gridControlDetail");
             Assert.Empty(Dialogs(() =>
             {

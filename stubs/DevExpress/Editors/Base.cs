@@ -51,8 +51,15 @@ namespace DevExpress.XtraEditors
         {
             Size = new Size(100, 20);
             SetStyle(ControlStyles.Selectable, false);
-            // A binding raises Format just before it pushes the field's value into EditValue.
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Format += (o, a) => pushing = true; };
+            // A binding raises Format just before it pushes the field's value into EditValue. A change to the current
+            // row is read again here: Mono's BindingSource over a DataSet member does not pass it on to its bindings.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
+                b.Format += (o, a) => pushing = true;
+                if (b.DataSource is BindingSource bs)
+                    bs.ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.ItemChanged && a.NewIndex == bs.Position && b.IsBinding && !inUserChange) b.ReadValue(); };
+            };
         }
 
         // The WinForms control inside that takes the focus (Tab moves straight into it).
