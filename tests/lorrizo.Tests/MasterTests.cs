@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -47,35 +46,6 @@ namespace lorrizo.Tests
             return f;
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            LoginSession.SignIn();
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = Db(sql, nameValue);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
         static readonly System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
         static DialogResult answer = DialogResult.OK;
         static Timer closer;
@@ -97,43 +67,7 @@ namespace lorrizo.Tests
             return shown.FirstOrDefault();
         }
 
-        static void Exec(string sql, params object[] nameValue) => Db(sql, nameValue);
-
-        /// <summary>Opens the lookup of field's cell in the focused row, focuses the popup row whose key is value and picks it (cancel: closes with Esc).</summary>
-        static void Pick(MWgridD grid, string field, string key, object value, bool cancel = false)
-        {
-            var v = View(grid);
-            v.FocusedColumn = v.Columns[field];
-            v.ShowEditor();
-            var ed = (DevExpress.XtraEditors.GridLookUpEdit)v.ActiveEditor;
-            ed.ShowPopup();
-            Application.DoEvents();
-            var pv = ed.Properties.View;
-            int i = Enumerable.Range(0, pv.RowCount).First(r => Equals(pv.GetRowCellValue(r, key), value));
-            pv.FocusedRowHandle = i;
-            if (cancel) ed.CancelPopup(); else ed.ClosePopup();
-            v.CloseEditor();
-        }
-
-        /// <summary>The keys the lookup of field's cell offers in the focused row (its QueryPopUp handler runs).</summary>
-        static string[] Offered(MWgridD grid, string field, string key)
-        {
-            var v = View(grid);
-            v.FocusedColumn = v.Columns[field];
-            v.ShowEditor();
-            var ed = (DevExpress.XtraEditors.GridLookUpEdit)v.ActiveEditor;
-            ed.ShowPopup();
-            Application.DoEvents();
-            var pv = ed.Properties.View;
-            var keys = Enumerable.Range(0, pv.RowCount).Select(r => pv.GetRowCellValue(r, key).ToString()).ToArray();
-            ed.CancelPopup();
-            v.CloseEditor();
-            return keys;
-        }
-
         // ---- the editable grids (MWgridD): a row is added, edited or deleted in the grid, its navigator's OK saves ----
-
-        static GridView View(MWgridD grid) => (GridView)grid.MainView;
 
         static void Set(MWgridD grid, params object[] fieldValue)
         {
@@ -150,7 +84,6 @@ namespace lorrizo.Tests
             throw new InvalidOperationException("no row with " + field + " = " + value);
         }
 
-        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
         static void Remove(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
         static void Cancel(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -58,20 +57,6 @@ namespace lorrizo.Tests
             box.DialogResult = DialogResult.OK;
         }
 
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static GridView View(MWgridD grid) => (GridView)grid.MainView;
-        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
         static void Remove(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
         static void Cancel(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
 

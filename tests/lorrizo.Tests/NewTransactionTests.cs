@@ -4,9 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
@@ -54,18 +54,6 @@ namespace lorrizo.Tests
             box.DialogResult = DialogResult.OK;
         }
 
-        static DataTable Db(string sql, object id = null)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                cmd.Parameters.AddWithValue("@id", id);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
         static MWgridD Grid(Form f)
         {
             for (Type t = f.GetType(); t != null; t = t.BaseType)
@@ -103,7 +91,7 @@ namespace lorrizo.Tests
             grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
             Assert.Empty(shown);
             var (kf, kv) = values.Last(x => x.v is string);
-            var rows = Db("SELECT * FROM " + dbTable + " WHERE " + kf + " = @id", kv).Rows;
+            var rows = Db("SELECT * FROM " + dbTable + " WHERE " + kf + " = @id", "id", kv).Rows;
             Assert.Equal(1, rows.Count);
             foreach (var (f, v) in values) Assert.Equal(v, Convert.ChangeType(rows[0][f], v.GetType()));
             // Undo: an edit cancelled is not kept.
@@ -112,7 +100,7 @@ namespace lorrizo.Tests
             view.SetFocusedRowCellValue(kf, kv + "X");
             grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
             Assert.Equal(kv, row[kf]);
-            Assert.Equal(1, Db("SELECT * FROM " + dbTable + " WHERE " + kf + " = @id", kv).Rows.Count);
+            Assert.Equal(1, Db("SELECT * FROM " + dbTable + " WHERE " + kf + " = @id", "id", kv).Rows.Count);
         }
 
         [Theory]
@@ -195,7 +183,7 @@ namespace lorrizo.Tests
             foreach (var (fl, v) in values) lv.SetFocusedRowCellValue(fl, v);
             lines.EmbeddedNavigator.PerformClick(lines.EmbeddedNavigator.Buttons.EndEdit);
             Assert.Empty(shown);
-            var rows = Db("SELECT * FROM " + dbLines + " WHERE " + key + " = @id", id).Rows;
+            var rows = Db("SELECT * FROM " + dbLines + " WHERE " + key + " = @id", "id", id).Rows;
             Assert.Equal(1, rows.Count);
             foreach (var (fl, v) in values) Assert.Equal(v, Convert.ChangeType(rows[0][fl], v.GetType()));
             Application.DoEvents();

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -30,31 +29,6 @@ namespace lorrizo.Tests
             f.Show();
             Application.DoEvents();
             return f;
-        }
-
-        static void Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) { m.Invoke(o, args); return; }
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
-        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                if (sql.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase)) new MySqlDataAdapter(cmd).Fill(t);
-                else { c.Open(); cmd.ExecuteNonQuery(); }
-            }
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
         }
 
         /// <summary>A customer with two receipts (an advance of 1,000 paid, PANJAR, and a bill of 400) and a DO of 1,000 with a BBN of 100.</summary>
@@ -117,12 +91,6 @@ namespace lorrizo.Tests
                 if (Equals(v.GetRowCellValue(r, key), id)) { v.FocusedRowHandle = r; v.SetFocusedRowCellValue("amt", amt); }
             Get<DevExpress.XtraBars.BarItem>(f, "barButtonItemSimpan").PerformClick();
         };
-
-        static void Enter(BaseEdit e, object value)
-        {
-            e.EditValue = value;
-            foreach (Binding b in e.DataBindings) b.WriteValue();
-        }
 
         static void EditorButton(Control edit, string tag) =>
             edit.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<Button>()

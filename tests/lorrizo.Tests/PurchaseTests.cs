@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -34,167 +32,9 @@ namespace lorrizo.Tests
             return f;
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = Db(sql, nameValue);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
-        static decimal Dec(string sql, params object[] nameValue) => Convert.ToDecimal(Value(sql, nameValue));
-
-        /// <summary>
-        /// Runs act while a timer answers the modal windows it opens, in order: each step gets the newest open form
-        /// and returns true once it has handled it. Message boxes met on the way are recorded in messages (and
-        /// answered Yes/OK) unless a step takes them. Returns the texts of the message boxes.
-        /// </summary>
-        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps)
-        {
-            var messages = new List<string>();
-            int next = 0;
-            var handling = new HashSet<Form>();
-            Exception failed = null;
-            var timer = new Timer { Interval = 60 };
-            timer.Tick += (s, e) =>
-            {
-                // A step may open a window of its own (a message box): the timer answers it while the step waits.
-                var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (top == null || handling.Contains(top)) return;
-                handling.Add(top);
-                try
-                {
-                    // A failed step closes the dialogs, so that the test ends and reports it.
-                    if (failed != null) { top.DialogResult = DialogResult.Cancel; return; }
-                    try { if (next < steps.Length && steps[next](top)) { next++; return; } }
-                    catch (Exception ex) { failed = ex; top.DialogResult = DialogResult.Cancel; return; }
-                    if (top.GetType().Name == "MessageBoxForm")
-                    {
-                        messages.Add(MessageText(top));
-                        top.DialogResult = HasYes(top) ? DialogResult.Yes : DialogResult.OK;
-                    }
-                }
-                finally { handling.Remove(top); }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); } finally { timer.Stop(); timer.Dispose(); }
-            if (failed != null) throw new Exception("dialog step failed: " + failed.Message, failed);
-            Assert.True(next == steps.Length, "dialog steps done: " + next + " of " + steps.Length + "; messages: " + string.Join(" | ", messages));
-            return messages;
-        }
-
-        static void AssertLine(Func<string, bool> match)
-        {
-            var lines = DevExpress.XtraReports.UI.XtraReport.LastDocumentLines ?? new string[0];
-            Assert.True(lines.Any(match), string.Join(Environment.NewLine, lines));
-        }
-
-        /// <summary>Clicks after the step returns (Mono runs no timer tick inside a tick, so a message box the click
-        /// opens is answered only then).</summary>
-        static void Later(Control c, Action click) => c.BeginInvoke(click);
-
-        static bool HasYes(Form box) => box.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
-
-        static string MessageText(Form box) => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-
-        /// <summary>A step answering frmSyAuthorize with the set-up supervisor.</summary>
-        static bool Authorize(Form f)
-        {
-            if (!(f is sybevan.Forms.frmSyAuthorize a)) return false;
-            a.txtUser.Text = "ADMIN"; a.txtPassword.Text = "admin";
-            Assert.True(a.Ok(), a.lblMessage.Text);
-            return true;
-        }
-
-        /// <summary>A step typing a reason into the reason box (the base form's or VB's InputBox) and pressing OK.</summary>
-        static bool Reason(Form f)
-        {
-            var box = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<TextBox>().FirstOrDefault();
-            if (box == null || f is sybevan.Forms.frmSyAuthorize || f.GetType().Name == "MessageBoxForm") return false;
-            box.Text = "salah input";
-            var ok = f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>()
-                .FirstOrDefault(b => b.Text.Replace("&", "").Equals("OK", StringComparison.OrdinalIgnoreCase));
-            if (ok != null) ok.PerformClick(); else { f.DialogResult = DialogResult.OK; }
-            return true;
-        }
-
-        static bool Message(Form f, List<string> into)
-        {
-            if (f.GetType().Name != "MessageBoxForm") return false;
-            into.Add(MessageText(f));
-            f.DialogResult = HasYes(f) ? DialogResult.Yes : DialogResult.OK;
-            return true;
-        }
-
-        static GridView View(DevExpress.XtraGrid.GridControl grid) => (GridView)grid.MainView;
-
-        static void Focus(GridView v, string field, object value)
-        {
-            for (int i = 0; i < v.RowCount; i++)
-                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; Application.DoEvents(); return; }
-            throw new InvalidOperationException("no row with " + field + " = " + value);
-        }
-
-        /// <summary>Opens the lookup, focuses the row whose field has value and closes it on that row (raising Closed).</summary>
-        static void Pick(GridLookUpEdit edit, string field, object value)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            Focus(edit.Properties.View, field, value);
-            edit.ClosePopup();
-            Application.DoEvents();
-        }
-
-        /// <summary>What the user types into an editor: its value, written to the bound field as leaving it does.</summary>
-        static void Enter(BaseEdit edit, object value)
-        {
-            edit.EditValue = value;
-            foreach (Binding b in edit.DataBindings) b.WriteValue();
-        }
-
-        /// <summary>The user tabbing through the form: every editor's value goes to its bound field.</summary>
-        static void Commit(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                if (child is BaseEdit) foreach (Binding b in child.DataBindings) if (b.PropertyName == "EditValue") b.WriteValue();
-                Commit(child);
-            }
-        }
-
         static void Button(ButtonEdit edit, int index) => Call(edit, "OnEditorButtonClick", edit.Properties.Buttons[index]);
 
-        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
-
-        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
-
         // ---- data the tests work on ----
-
-        static void Exec(string sql)
-        {
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
-        }
 
         /// <summary>A type-colour at 200,000,000 with PPh 3,000,000, two locations, suppliers, transport fees.</summary>
         static void Seed()

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
-using MySql.Data.MySqlClient;
 using lorrizo.Forms;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -16,12 +15,6 @@ namespace lorrizo.Tests
     /// <summary>The report screen, opened as the ribbon opens it, and the reports it and the forms print.</summary>
     public class ReportTests
     {
-
-        static void Exec(string sql)
-        {
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
-        }
 
         /// <summary>Edits a cell of the focused filter row as a user does: focus the cell, open its editor, type, leave.</summary>
         static void Edit(GridView view, GridColumn column, object value)

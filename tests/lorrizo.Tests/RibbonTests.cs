@@ -5,9 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using OfficeOpenXml;
 using Xunit;
+using static lorrizo.Tests.Reach;
 
 namespace lorrizo.Tests
 {
@@ -50,13 +50,6 @@ namespace lorrizo.Tests
         static string Temp(string name, params string[] lines) { string p = Path.Combine(Path.GetTempPath(), "ribbon-" + name); File.WriteAllLines(p, lines); return p; }
         static string Tab(params object[] cols) => string.Join("\t", cols);
 
-        static DataTable Db(string sql)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString)) new MySqlDataAdapter(sql, c).Fill(t);
-            return t;
-        }
-        static object Value(string sql) { var t = Db(sql); return t.Rows.Count == 0 ? null : t.Rows[0][0]; }
         static string LogText(Forms.frmMainRibbon f) => string.Join("\n", f.MdiChildren.OfType<sybevan.Forms.frmLog>().Select(l => l.Text + ": " + l.txtLog.Text));
         static string LogTextSbm(Forms.frmMainRibbon f) => string.Join("\n", f.MdiChildren.Where(l => l.Name == "frmLog").Select(l => l.Text + ": " + string.Join("", l.Controls.OfType<TextBox>().Select(b => b.Text))));
 

@@ -57,16 +57,6 @@ namespace lorrizo.Tests
                 ('DXOUT1', 'DXPK9', 'DO-1', 150000000, now(), 'TERJUAL', 'GUDANG', 'CABANG A')");
         }
 
-        static void Exec(string sql, params object[] nameValue)
-        {
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                c.Open(); cmd.ExecuteNonQuery();
-            }
-        }
-
         static DataRow Row(string sql, params object[] nameValue)
         {
             var t = new DataTable();
@@ -119,36 +109,7 @@ namespace lorrizo.Tests
 
         // ---- frmSlDcs ----
 
-        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
-
-        /// <summary>Picks the row whose key is value in a lookup editor's drop-down (its Closed handler runs).</summary>
-        static void Pick(GridLookUpEdit ed, string key, object value)
-        {
-            ed.ShowPopup();
-            Application.DoEvents();
-            var pv = ed.Properties.View;
-            pv.FocusedRowHandle = Enumerable.Range(0, pv.RowCount).First(r => Equals(pv.GetRowCellValue(r, key), value));
-            ed.ClosePopup();
-        }
-
         static T Ed<T>(frmSlDcs f, string name) => Get<T>(f, name);
-
-        /// <summary>A value typed into an editor: its handlers run and it reaches the bound field.</summary>
-        static void Enter(BaseEdit e, object value)
-        {
-            e.EditValue = value;
-            foreach (Binding b in e.DataBindings) b.WriteValue();
-        }
-
-        /// <summary>The user tabbing through the form before a save: every editor's value goes to its bound field.</summary>
-        static void Commit(Control c)
-        {
-            foreach (Control child in c.Controls)
-            {
-                if (child is BaseEdit) foreach (Binding b in child.DataBindings) if (b.PropertyName == "EditValue") b.WriteValue();
-                Commit(child);
-            }
-        }
 
         static void Save(frmSlDcs f) { Commit(f); Click(f, "btnList"); }
 
@@ -384,8 +345,6 @@ namespace lorrizo.Tests
             if (pick != null) v.SetFocusedRowCellValue("pk_id", pick);
             return offered;
         }
-
-        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
 
         [Fact]
         public void Dis_LoadShowsStockPerTypeAgainstThePks()

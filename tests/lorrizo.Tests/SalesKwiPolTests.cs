@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -36,161 +34,13 @@ namespace lorrizo.Tests
             return f;
         }
 
-        static object Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null && m.GetParameters().Length == args.Length) return m.Invoke(o, args);
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = Db(sql, nameValue);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
-        static decimal Dec(string sql, params object[] nameValue) => Convert.ToDecimal(Value(sql, nameValue));
-
-        static void Exec(string sql)
-        {
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
-        }
-
-        /// <summary>
-        /// Runs act while a timer answers the modal windows it opens, in order: each step gets the newest open form
-        /// and returns true once it has handled it. Message boxes met on the way are recorded (and answered Yes/OK)
-        /// unless a step takes them. Returns the texts of the message boxes.
-        /// </summary>
-        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps)
-        {
-            var messages = new List<string>();
-            int next = 0;
-            bool busy = false;
-            var timer = new Timer { Interval = 60 };
-            timer.Tick += (s, e) =>
-            {
-                if (busy) return;
-                busy = true;
-                try
-                {
-                    var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (top == null) return;
-                    if (next < steps.Length && steps[next](top)) { next++; return; }
-                    if (top.GetType().Name == "MessageBoxForm")
-                    {
-                        messages.Add(MessageText(top));
-                        top.DialogResult = HasYes(top) ? DialogResult.Yes : DialogResult.OK;
-                    }
-                }
-                finally { busy = false; }
-            };
-            timer.Start();
-            try { act(); Application.DoEvents(); } finally { timer.Stop(); timer.Dispose(); }
-            Assert.True(next == steps.Length, "dialog steps done: " + next + " of " + steps.Length + "; messages: " + string.Join(" | ", messages));
-            return messages;
-        }
-
-        static bool HasYes(Form box)
-        {
-            var b = (MessageBoxButtons)box.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-            return b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel;
-        }
-
-        static string MessageText(Form box) => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-
-        /// <summary>A step answering frmSyAuthorize with the set-up supervisor.</summary>
-        static bool Authorize(Form f)
-        {
-            if (!(f is sybevan.Forms.frmSyAuthorize a)) return false;
-            a.txtUser.Text = "ADMIN"; a.txtPassword.Text = "admin";
-            Assert.True(a.Ok(), a.lblMessage.Text);
-            return true;
-        }
-
-        /// <summary>A step typing a reason into the reason box (the base form's or VisualBasic's InputBox) and OK.</summary>
-        static bool Reason(Form f)
-        {
-            var box = All(f).OfType<TextBox>().FirstOrDefault();
-            if (box == null || f is sybevan.Forms.frmSyAuthorize || f.GetType().Name == "MessageBoxForm") return false;
-            box.Text = "salah input";
-            var ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "").Equals("OK", StringComparison.OrdinalIgnoreCase));
-            if (ok != null) ok.PerformClick(); else f.DialogResult = DialogResult.OK;
-            return true;
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-        static bool Message(Form f, List<string> into)
-        {
-            if (f.GetType().Name != "MessageBoxForm") return false;
-            into.Add(MessageText(f));
-            f.DialogResult = HasYes(f) ? DialogResult.Yes : DialogResult.OK;
-            return true;
-        }
-
-        static GridView View(DevExpress.XtraGrid.GridControl grid) => (GridView)grid.MainView;
-
-        static void Focus(GridView v, string field, object value)
-        {
-            for (int i = 0; i < v.RowCount; i++)
-                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; Application.DoEvents(); return; }
-            throw new InvalidOperationException("no row with " + field + " = " + value);
-        }
-
         static List<object> Values(GridView v, string field) => Enumerable.Range(0, v.RowCount).Select(i => v.GetRowCellValue(i, field)).ToList();
-
-        /// <summary>Opens the lookup, focuses the row whose field has value and closes it on that row (raising Closed).</summary>
-        static void Pick(GridLookUpEdit edit, string field, object value)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            Focus(edit.Properties.View, field, value);
-            edit.ClosePopup();
-            Application.DoEvents();
-        }
-
-        /// <summary>The same for a plain lookup, whose list is a DataGridView of the rows.</summary>
-        static void Pick(LookUpEdit edit, string field, object value)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            var grid = Get<DataGridView>(edit, "grid");
-            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(((DataRowView)r.DataBoundItem)[field], value));
-            grid.CurrentCell = row.Cells[0];
-            edit.ClosePopup();
-            Application.DoEvents();
-        }
-
-        /// <summary>Runs act after the timer's tick returns, so that a modal window it opens is answered too.</summary>
-        static void Later(Action act) => mdi.BeginInvoke(act);
-
-        static void Ok(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.EndEdit);
-
-        static void Click(sybevan.BaseForms._FrmBase f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
 
         /// <summary>A bar or print-menu item the form added in its load, by caption.</summary>
         static DevExpress.XtraBars.BarItem Item(sybevan.BaseForms._FrmBase f, string caption) =>
             Get<DevExpress.XtraBars.Bar>(f, "barList").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>()
                 .Concat(Get<DevExpress.XtraBars.PopupMenu>(f, "popupMenuPrint").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>())
                 .Select(l => l.Item).First(i => i.Caption == caption);
-
-        static DataRow Current(object f, string bindingSource) => ((DataRowView)Get<BindingSource>(f, bindingSource).Current).Row;
 
         // ---- data the tests work on ----
 
@@ -347,7 +197,7 @@ CALL SlKwiCalc('{id}');");
                     v.AddNewRow();
                     v.SetFocusedRowCellValue("pyr_id", "BKM-01");
                     v.SetFocusedRowCellValue("amt", 6000000m);
-                    Later(() => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
+                    Later(pay, () => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
                     return true;
                 },
                 d => Message(d, msgs),
@@ -355,7 +205,7 @@ CALL SlKwiCalc('{id}');");
                 {
                     if (!(d is Forms.frmSlKwiPay pay)) return false;
                     Get<GridView>(pay, "gridViewDetail").SetFocusedRowCellValue("amt", 2000000m);
-                    Later(() => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
+                    Later(pay, () => Get<DevExpress.XtraBars.BarItem>(pay, "barButtonItemSimpan").PerformClick());
                     return true;
                 });
             Assert.Equal("Jumlah pelunasan melebihi sisa kwitansi (5,000,000)", msgs.Single());

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using Xunit;
 using static lorrizo.Tests.Reach;
 
@@ -14,36 +12,12 @@ namespace lorrizo.Tests
 {
     /// <summary>
     /// The sales order (frmSlPk), opened as the ribbon opens it and driven through its own handlers; the dialogs it
-    /// opens modally are answered through PurchaseTests' timer helpers.
+    /// opens modally are answered by a timer (Dialogs).
     /// </summary>
     public class SalesPkTests
     {
         static Form mdi;
         static bool seeded;
-
-        static object Call(object o, string method, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                var m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null && m.GetParameters().Length == args.Length)
-                {
-                    try { return m.Invoke(o, args); } catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
-                }
-            }
-            throw new MissingMethodException(o.GetType().Name, method);
-        }
-
-        /// <summary>PurchaseTests' own static helper of that name (Dialogs, Authorize, Reason, Message).</summary>
-        static object Purchase(string method, params object[] args)
-        {
-            try { return typeof(PurchaseTests).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args); }
-            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
-        }
-
-        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps) => (List<string>)Purchase("Dialogs", act, steps);
-        static bool Authorize(Form f) => (bool)Purchase("Authorize", f);
-        static bool Reason(Form f) => (bool)Purchase("Reason", f);
 
         /// <summary>A step answering Yes to a question whose default button is No.</summary>
         static bool Yes(Form f)
@@ -51,30 +25,6 @@ namespace lorrizo.Tests
             if (f.GetType().Name != "MessageBoxForm") return false;
             f.DialogResult = DialogResult.Yes;
             return true;
-        }
-
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = Db(sql, nameValue);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
-        static void Exec(string sql)
-        {
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c)) { c.Open(); cmd.ExecuteNonQuery(); }
         }
 
         /// <summary>Type SKAV (VAT 10%) in white, body KAR1 of its group with spec SPC1, prices, BBN, a customer, marketing.</summary>
@@ -113,12 +63,7 @@ INSERT INTO sy_postcode (KODEPOS, KELURAHAN, KECAMATAN, KABUPATEN, PROPINSI, PRE
             return f;
         }
 
-        static void Pick(GridLookUpEdit edit, string field, object value) => Purchase("Pick", edit, field, value);
-        static void Enter(BaseEdit edit, object value) => Purchase("Enter", edit, value);
-        static void Commit(Control c) => Purchase("Commit", c);
-        static void Focus(GridView v, string field, object value) => Purchase("Focus", v, field, value);
         static DataRow Row(Forms.frmSlPk f) => ((DataRowView)Get<BindingSource>(f, "slPkBindingSource").Current).Row;
-        static void Click(Forms.frmSlPk f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
         static T E<T>(Forms.frmSlPk f, string name) => Get<T>(f, name);
         static void Handler(Forms.frmSlPk f, string method) => Call(f, method, null, null);
         static object Db1(string pk, string col) => Value("SELECT `" + col + "` FROM sl_pk WHERE pk_id = @p", "p", pk);

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -18,53 +17,20 @@ namespace lorrizo.Tests
     /// <summary>
     /// Stock: the mutation form frmSlMut in its three modes (MUTASI, TRF-OUT, TRF-IN) with its vehicle pick frmSlMutC,
     /// its prints, the transfer-out export and the transfer-in import, opened as the ribbon opens them and driven
-    /// through their own handlers. Modal windows are answered by PurchaseTests' Dialogs (called, not copied).
+    /// through their own handlers. Modal windows are answered by a timer (Dialogs).
     /// </summary>
     public class StockTests
     {
         static Form mdi;
         static bool seeded;
 
-        // ---- PurchaseTests' dialog driver and its steps (a timer answering the modal windows, message boxes recorded) ----
-
-        static MethodInfo Purchase(string name) => typeof(PurchaseTests).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static);
-
-        // MasterTests' in-grid lookup drivers: the keys a cell's lookup offers, and a pick of one of them.
-        static string[] Offered(MWgridD grid, string field, string key) =>
-            (string[])typeof(MasterTests).GetMethod("Offered", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { grid, field, key });
-
-        static void Pick(MWgridD grid, string field, string key, object value) =>
-            typeof(MasterTests).GetMethod("Pick", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { grid, field, key, value, false });
-
-        // PurchaseTests' pick in a lookup editor: opens it, focuses the row whose field has value, closes on it.
-        static void Choose(GridLookUpEdit edit, string field, object value) =>
-            Purchase("Pick").Invoke(null, new object[] { edit, field, value });
-
-        /// <summary>The keys a lookup editor offers when it opens (its QueryPopUp handler runs); closed again unchanged.</summary>
-        static string[] Offered(GridLookUpEdit edit, string key)
-        {
-            edit.ShowPopup();
-            Application.DoEvents();
-            var pv = edit.Properties.View;
-            var keys = Enumerable.Range(0, pv.RowCount).Select(r => pv.GetRowCellValue(r, key).ToString()).ToArray();
-            edit.CancelPopup();
-            return keys;
-        }
-
-        static List<string> Dialogs(Action act, params Func<Form, bool>[] steps)
-        {
-            try { return (List<string>)Purchase("Dialogs").Invoke(null, new object[] { act, steps }); }
-            catch (TargetInvocationException ex) { throw ex.InnerException; }
-        }
-
-        static readonly Func<Form, bool> Authorize = (Func<Form, bool>)Purchase("Authorize").CreateDelegate(typeof(Func<Form, bool>));
-        static readonly Func<Form, bool> Reason = (Func<Form, bool>)Purchase("Reason").CreateDelegate(typeof(Func<Form, bool>));
+        // ---- steps for Dialogs ----
 
         /// <summary>A step answering a Yes/No message box with its Yes button (its text goes to into).</summary>
         static Func<Form, bool> Yes(List<string> into) => f =>
         {
             if (f.GetType().Name != "MessageBoxForm") return false;
-            into.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+            into.Add(MessageText(f));
             f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
             return true;
         };
@@ -106,8 +72,6 @@ namespace lorrizo.Tests
             return f;
         }
 
-        static void Click(Form f, string button) => Get<DevExpress.XtraBars.BarItem>(f, button).PerformClick();
-
         static void ClickBar(Form f, string caption) =>
             Get<DevExpress.XtraBars.Bar>(f, "barList").ItemLinks.Select(l => l.Item).First(i => i.Caption == caption).PerformClick();
 
@@ -115,7 +79,7 @@ namespace lorrizo.Tests
             Get<DevExpress.XtraBars.PopupMenu>(f, "popupMenuPrint").ItemLinks.Select(l => l.Item).First(i => i.Caption == caption).PerformClick();
 
         /// <summary>The receive date's second button (Plus): every car without a receive date gets it.</summary>
-        static void Plus(DateEdit rec) => Purchase("Button").Invoke(null, new object[] { rec, 1 });
+        static void Plus(DateEdit rec) => Call(rec, "OnEditorButtonClick", rec.Properties.Buttons[1]);
 
         /// <summary>A value entered in an editor of the form, as a user leaves the field (its Validating writes it to the row).</summary>
         static void Enter(Form f, string editor, object value)
@@ -128,13 +92,6 @@ namespace lorrizo.Tests
         static GridView List(Form f) => Get<GridView>(f, "gridViewList");
 
         static DataRow Current(Form f) => ((DataRowView)Get<BindingSource>(f, "slMutBindingSource").Current).Row;
-
-        static void Focus(GridView v, string field, object value)
-        {
-            for (int i = 0; i < v.RowCount; i++)
-                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; Application.DoEvents(); return; }
-            throw new InvalidOperationException("no row with " + field + " = " + value);
-        }
 
         /// <summary>Adds a document through Baru: origin, destination, transport, expedition and date typed in, then Simpan.</summary>
         static Forms.frmSlMut New(string mode, string des, out string mut)
@@ -149,10 +106,6 @@ namespace lorrizo.Tests
             Enter(f, "date_etaDateEdit", DateTime.Today.AddDays(3));
             Assert.Empty(Dialogs(() => Click(f, "btnSave")));
             mut = (string)Current(f)["mut_id"];
-            // Refreshed and opened again, as the detail grid and the number field still hold the row before its number.
-            Click(f, "btnRefresh");
-            Focus(List(f), "mut_id", mut);
-            Click(f, "btnView");
             return f;
         }
 
@@ -161,27 +114,6 @@ namespace lorrizo.Tests
             Dialogs(() => Get<SimpleButton>(f, "simpleButtonListCar").PerformClick(), PickCars(chassis));
 
         // ---- data the tests work on ----
-
-        static DataTable Db(string sql, params object[] nameValue)
-        {
-            LoginSession.SignIn();
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
-            return t;
-        }
-
-        static object Value(string sql, params object[] nameValue)
-        {
-            var t = Db(sql, nameValue);
-            return t.Rows.Count == 0 ? null : t.Rows[0][0];
-        }
-
-        static void Exec(string sql) => Db(sql);
 
         /// <summary>
         /// A type-colour, a store (default origin), a showroom and a branch, a land transport, an expedition with its
@@ -319,10 +251,10 @@ INSERT INTO sl_rec (rec_id, get_id) VALUES ('ST-LR', 'ST-LG'); INSERT INTO sl_re
             Assert.DoesNotContain("ST-GDG", dests);
 
             var exp = Get<GridLookUpEdit>(f, "exp_idGridLookUpEdit");
-            var msgs = Dialogs(() => Choose(exp, "sup_id", "ST-EXP0"));
+            var msgs = Dialogs(() => Pick(exp, "sup_id", "ST-EXP0"));
             Assert.Equal("Supplier harus divalidasi oleh Accounting sebelum bisa dipakai", msgs.Single());
             Assert.True(string.IsNullOrEmpty(exp.EditValue?.ToString()));
-            Assert.Empty(Dialogs(() => Choose(exp, "sup_id", "ST-EXP")));
+            Assert.Empty(Dialogs(() => Pick(exp, "sup_id", "ST-EXP")));
             Assert.Equal("ST-EXP", Current(f)["exp_id"]);
             Dialogs(() => Click(f, "btnUndo"), Yes(new List<string>()));
             f.Close();
