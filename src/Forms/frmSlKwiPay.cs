@@ -32,9 +32,7 @@ namespace lorrizo.Forms
             }
             catch (MySqlException ex)
             {
-                string msg = new sybevan.DataSets.sybevanDataSetTableAdapters.QueriesTableAdapter().GetErrMsg().ToString();
-                if (string.IsNullOrEmpty(msg)) msg = sybevan._system.GetMySqlErrMsg(ex);
-                MessageBox.Show(msg, "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                sybevan.BaseForms._FrmBase.ShowError(ex);
             }
         }
     }

@@ -177,7 +177,8 @@ namespace sybevan.BaseForms
             b.Enabled = enabled;
         }
 
-        internal static void ShowError(Exception ex)
+        /// <summary>Shows why a save failed: the message the server's procedure set, else the database's own.</summary>
+        public static void ShowError(Exception ex)
         {
             string msg = ex.Message;
             if (ex is MySqlException my)
