@@ -1,6 +1,4 @@
-using System;
-using System.Windows.Forms;
-using MySql.Data.MySqlClient;
+using lorrizo.DataSets.mainDataSetTableAdapters;
 
 namespace lorrizo.Forms
 {
@@ -9,30 +7,17 @@ namespace lorrizo.Forms
     /// open or already settled by it, with its amount and what other settlements left due; the user enters what this
     /// settlement pays on each. Saving writes the settlement's receipt lines; the server refuses more than is due.
     /// </summary>
-    public partial class frmSlPycKrn : DevExpress.XtraEditors.XtraForm
+    public class frmSlPycKrn : frmSlPickLines
     {
+        readonly ListSlKrnTableAdapter listSlKrnTableAdapter = new ListSlKrnTableAdapter();
+
         public frmSlPycKrn(string cus_id, string pyc_id, decimal amt)
+            : base("ListSlKrn", "Pilih Kwitansi", "Pembayaran: " + amt.ToString("n2"),
+                Column("pri_id", "No. Kwitansi"), Column("date", "Tgl. Kwitansi"), Column("amt_inv", "Jumlah", false, "n2"), Column("amt_due", "Sisa", false, "n2"), Column("amt", "Bayar", true, "n2"))
         {
-            InitializeComponent();
-            barStaticItemInfo.Caption = "Pembayaran: " + amt.ToString("n2");
             listSlKrnTableAdapter.Fill(mainDataSet.ListSlKrn, cus_id, pyc_id);
         }
 
-        private void barButtonItemSimpan_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            this.ValidateChildren();
-            gridViewDetail.CloseEditor();
-            listSlKrnBindingSource.EndEdit();
-            try
-            {
-                listSlKrnTableAdapter.Update(mainDataSet.ListSlKrn);
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            catch (MySqlException ex)
-            {
-                sybevan.BaseForms._FrmBase.ShowError(ex);
-            }
-        }
+        protected override void Save() => listSlKrnTableAdapter.Update(mainDataSet.ListSlKrn);
     }
 }

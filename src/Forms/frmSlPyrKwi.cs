@@ -1,6 +1,4 @@
-using System;
-using System.Windows.Forms;
-using MySql.Data.MySqlClient;
+using lorrizo.DataSets.mainDataSetTableAdapters;
 
 namespace lorrizo.Forms
 {
@@ -10,30 +8,17 @@ namespace lorrizo.Forms
     /// what this voucher refunds on each. Saving writes the voucher's receipt lines; the server refuses more than is
     /// left and any change of a validated voucher.
     /// </summary>
-    public partial class frmSlPyrKwi : DevExpress.XtraEditors.XtraForm
+    public class frmSlPyrKwi : frmSlPickLines
     {
+        readonly ListSlPyrKwiTableAdapter listSlPyrKwiTableAdapter = new ListSlPyrKwiTableAdapter();
+
         public frmSlPyrKwi(string cus_id, string pyr_id, decimal other)
+            : base("ListSlPyrKwi", "Pilih Kwitansi", "Lain-lain: " + other.ToString("n2"),
+                Column("pri_id", "No. Kwitansi"), Column("date", "Tgl. Kwitansi"), Column("amt_inv", "Jumlah", false, "n2"), Column("amt_pay_all", "Dibayar", false, "n2"), Column("amt_due", "Sisa", false, "n2"), Column("amt", "Retur", true, "n2"))
         {
-            InitializeComponent();
-            barStaticItemInfo.Caption = "Lain-lain: " + other.ToString("n2");
             listSlPyrKwiTableAdapter.Fill(mainDataSet.ListSlPyrKwi, cus_id, pyr_id);
         }
 
-        private void barButtonItemSimpan_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            this.ValidateChildren();
-            gridViewDetail.CloseEditor();
-            listSlPyrKwiBindingSource.EndEdit();
-            try
-            {
-                listSlPyrKwiTableAdapter.Update(mainDataSet.ListSlPyrKwi);
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-            catch (MySqlException ex)
-            {
-                sybevan.BaseForms._FrmBase.ShowError(ex);
-            }
-        }
+        protected override void Save() => listSlPyrKwiTableAdapter.Update(mainDataSet.ListSlPyrKwi);
     }
 }
