@@ -47,7 +47,10 @@ namespace lorrizo.Tests
         }
         static FileDialog OpenDialog(Forms.frmMainRibbon f) => Field<OpenFileDialog>(f, "openFileDialog");
 
-        static string Temp(string name, params string[] lines) { string p = Path.Combine(Path.GetTempPath(), "ribbon-" + name); File.WriteAllLines(p, lines); return p; }
+        // The files sit in a folder of their own: Mono's file dialog lists the folder it opens in, and a crowded one (as
+        // the temp folder may be) can fail to paint under Xvfb, which ends the application through Application.Exit.
+        static readonly string Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lorrizo-ribbon")).FullName;
+        static string Temp(string name, params string[] lines) { string p = Path.Combine(Dir, name); File.WriteAllLines(p, lines); return p; }
         static string Tab(params object[] cols) => string.Join("\t", cols);
 
         static string LogText(Forms.frmMainRibbon f) => string.Join("\n", f.MdiChildren.OfType<sybevan.Forms.frmLog>().Select(l => l.Text + ": " + l.txtLog.Text));
@@ -147,7 +150,7 @@ namespace lorrizo.Tests
             Click(f, "barButtonDoParkir", Temp("park.txt", ph, Tab("D001", "PO1", "DO1", "SO-PO1", "T01C1", "CHA1", "ENG1", "SER1", "2026", "04/12/2026"), Tab("D001", "PO9", "DO1", "SO1", "T01C1", "CHA9", "E", "S", "2026", "04/12/2026")));
             Assert.Equal("PARKIR", Value("SELECT status FROM ms_sl_car WHERE cha_id = 'CHA1'"));
             Assert.Contains("PO PO9 belum ada", LogText(f));
-            string xlsx = Path.Combine(Path.GetTempPath(), "ribbon-park.xlsx"); File.Delete(xlsx);
+            string xlsx = Path.Combine(Dir, "park.xlsx"); File.Delete(xlsx);
             using (var p = new ExcelPackage(new FileInfo(xlsx)))
             {
                 var ws = p.Workbook.Worksheets.Add("DO");
@@ -234,7 +237,7 @@ namespace lorrizo.Tests
         {
             if (done.Contains("ExportCarStatus")) return;
             var f = After("ImportParkingIn");
-            string ics = Path.Combine(Path.GetTempPath(), "ribbon-status.ics"); File.Delete(ics);
+            string ics = Path.Combine(Dir, "status.ics"); File.Delete(ics);
             // the export's own save dialog is a SaveFileDialog: answer it the same way
             Click(f, "barButtonItemEksporStatusKend", ics, DialogResult.No);
             Assert.True(new FileInfo(ics).Length > 0);
