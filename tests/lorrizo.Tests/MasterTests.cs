@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
@@ -13,58 +12,13 @@ using static lorrizo.Tests.Reach;
 namespace lorrizo.Tests
 {
     /// <summary>The master-data forms, opened as the ribbon opens them and driven through their own handlers.</summary>
-    public class MasterTests : IDisposable
+    public class MasterTests : MdiFormTests
     {
-        static Form mdi;
-
-        /// <summary>Each test closes the forms it opened.</summary>
-        public void Dispose()
-        {
-            foreach (Form f in mdi?.MdiChildren ?? new Form[0]) { f.Close(); f.Dispose(); }
-            Application.DoEvents();
-            closer?.Stop();
-            shown.Clear();
-        }
-
-        /// <summary>Opens f as the ribbon does: an MDI child of the main window, shown (its Load fills it).</summary>
+        /// <summary>Opens f as the ribbon does, with the Name and Text the ribbon gives it when given.</summary>
         static T Open<T>(T f, string name = null, string text = null) where T : Form
         {
-            LoginSession.SignIn();
-            if (mdi == null)
-            {
-                mdi = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1600, 1000) };
-                mdi.Show();
-                closer = new Timer { Interval = 50 };
-                closer.Tick += CloseMessageBoxes;
-            }
-            closer.Start();
-            shown.Clear();
-            f.MdiParent = mdi;
             if (name != null) { f.Name = name; f.Text = text; }
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static readonly System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
-        static DialogResult answer = DialogResult.OK;
-        static Timer closer;
-
-        /// <summary>Answers every message box the forms show (with answer) and keeps its text in shown.</summary>
-        static void CloseMessageBoxes(object sender, EventArgs e)
-        {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-            if (box == null || box.DialogResult != DialogResult.None) return;
-            shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-            box.DialogResult = answer;
-        }
-
-        /// <summary>Runs act, answering its message boxes with a; returns the first one's text (null if none).</summary>
-        static string Message(Action act, DialogResult a = DialogResult.OK)
-        {
-            shown.Clear(); answer = a;
-            try { act(); } finally { answer = DialogResult.OK; }
-            return shown.FirstOrDefault();
+            return Show(f);
         }
 
         // ---- the editable grids (MWgridD): a row is added, edited or deleted in the grid, its navigator's OK saves ----
@@ -75,17 +29,6 @@ namespace lorrizo.Tests
         }
 
         static void AddRow(MWgridD grid, params object[] fieldValue) { View(grid).AddNewRow(); Set(grid, fieldValue); }
-
-        static void Focus(MWgridD grid, string field, object value)
-        {
-            var v = View(grid);
-            for (int i = 0; i < v.RowCount; i++)
-                if (Equals(v.GetRowCellValue(i, field), value)) { v.FocusedRowHandle = i; return; }
-            throw new InvalidOperationException("no row with " + field + " = " + value);
-        }
-
-        static void Remove(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
-        static void Cancel(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
 
         /// <summary>Adds a row, saves it, edits field to edited, saves, deletes it, saves; checks the table after each.</summary>
         static void AddEditDelete(MWgridD grid, string table, string key, object id, string field, object edited, params object[] fieldValue)

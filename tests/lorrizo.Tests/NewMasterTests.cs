@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using sybevan.BaseClasses;
@@ -11,54 +10,18 @@ using static lorrizo.Tests.Reach;
 namespace lorrizo.Tests
 {
     /// <summary>The master forms written for the ribbon (frmMsGrid), opened as the ribbon opens them and driven in their grids.</summary>
-    public class NewMasterTests : IDisposable
+    public class NewMasterTests : MdiFormTests
     {
-        static Form mdi;
-        static Timer closer;
-        static readonly System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
-
-        public void Dispose()
-        {
-            foreach (Form f in mdi?.MdiChildren ?? new Form[0]) { f.Close(); f.Dispose(); }
-            Application.DoEvents();
-            closer?.Stop();
-            shown.Clear();
-        }
-
         /// <summary>As the ribbon: new form(args), an MDI child of the main window, Name set where the ribbon sets it, shown.</summary>
         static Form Open(string form, string arg, string name)
         {
-            LoginSession.SignIn();
-            if (mdi == null)
-            {
-                mdi = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1600, 1000) };
-                mdi.Show();
-                closer = new Timer { Interval = 50 };
-                closer.Tick += CloseMessageBoxes;
-            }
-            closer.Start();
-            shown.Clear();
             Type t = typeof(Forms.frmMsGrid).Assembly.GetType("lorrizo.Forms." + form, true);
             var f = (Form)Activator.CreateInstance(t, arg == null ? new object[0] : new object[] { arg });
-            f.MdiParent = mdi;
             if (arg != null) f.Name = name;
-            f.Show();
-            Application.DoEvents();
+            Show(f);
             Assert.Equal(name, f.Name);
             return f;
         }
-
-        // As MasterTests: answers Mono's message boxes and keeps their texts.
-        static void CloseMessageBoxes(object sender, EventArgs e)
-        {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-            if (box == null || box.DialogResult != DialogResult.None) return;
-            shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-            box.DialogResult = DialogResult.OK;
-        }
-
-        static void Remove(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
-        static void Cancel(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
 
         /// <summary>"field=value;…" typed as the grid table's columns.</summary>
         static (string, object)[] Values(MWgridD grid, string fieldValues)
@@ -71,27 +34,6 @@ namespace lorrizo.Tests
         static void Set(MWgridD grid, string fieldValues)
         {
             foreach (var (f, v) in Values(grid, fieldValues)) View(grid).SetFocusedRowCellValue(f, v);
-        }
-
-        static void Focus(MWgridD grid, string field, object value)
-        {
-            var v = View(grid);
-            v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).First(i => Equals(v.GetRowCellValue(i, field), value));
-        }
-
-        /// <summary>As MasterTests: opens the lookup of field's cell in the focused row and picks the row whose field is value.</summary>
-        static void Pick(MWgridD grid, string field, object value)
-        {
-            var v = View(grid);
-            v.FocusedColumn = v.Columns[field];
-            v.ShowEditor();
-            var ed = (DevExpress.XtraEditors.GridLookUpEdit)v.ActiveEditor;
-            ed.ShowPopup();
-            Application.DoEvents();
-            var pv = ed.Properties.View;
-            pv.FocusedRowHandle = Enumerable.Range(0, pv.RowCount).First(r => Equals(pv.GetRowCellValue(r, field), value));
-            ed.ClosePopup();
-            v.CloseEditor();
         }
 
         /// <summary>The table's row whose key is id holds the values.</summary>
@@ -188,7 +130,7 @@ namespace lorrizo.Tests
             Ok(grid);
             Focus(grid, "prg_id", "P-PRG");
             View(gifts).AddNewRow();
-            Pick(gifts, "gif_id", "P-PAY");
+            Pick(gifts, "gif_id", "gif_id", "P-PAY");
             Set(gifts, "qty=2");
             Ok(gifts);
             View(gifts).AddNewRow();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using sybevan.BaseClasses;
@@ -11,57 +10,14 @@ using static lorrizo.Tests.Reach;
 namespace lorrizo.Tests
 {
     /// <summary>The transaction and control forms written for the ribbon (frmSlTable), opened as the ribbon opens them.</summary>
-    public class NewTransactionTests : IDisposable
+    public class NewTransactionTests : MdiFormTests
     {
-        static Form mdi;
-        static Timer closer;
-        static readonly System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
-
-        public void Dispose()
-        {
-            foreach (Form f in mdi?.MdiChildren ?? new Form[0]) { f.Close(); f.Dispose(); }
-            Application.DoEvents();
-            closer?.Stop();
-            shown.Clear();
-        }
-
         /// <summary>As the ribbon: new form(), an MDI child of the main window, shown; its Name is the one the ribbon checks.</summary>
         static Form Open(string form)
         {
-            LoginSession.SignIn();
-            if (mdi == null)
-            {
-                mdi = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1600, 1000) };
-                mdi.Show();
-                closer = new Timer { Interval = 50 };
-                closer.Tick += CloseMessageBoxes;
-            }
-            closer.Start();
-            shown.Clear();
-            var f = (Form)Activator.CreateInstance(typeof(Forms.frmMsGrid).Assembly.GetType("lorrizo.Forms." + form, true));
-            f.MdiParent = mdi;
-            f.Show();
-            Application.DoEvents();
+            var f = Show((Form)Activator.CreateInstance(typeof(Forms.frmMsGrid).Assembly.GetType("lorrizo.Forms." + form, true)));
             Assert.Equal(form, f.Name);
             return f;
-        }
-
-        static void CloseMessageBoxes(object sender, EventArgs e)
-        {
-            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-            if (box == null || box.DialogResult != DialogResult.None) return;
-            shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-            box.DialogResult = DialogResult.OK;
-        }
-
-        static MWgridD Grid(Form f)
-        {
-            for (Type t = f.GetType(); t != null; t = t.BaseType)
-            {
-                var fi = t.GetField("gridControlList", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (fi != null) return (MWgridD)fi.GetValue(f);
-            }
-            throw new MissingFieldException(f.GetType().Name, "gridControlList");
         }
 
         [Theory]
@@ -81,7 +37,7 @@ namespace lorrizo.Tests
         [InlineData("frmSlIncentive", "ms_sal_inc", "grd_id=T-GRD;pos_id=T-POS;amt_inc=100000")]
         public void Document_AddsARowThatIsSavedAndUndoDropsAnEdit(string form, string dbTable, string fieldValues)
         {
-            var grid = Grid(Open(form));
+            var grid = Get<MWgridD>(Open(form), "gridControlList");
             var view = (GridView)grid.MainView;
             var table = ((DataView)((BindingSource)grid.DataSource).List).Table;
             var values = fieldValues.Split(';').Select(fv => fv.Split('='))
@@ -110,7 +66,7 @@ namespace lorrizo.Tests
         public void Control_ListsTheRowsAndFilters(string form, string insert, string field, string value)
         {
             Db(insert);
-            var view = (GridView)Grid(Open(form)).MainView;
+            var view = View(Get<MWgridD>(Open(form), "gridControlList"));
             Assert.Contains(value, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, field)));
             view.ActiveFilterString = "[" + field + "] = '" + value + "'";
             Assert.Equal(new object[] { value }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, field)).ToArray());
@@ -123,7 +79,7 @@ namespace lorrizo.Tests
             Db("INSERT INTO sl_do (do_id, date) VALUES ('T-DOP', '2026-03-20'); INSERT INTO sl_kwi (kwi_id, pri_id, amt, date) VALUES ('T-KWP', 'T-PRI-DOP', 2000000, '2026-03-19');"
                 + " INSERT INTO sl_do_kwi (do_id, kwi_id, amt) VALUES ('T-DOP', 'T-KWP', 1250000)");
             var f = Open("frmSlDo");
-            var view = (GridView)Grid(f).MainView;
+            var view = (GridView)Get<MWgridD>(f, "gridControlList").MainView;
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetRowCellValue(i, "do_id"), "T-DOP"));
             f.Controls.Find("btnPrint", true).OfType<DevExpress.XtraEditors.SimpleButton>().Single().PerformClick();
             string doc = string.Join("\n", DevExpress.XtraReports.UI.XtraReport.LastDocumentLines);
@@ -137,7 +93,7 @@ namespace lorrizo.Tests
             LoginSession.SignIn();
             Db("INSERT INTO sl_get (get_id, date, loc_id_ori, loc_id_des) VALUES ('T-GETV', '2026-03-21', 'A', 'B')");
             var f = Open("frmSlGet");
-            var view = (GridView)Grid(f).MainView;
+            var view = (GridView)Get<MWgridD>(f, "gridControlList").MainView;
             var validate = f.Controls.Find("btnValidate", true).OfType<DevExpress.XtraEditors.SimpleButton>().Single();
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetRowCellValue(i, "get_id"), "T-GETV"));
             validate.PerformClick();
@@ -164,7 +120,7 @@ namespace lorrizo.Tests
         public void Document_SavesTheLinesOfTheFocusedDocument(string form, string key, string dbLines, string fieldValues)
         {
             var f = Open(form);
-            var grid = Grid(f);
+            var grid = Get<MWgridD>(f, "gridControlList");
             var view = (GridView)grid.MainView;
             view.AddNewRow();
             view.SetFocusedRowCellValue("remark", "T-LINES");

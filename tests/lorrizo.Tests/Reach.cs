@@ -179,6 +179,12 @@ namespace lorrizo.Tests
             throw new InvalidOperationException("no row with " + field + " = " + value);
         }
 
+        internal static void Focus(MWgridD grid, string field, object value) => Focus(View(grid), field, value);
+
+        internal static void Remove(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
+
+        internal static void Cancel(MWgridD grid) => grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.CancelEdit);
+
         /// <summary>Opens the lookup, focuses the row whose field has value and closes it on that row (raising Closed).</summary>
         internal static void Pick(GridLookUpEdit edit, string field, object value)
         {
@@ -253,6 +259,61 @@ namespace lorrizo.Tests
                 if (child is BaseEdit) foreach (Binding b in child.DataBindings) if (b.PropertyName == "EditValue") b.WriteValue();
                 Commit(child);
             }
+        }
+    }
+
+    /// <summary>
+    /// Test classes whose forms open as MDI children of one main window while a timer answers every message box they
+    /// show (OK, or the answer Message is given) and keeps its text in shown; each test closes the forms it opened.
+    /// </summary>
+    public abstract class MdiFormTests : IDisposable
+    {
+        static Form mdi;
+        static Timer closer;
+        protected static readonly List<string> shown = new List<string>();
+        static DialogResult answer = DialogResult.OK;
+
+        public void Dispose()
+        {
+            foreach (Form f in mdi?.MdiChildren ?? new Form[0]) { f.Close(); f.Dispose(); }
+            Application.DoEvents();
+            closer?.Stop();
+            shown.Clear();
+        }
+
+        /// <summary>Shows f as the ribbon does: an MDI child of the main window (its Load fills it).</summary>
+        protected static T Show<T>(T f) where T : Form
+        {
+            LoginSession.SignIn();
+            if (mdi == null)
+            {
+                mdi = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1600, 1000) };
+                mdi.Show();
+                closer = new Timer { Interval = 50 };
+                closer.Tick += CloseMessageBoxes;
+            }
+            closer.Start();
+            shown.Clear();
+            f.MdiParent = mdi;
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static void CloseMessageBoxes(object sender, EventArgs e)
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            if (box == null || box.DialogResult != DialogResult.None) return;
+            shown.Add(Reach.MessageText(box));
+            box.DialogResult = answer;
+        }
+
+        /// <summary>Runs act, answering its message boxes with a; returns the first one's text (null if none).</summary>
+        protected static string Message(Action act, DialogResult a = DialogResult.OK)
+        {
+            shown.Clear(); answer = a;
+            try { act(); } finally { answer = DialogResult.OK; }
+            return shown.FirstOrDefault();
         }
     }
 }
