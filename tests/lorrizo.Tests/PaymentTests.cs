@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -43,44 +42,6 @@ namespace lorrizo.Tests
             Value("INSERT INTO sl_pk (pk_id, cus_id, date) VALUES (concat(@c, '-PK'), @c, '2026-11-20')", "c", cus);
             Value("INSERT INTO sl_do (do_id, sel_id, pk_id, amt, sel_date) VALUES (concat(@c, '-DO'), concat(@c, '-S1'), concat(@c, '-PK'), 1000, '2026-12-03')", "c", cus);
             Value("INSERT INTO sl_do_bbn (do_id, amt) VALUES (concat(@c, '-DO'), 100)", "c", cus);
-        }
-
-        // ---- answering what the forms show modally, in order, while act runs ----
-
-        class Step { public Func<Form, bool> Match; public Action<Form> Act; }
-
-        static Step Dialog<T>(Action<T> drive) where T : Form => new Step { Match = f => f is T, Act = f => drive((T)f) };
-
-        static Step Box(DialogResult answer, List<string> texts = null) => new Step
-        {
-            Match = f => f.GetType().Name == "MessageBoxForm",
-            Act = f => { texts?.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)); f.DialogResult = answer; }
-        };
-
-        /// <summary>The reason the base form asks for before a cancel or revise.</summary>
-        static Step Reason(string text) => new Step
-        {
-            Match = f => f.GetType() == typeof(Form) && f.Controls.OfType<TextBox>().Any(),
-            Act = f => { f.Controls.OfType<TextBox>().First().Text = text; f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(); }
-        };
-
-        static Step Authorize(string user, string password) => Dialog<sybevan.Forms.frmSyAuthorize>(f => { f.txtUser.Text = user; f.txtPassword.Text = password; Assert.True(f.Ok(), f.lblMessage.Text); });
-
-        static void Run(Action act, params Step[] steps)
-        {
-            int i = 0;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                if (i >= steps.Length) return;
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && steps[i].Match(x));
-                if (f == null) return;
-                Action<Form> act = steps[i++].Act;
-                f.BeginInvoke(new Action(() => act(f)));
-            };
-            timer.Start();
-            try { act(); } finally { timer.Stop(); timer.Dispose(); }
-            Assert.Equal(steps.Length, i);
         }
 
         /// <summary>Sets the amount of the picker's row whose key is id and saves the picker.</summary>

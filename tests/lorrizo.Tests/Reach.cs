@@ -155,6 +155,45 @@ namespace lorrizo.Tests
 
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
+        // ---- the other driver: each expected window in turn, answered as its Step says ----
+
+        internal class Step { public Func<Form, bool> Match; public Action<Form> Act; }
+
+        internal static Step Dialog<T>(Action<T> drive) where T : Form => new Step { Match = f => f is T, Act = f => drive((T)f) };
+
+        internal static Step Box(DialogResult answer, List<string> texts = null) => new Step
+        {
+            Match = f => f.GetType().Name == "MessageBoxForm",
+            Act = f => { texts?.Add(MessageText(f)); f.DialogResult = answer; }
+        };
+
+        /// <summary>The reason the base form asks for before a cancel or revise.</summary>
+        internal static Step Reason(string text) => new Step
+        {
+            Match = f => f.GetType() == typeof(Form) && f.Controls.OfType<TextBox>().Any(),
+            Act = f => { f.Controls.OfType<TextBox>().First().Text = text; f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(); }
+        };
+
+        internal static Step Authorize(string user, string password) => Dialog<sybevan.Forms.frmSyAuthorize>(f => { f.txtUser.Text = user; f.txtPassword.Text = password; Assert.True(f.Ok(), f.lblMessage.Text); });
+
+        /// <summary>Runs act while a timer answers the windows of steps, in order; each step acts after the tick returns.</summary>
+        internal static void Run(Action act, params Step[] steps)
+        {
+            int i = 0;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (i >= steps.Length) return;
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && steps[i].Match(x));
+                if (f == null) return;
+                Action<Form> step = steps[i++].Act;
+                f.BeginInvoke(new Action(() => step(f)));
+            };
+            timer.Start();
+            try { act(); } finally { timer.Stop(); timer.Dispose(); }
+            Assert.Equal(steps.Length, i);
+        }
+
         /// <summary>The last document a report laid out has a line that matches.</summary>
         internal static void AssertLine(Func<string, bool> match)
         {

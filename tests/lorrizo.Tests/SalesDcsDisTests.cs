@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using lorrizo.Forms;
-using MySql.Data.MySqlClient;
 using sybevan.BaseClasses;
 using Xunit;
 using static lorrizo.Tests.Reach;
@@ -59,52 +57,8 @@ namespace lorrizo.Tests
 
         static DataRow Row(string sql, params object[] nameValue)
         {
-            var t = new DataTable();
-            using (var c = new MySqlConnection(sybevan._system.connectionString))
-            using (var cmd = new MySqlCommand(sql, c))
-            {
-                for (int i = 0; i + 1 < nameValue.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValue[i], nameValue[i + 1]);
-                new MySqlDataAdapter(cmd).Fill(t);
-            }
+            var t = Db(sql, nameValue);
             return t.Rows.Count == 0 ? null : t.Rows[0];
-        }
-
-        // ---- modal dialogs and message boxes: a timer answers each expected one in turn ----
-
-        class Step { public Func<Form, bool> Match; public Action<Form> Act; }
-
-        static Step Box(DialogResult answer, List<string> texts = null) => new Step
-        {
-            Match = f => f.GetType().Name == "MessageBoxForm",
-            Act = f => { texts?.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)); f.DialogResult = answer; }
-        };
-
-        static Step Reason(string text) => new Step
-        {
-            Match = f => f.GetType() == typeof(Form) && f.Controls.OfType<TextBox>().Any(),
-            Act = f => { f.Controls.OfType<TextBox>().First().Text = text; f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(); }
-        };
-
-        static Step Authorize() => new Step
-        {
-            Match = f => f is sybevan.Forms.frmSyAuthorize,
-            Act = f => { var a = (sybevan.Forms.frmSyAuthorize)f; a.txtUser.Text = "ADMIN"; a.txtPassword.Text = "admin"; Assert.True(a.Ok(), a.lblMessage.Text); }
-        };
-
-        static void Run(Action act, params Step[] steps)
-        {
-            int i = 0;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                if (i >= steps.Length) return;
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && steps[i].Match(x));
-                if (f == null) return;
-                steps[i++].Act(f);
-            };
-            timer.Start();
-            try { act(); } finally { timer.Stop(); timer.Dispose(); }
-            Assert.Equal(steps.Length, i);
         }
 
         // ---- frmSlDcs ----
@@ -242,7 +196,7 @@ namespace lorrizo.Tests
             Run(() => Click(f, "btnUndo"), Box(DialogResult.Yes));
 
             Focus(f, id);
-            Run(() => Click(f, "btnRevise"), Authorize(), Reason("salah jumlah"));
+            Run(() => Click(f, "btnRevise"), Authorize("ADMIN", "admin"), Reason("salah jumlah"));
             db = Row("SELECT is_validate, valid_use_id, is_revise, revise_use_id FROM sl_dcs WHERE dcs_id = @id", "id", id);
             Assert.Equal((byte)0, Convert.ToByte(db["is_validate"]));
             Assert.Equal(DBNull.Value, db["valid_use_id"]);
@@ -257,7 +211,7 @@ namespace lorrizo.Tests
             var f = Open(new frmSlDcs());
             string id = NewNote(f, 44400m, "batal");
             Focus(f, id);
-            Run(() => Click(f, "btnCancel"), Authorize(), Reason("dobel"));
+            Run(() => Click(f, "btnCancel"), Authorize("ADMIN", "admin"), Reason("dobel"));
             var db = Row("SELECT is_cancel, cancel_use_id, cancel_remark, cancel_dt FROM sl_dcs WHERE dcs_id = @id", "id", id);
             Assert.Equal((byte)1, Convert.ToByte(db["is_cancel"]));
             Assert.Equal("ADMIN", db["cancel_use_id"]);
