@@ -91,6 +91,7 @@ namespace DevExpress.XtraBars.Ribbon
                 }
                 menu.Items.Add(top);
             }
+            Height = menu.PreferredSize.Height;
         }
     }
 
