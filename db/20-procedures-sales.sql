@@ -136,6 +136,8 @@ SELECT t.`do_id`, t.`date`, t.`pk_id`, t.`cha_id`, t.`sel_id`, t.`sel_date`, t.`
 FROM `sl_do` t;
 $$
 
+-- A saved DO delivers its car (its number and date, status 'DO', out of stock) and brings its order's qty_do and
+-- amt_do up to date (SlPkRecalc); an edit or a delete gives the car back to stock first.
 CREATE PROCEDURE `InsertSlDo`(OUT pdo_id varchar(20), IN pdate datetime, IN ppk_id varchar(20),
   IN pcha_id varchar(20), IN psel_id varchar(20), IN psel_date datetime, IN pamt decimal(18,2),
   IN premark varchar(100), IN pcreate_by varchar(10), OUT pcreate_at datetime)
@@ -145,6 +147,8 @@ BEGIN
   INSERT INTO `sl_do` (`do_id`, `date`, `pk_id`, `cha_id`, `sel_id`, `sel_date`, `amt`, `remark`, `create_by`,
     `create_at`)
   VALUES (pdo_id, pdate, ppk_id, pcha_id, psel_id, psel_date, pamt, premark, pcreate_by, pcreate_at);
+  UPDATE ms_sl_car SET do_id = pdo_id, date_do_id = pdate, status = 'DO', is_stock = 0 WHERE cha_id = pcha_id;
+  CALL SlPkRecalc(ppk_id);
 END
 $$
 
@@ -152,15 +156,27 @@ CREATE PROCEDURE `UpdateSlDo`(IN pOrido_id varchar(20), IN pdate datetime, IN pp
   IN pcha_id varchar(20), IN psel_id varchar(20), IN psel_date datetime, IN pamt decimal(18,2),
   IN premark varchar(100), IN pedit_by varchar(10), OUT pedit_at datetime)
 BEGIN
+  DECLARE vpk varchar(20);
+  SELECT pk_id INTO vpk FROM sl_do WHERE do_id = pOrido_id;
+  UPDATE ms_sl_car SET do_id = NULL, date_do_id = NULL, status = 'OK', is_stock = 1 WHERE do_id = pOrido_id;
   SET pedit_at = now();
   UPDATE `sl_do` SET `date` = pdate, `pk_id` = ppk_id, `cha_id` = pcha_id, `sel_id` = psel_id, `sel_date` = psel_date,
     `amt` = pamt, `remark` = premark, `edit_by` = pedit_by, `edit_at` = pedit_at
   WHERE `do_id` = pOrido_id;
+  UPDATE ms_sl_car SET do_id = pOrido_id, date_do_id = pdate, status = 'DO', is_stock = 0 WHERE cha_id = pcha_id;
+  CALL SlPkRecalc(vpk);
+  CALL SlPkRecalc(ppk_id);
 END
 $$
 
 CREATE PROCEDURE `DeleteSlDo`(IN pOrido_id varchar(20))
-DELETE FROM `sl_do` WHERE `do_id` = pOrido_id;
+BEGIN
+  DECLARE vpk varchar(20);
+  SELECT pk_id INTO vpk FROM sl_do WHERE do_id = pOrido_id;
+  UPDATE ms_sl_car SET do_id = NULL, date_do_id = NULL, status = 'OK', is_stock = 1 WHERE do_id = pOrido_id;
+  DELETE FROM `sl_do` WHERE `do_id` = pOrido_id;
+  CALL SlPkRecalc(vpk);
+END
 $$
 
 CREATE PROCEDURE `SelectSlDoBbn`()

@@ -10,13 +10,14 @@ CREATE TABLE IF NOT EXISTS `sy_trx_log` (
 )$$
 
 -- ---------------------------------------------------------------------------------------------------------------
--- Lists the order's lookups filter: unlinked rows carry '' (the form filters on [pk_id]=''), a body spec its body.
+-- Lists the order's lookups filter: unlinked rows and cars without a body carry '' (the form filters on [pk_id]=''
+-- and [kar_id]=''), a body spec its body.
 -- ---------------------------------------------------------------------------------------------------------------
 
 DROP PROCEDURE IF EXISTS `SelectListMsSlCar`$$
 CREATE PROCEDURE `SelectListMsSlCar`()
 SELECT c.cha_id, c.eng_id, tc.typ_name, c.year, tc.col_name1, tc.col_name2, ifnull(c.status, '') AS status, c.cond, c.loc_id,
-  c.serial_no, ifnull(c.pk_id, '') AS pk_id, c.kar_id, c.tc_id, c.kar_spc_id, c.do_id
+  c.serial_no, ifnull(c.pk_id, '') AS pk_id, ifnull(c.kar_id, '') AS kar_id, c.tc_id, c.kar_spc_id, c.do_id
 FROM ms_sl_car c LEFT JOIN ms_sl_tc tc ON tc.tc_id = c.tc_id ORDER BY c.cha_id$$
 
 DROP PROCEDURE IF EXISTS `SelectListSlPp`$$
@@ -34,7 +35,7 @@ SELECT kar_spc_id, remark, kar_id FROM ms_sl_kar_spc ORDER BY kar_spc_id$$
 -- "On The Road", else amt_off) - disc; amt_net = price + bbn_add + etc (etc = the fees); amt_total = qty * amt_net;
 -- amt_do = qty_do * amt_net, amt_due_do = amt_pay - amt_do; per_ppn is the vehicle type's VAT rate where it has one
 -- (setPerPPNValue), else what the form sends (SL-PER_TAX on a new order). qty_dis counts the allocated vehicles, qty_do the DOs,
--- amt_pay the receipts paid. Validation, revision, cancel and the print count belong to the server.
+-- amt_pay the receipts paid; its PP (pp_id) carries its number. Validation, revision, cancel and the print count belong to the server.
 -- ---------------------------------------------------------------------------------------------------------------
 
 -- The order setBbnSys tries a BBN row in (1 first), from which of body, colour and kabupaten match the order's.
@@ -178,6 +179,7 @@ BEGIN
     pamt_disc, pamt_bbn_add, psel_type, plsg_id, pkwi_id, pdom_id, pplat_request, pbbn_name, pbbn_address,
     pbbn_kelurahan, pbbn_kecamatan, pbbn_kabupaten, pbbn_kabupaten_prefix, pbbn_postcode, pbbn_propinsi,
     pbbn_kar_id, pbbn_color, pprg_id_dealer, pprg_id_acara, pprg_id_paket, pspv_id, pcreate_by, pcreate_at);
+  UPDATE sl_pp SET pk_id = ppk_id WHERE pp_id = ppp_id;
   CALL SlPkRecalc(ppk_id);
   SELECT `typ_name`, `col_name1`, `amt_on`, `amt_off`, `price`, `amt_net`, `amt_total`, `amt_etc`, `per_ppn`, `amt_do`,
   `amt_due_do`, `amt_pay`, `qty_do`, `qty_dis`, `mkt_name_id`, `spv_name_id`, `lsg_name`, `verify_date`,
@@ -268,6 +270,7 @@ BEGIN
   END IF;
   UPDATE sl_pk SET use_id_temp = NULL, trigger_valid = 0, trigger_auth = 0, trigger_revise = 0, trigger_print = 0
   WHERE pk_id = pOripk_id;
+  UPDATE sl_pp SET pk_id = IF(pp_id = ppp_id, pOripk_id, NULL) WHERE pk_id = pOripk_id OR pp_id = ppp_id;
   CALL SlPkRecalc(pOripk_id);
   SELECT `typ_name`, `col_name1`, `amt_on`, `amt_off`, `price`, `amt_net`, `amt_total`, `amt_etc`, `per_ppn`, `amt_do`,
   `amt_due_do`, `amt_pay`, `qty_do`, `qty_dis`, `mkt_name_id`, `spv_name_id`, `lsg_name`, `verify_date`,
@@ -287,6 +290,7 @@ BEGIN
     CALL SetErrMsg(concat('PK ', pOripk_id, ' sudah divalidasi, tidak bisa dihapus'));
   END IF;
   UPDATE ms_sl_car SET pk_id = NULL WHERE pk_id = pOripk_id;
+  UPDATE sl_pp SET pk_id = NULL WHERE pk_id = pOripk_id;
   DELETE FROM sl_pk_car WHERE pk_id = pOripk_id;
   DELETE FROM sl_pk_fee WHERE pk_id = pOripk_id;
   DELETE FROM sl_pk WHERE pk_id = pOripk_id;

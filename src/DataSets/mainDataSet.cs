@@ -1561,6 +1561,9 @@ namespace lorrizo.DataSets
         {
             public SlAkDataTable() : base("SlAk")
             {
+                Columns.Add("ak_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("remark", typeof(string));
             }
         }
 
@@ -1568,6 +1571,8 @@ namespace lorrizo.DataSets
         {
             public SlAkCDataTable() : base("SlAkC")
             {
+                Columns.Add("ak_id", typeof(string));
+                Columns.Add("cha_id", typeof(string));
             }
         }
 
@@ -1677,6 +1682,14 @@ namespace lorrizo.DataSets
         {
             public SlDoDataTable() : base("SlDo")
             {
+                Columns.Add("do_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("pk_id", typeof(string));
+                Columns.Add("cha_id", typeof(string));
+                Columns.Add("sel_id", typeof(string));
+                Columns.Add("sel_date", typeof(DateTime));
+                Columns.Add("amt", typeof(decimal));
+                Columns.Add("remark", typeof(string));
             }
         }
 
@@ -1684,6 +1697,9 @@ namespace lorrizo.DataSets
         {
             public SlDoBbnDataTable() : base("SlDoBbn")
             {
+                Columns.Add("do_id", typeof(string));
+                Columns.Add("amt", typeof(decimal));
+                Columns.Add("remark", typeof(string));
             }
         }
 
@@ -1691,6 +1707,9 @@ namespace lorrizo.DataSets
         {
             public SlDoKwiDataTable() : base("SlDoKwi")
             {
+                Columns.Add("do_id", typeof(string));
+                Columns.Add("kwi_id", typeof(string));
+                Columns.Add("amt", typeof(decimal));
             }
         }
 
@@ -2211,6 +2230,11 @@ namespace lorrizo.DataSets
         {
             public SlPpDataTable() : base("SlPp")
             {
+                Columns.Add("pp_id", typeof(string));
+                Columns.Add("date", typeof(DateTime));
+                Columns.Add("cus_id", typeof(string));
+                Columns.Add("pk_id", typeof(string));
+                Columns.Add("remark", typeof(string));
             }
         }
 

@@ -16,8 +16,8 @@ namespace lorrizo.Forms
             Column("sel_id", "Sales");
             Column("amt", "Jumlah");
             Column("remark", "Keterangan");
-            Lines<DataSets.mainDataSet.SlDoKwiDataTable>("gridControlKwi", "do_id", "kwi_id", "Kwitansi", "amt", "Jumlah");
-            Lines<DataSets.mainDataSet.SlDoBbnDataTable>("gridControlBbn", "do_id", "amt", "BBN", "remark", "Keterangan");
+            Lines<DataSets.mainDataSet.SlDoKwiDataTable>("gridControlKwi", "do_id", "kwi_id", "Kwitansi", "amt", "Jumlah").Height = 120;
+            Lines<DataSets.mainDataSet.SlDoBbnDataTable>("gridControlBbn", "do_id", "amt", "BBN", "remark", "Keterangan").Height = 120;
             btnPrint.Click += (s, e) => Print();
             Controls.Add(btnPrint);
             Name = "frmSlDo";

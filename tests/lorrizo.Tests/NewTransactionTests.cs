@@ -88,6 +88,26 @@ namespace lorrizo.Tests
         }
 
         [Fact]
+        public void Do_DeliversItsCarAndCountsItOnTheOrder_AndDeletingItUndoesBoth()
+        {
+            Db("INSERT INTO sl_pk (pk_id, qty, amt_off) VALUES ('T-PKD', 2, 100000000); INSERT INTO ms_sl_car (cha_id, pk_id, status, is_stock) VALUES ('T-CHD', 'T-PKD', 'OK', 1)");
+            var grid = Get<MWgridD>(Open("frmSlDo"), "gridControlList");
+            View(grid).AddNewRow();
+            View(grid).SetFocusedRowCellValue("date", new DateTime(2026, 3, 22));
+            View(grid).SetFocusedRowCellValue("pk_id", "T-PKD");
+            View(grid).SetFocusedRowCellValue("cha_id", "T-CHD");
+            Ok(grid);
+            Assert.Empty(shown);
+            string id = (string)View(grid).GetFocusedRowCellValue("do_id");
+            Func<string> car = () => string.Join(";", Db("SELECT c.do_id, c.date_do_id, c.status, c.is_stock, k.qty_do, k.amt_do FROM ms_sl_car c, sl_pk k WHERE c.cha_id = 'T-CHD' AND k.pk_id = 'T-PKD'").Rows[0].ItemArray);
+            Assert.Equal(id + ";" + new DateTime(2026, 3, 22) + ";DO;0;1.00;100000000.00", car());
+            Focus(grid, "do_id", id);
+            Remove(grid);
+            Assert.Empty(shown);
+            Assert.Equal(";;OK;1;0.00;0.00", car());
+        }
+
+        [Fact]
         public void Get_ValidatesThePickUpOnceAndRefusesTheSecondTime()
         {
             LoginSession.SignIn();

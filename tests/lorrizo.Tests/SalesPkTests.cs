@@ -481,6 +481,24 @@ INSERT INTO sl_pp (pp_id, date, cus_id, pk_id) VALUES ('SK-PP1', '2026-12-01', '
             Assert.Equal("SK-PP1", Db1("SK-PK17", "pp_id"));
         }
 
+        [Fact]
+        public void Save_LinksTheOrdersPp_AndAnotherPpRelinksIt()
+        {
+            Pk("SK-PK23");
+            Exec(@"INSERT INTO ms_cus_sl (cus_id, cus_name) VALUES ('SK-C3', 'Dewi'); UPDATE sl_pk SET cus_id = 'SK-C3' WHERE pk_id = 'SK-PK23';
+INSERT INTO sl_pp (pp_id, date, cus_id) VALUES ('SK-PP4', '2026-12-01', 'SK-C3'), ('SK-PP5', '2026-12-01', 'SK-C3');");
+            var f = OpenOn("SK-PK23");
+            Page(f, "xtraTabPagePay");
+            Func<string> links = () => string.Join(" ", Db("SELECT pp_id, pk_id FROM sl_pp WHERE pp_id IN ('SK-PP4', 'SK-PP5') ORDER BY pp_id").Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]));
+            foreach (var (pp, linked) in new[] { ("SK-PP4", "SK-PP4=SK-PK23 SK-PP5="), ("SK-PP5", "SK-PP4= SK-PP5=SK-PK23") })
+            {
+                Pick(E<GridLookUpEdit>(f, "mwGluePp_id"), "pp_id", pp);
+                Commit(f);
+                Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+                Assert.Equal(linked, links());
+            }
+        }
+
         // ---- fee grid, vehicles, payments, tab key ----
 
         [Fact]
@@ -510,10 +528,10 @@ INSERT INTO sl_pp (pp_id, date, cus_id, pk_id) VALUES ('SK-PP1', '2026-12-01', '
         }
 
         [Fact]
-        public void VehicleGrid_AllocatesAStockChassis()
+        public void VehicleGrid_AllocatesAStockChassisWithoutABody()
         {
             Pk("SK-PK19");
-            Exec(@"INSERT INTO ms_sl_car (cha_id, tc_id, kar_id, year, eng_id, status) VALUES ('SK-CH1', 'SKAVW', '', 2026, 'E1', 'STOCK'),
+            Exec(@"INSERT INTO ms_sl_car (cha_id, tc_id, kar_id, year, eng_id, status) VALUES ('SK-CH1', 'SKAVW', NULL, 2026, 'E1', 'STOCK'),
   ('SK-CH2', 'SKAVW', '', 2025, 'E2', 'STOCK'), ('SK-CH3', 'SKAVW', '', 2026, 'E3', 'DO');");
             var f = OpenOn("SK-PK19");
             Page(f, "xtraTabPageCar");
