@@ -215,14 +215,20 @@ namespace sybevan.BaseForms
         protected virtual void actRevise() => DoTrx("ReviseTrx", true);
         protected virtual void actCancel() => DoTrx("CancelTrx", true);
 
-        /// <summary>Ends the edit of the parent row and, when the parent table has changes, saves it through MyUpdateParent.</summary>
-        protected bool actSave()
+        /// <summary>Ends the edit of the parent row and, when the parent table has changed values, saves it through MyUpdateParent.</summary>
+        protected bool actSave() => actSave(false);
+
+        // force: a row marked modified with no value changed is saved too (MyChildUpdateParent's).
+        bool actSave(bool force)
         {
             try
             {
                 ListView?.CloseEditor();
                 Source.EndEdit();
                 DataTable t = ParentTable;
+                // A binding writing back the value it shows marks its row modified: such a row is not saved.
+                if (!force && t != null) foreach (DataRow r in t.Select(null, null, DataViewRowState.ModifiedCurrent))
+                    if (t.Columns.Cast<DataColumn>().All(c => Equals(r[c], r[c, DataRowVersion.Original]))) r.AcceptChanges();
                 if (t == null || t.GetChanges() != null) { MyUpdateParent(); Source.ResetBindings(false); }
                 return true;
             }
@@ -262,7 +268,7 @@ namespace sybevan.BaseForms
             if (r.Table.Columns.Contains("child_trigger")) r["child_trigger"] = (byte)1;
             Source.EndEdit();
             if (r.RowState == DataRowState.Unchanged) r.SetModified();
-            actSave();
+            actSave(true);
         }
 
         /// <summary>

@@ -201,12 +201,16 @@ CALL SlPkRecalc('{pk}');");
         // ---- workflow: cancel, verify, validate, authorise DO, revise, print ----
 
         [Fact]
-        public void Cancel_MarksTheOrderCancelled()
+        public void Cancel_MarksTheOrderCancelled_AndTheUnchangedOrderGoesBackToTheList()
         {
             Pk("SK-PK05");
             var f = OpenOn("SK-PK05");
             Dialogs(() => Click(f, "btnCancel"), Authorize, Reason);
             Assert.Equal((byte)1, Convert.ToByte(Db1("SK-PK05", "is_cancel")));
+            // The user tabs through the cancelled order, changing nothing: Daftar goes back to the list without saving it.
+            Commit(f);
+            Assert.Empty(Dialogs(() => Click(f, "btnList")));
+            Assert.Equal(SplitPanelVisibility.Panel1, E<SplitContainerControl>(f, "splitContainer").PanelVisibility);
         }
 
         [Fact]
