@@ -336,9 +336,13 @@ CREATE PROCEDURE `InsertSlKaroseri`(OUT pbka_id varchar(20), IN pdate datetime, 
   OUT pamt_tax decimal(18,2), OUT pamt_dpp decimal(18,2))
 BEGIN
   SET pbka_id = NextSlId('BKA');
+  -- The amount holds its VAT: the tax at the VAT rate is backed out of it, the rest is the DPP.
+  SET pper_ppn = ifnull(pper_ppn, SlPerTax()), pamt_tax = round(ifnull(pamt, 0) * pper_ppn / (100 + pper_ppn)),
+    pamt_dpp = ifnull(pamt, 0) - pamt_tax;
   INSERT INTO `sl_karoseri` (`bka_id`, `date`, `sup_id`, `cha_id`, `kar_id`, `amt`, `create_by`, `kar_spc_id`,
-    `remark`, `per_ppn`, `create_at`)
-  VALUES (pbka_id, pdate, psup_id, pcha_id, pkar_id, pamt, pcreate_by, pkar_spc_id, premark, pper_ppn, now());
+    `remark`, `per_ppn`, `amt_tax`, `amt_dpp`, `create_at`)
+  VALUES (pbka_id, pdate, psup_id, pcha_id, pkar_id, pamt, pcreate_by, pkar_spc_id, premark, pper_ppn, pamt_tax, pamt_dpp,
+    now());
   SELECT `create_at`, `amt_tax`, `amt_dpp` INTO pcreate_at, pamt_tax,
     pamt_dpp FROM `sl_karoseri` WHERE `bka_id` = pbka_id;
 END
@@ -349,6 +353,8 @@ CREATE PROCEDURE `UpdateSlKaroseri`(IN pOribka_id varchar(20), IN pdate datetime
   OUT pedit_at datetime, IN pkar_spc_id varchar(20), IN premark varchar(100), IN pper_ppn decimal(9,4),
   INOUT pamt_dpp decimal(18,2), INOUT pamt_tax decimal(18,2))
 BEGIN
+  SET pper_ppn = ifnull(pper_ppn, SlPerTax()), pamt_tax = round(ifnull(pamt, 0) * pper_ppn / (100 + pper_ppn)),
+    pamt_dpp = ifnull(pamt, 0) - pamt_tax;
   UPDATE `sl_karoseri` SET `date` = pdate, `sup_id` = psup_id, `cha_id` = pcha_id, `kar_id` = pkar_id, `amt` = pamt,
     `edit_by` = pedit_by, `kar_spc_id` = pkar_spc_id, `remark` = premark, `per_ppn` = pper_ppn, `amt_dpp` = pamt_dpp,
     `amt_tax` = pamt_tax, `edit_at` = now()

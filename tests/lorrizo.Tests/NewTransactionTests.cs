@@ -59,6 +59,23 @@ namespace lorrizo.Tests
             Assert.Equal(1, Db("SELECT * FROM " + dbTable + " WHERE " + kf + " = @id", "id", kv).Rows.Count);
         }
 
+        [Fact]
+        public void Karoseri_SavesTheVatInItsAmount_AndAgainWhenTheAmountChanges()
+        {
+            var grid = Get<MWgridD>(Open("frmSlKaroseri"), "gridControlList");
+            var view = View(grid);
+            view.AddNewRow();
+            view.SetFocusedRowCellValue("cha_id", "T-CHA-BKA");
+            view.SetFocusedRowCellValue("amt", 22200000m);
+            Ok(grid);
+            const string sql = "SELECT per_ppn, amt_dpp, amt_tax FROM sl_karoseri WHERE cha_id = 'T-CHA-BKA'";
+            Assert.Equal(new object[] { 11m, 20000000m, 2200000m }, Db(sql).Rows[0].ItemArray);
+            view.SetFocusedRowCellValue("amt", 11100000m);
+            Ok(grid);
+            Assert.Empty(shown);
+            Assert.Equal(new object[] { 11m, 10000000m, 1100000m }, Db(sql).Rows[0].ItemArray);
+        }
+
         [Theory]
         [InlineData("frmSlOcControl", "INSERT INTO ms_sl_car (cha_id, year) VALUES ('T-OCC1', 2026), ('T-OCC2', 2025)", "cha_id", "T-OCC1")]
         [InlineData("frmSlMutTimeline", "INSERT INTO sl_mut (mut_id, mut_type, loc_id_ori, loc_id_des) VALUES ('T-MUT1', 'MUTASI', 'A', 'B'), ('T-MUT2', 'MUTASI', 'B', 'C')", "mut_id", "T-MUT1")]
