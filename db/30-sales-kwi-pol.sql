@@ -123,6 +123,8 @@ CREATE PROCEDURE `UpdateSlKwi`(IN pOrikwi_id varchar(20), INOUT pcnt_print tinyi
 BEGIN
   DECLARE vcancel, vprint tinyint unsigned;
   DECLARE vchanged int;
+  -- The form holds no name: the customer's is looked up, as on the insert.
+  SET pcus_name = ifnull(pcus_name, (SELECT cus_name FROM ms_cus_sl WHERE cus_id = pcus_id));
   SELECT ifnull(is_cancel, 0), ifnull(cnt_print, 0),
     NOT (`date` <=> pdate AND pk_id <=> ppk_id AND cus_id <=> pcus_id AND cus_name <=> pcus_name AND amt <=> pamt
       AND pay_for <=> ppay_for AND remark_pay_for <=> premark_pay_for AND cus_qq <=> pcus_qq AND date_kwi <=> pdate_kwi
@@ -303,8 +305,8 @@ DROP PROCEDURE IF EXISTS `SelectListSlPk`$$
 CREATE PROCEDURE `SelectListSlPk`()
 SELECT pk.pk_id, pk.date, pk.spk_id, pk.spk_date, concat(pk.cus_id, ' - ', ifnull(cus.cus_name, '')) AS cus_id_name,
   pk.typ_name, pk.year, concat(ifnull(pk.mkt_id, ''), ' - ', ifnull(mkt.mkt_name, '')) AS mkt_id_name, pk.qty,
-  pk.amt_total AS amt, pk.pay_term, pk.status, pk.qty_dis, pk.qty - ifnull(pk.qty_dis, 0) AS qty_due, pk.amt_disc,
-  pk.tc_id, pk.kar_id,
+  pk.amt_total AS amt, pk.pay_term, pk.status, pk.qty_dis, pk.qty - ifnull(pk.qty_dis, 0) AS qty_due,
+  pk.amt_disc * pk.qty AS amt_disc, pk.tc_id, pk.kar_id,
   ifnull(elt(pk.qty, 'satu', 'dua', 'tiga', 'empat', 'lima', 'enam', 'tujuh', 'delapan', 'sembilan', 'sepuluh'), pk.qty) AS qty_word,
   pk.col_name1 AS col_name, IF(pk.valid_use_id IS NULL, 0, 1) AS is_valid, pk.cus_id
 FROM sl_pk pk LEFT JOIN ms_cus_sl cus ON cus.cus_id = pk.cus_id LEFT JOIN ms_sl_mkt mkt ON mkt.mkt_id = pk.mkt_id
@@ -325,7 +327,7 @@ CREATE PROCEDURE `SlPolCalc`(IN ppol_id varchar(20))
 BEGIN
   DECLARE vamt_pk, vdisc decimal(18,2);
   DECLARE vqty_pk int;
-  SELECT ifnull(pk.amt_total, 0) + ifnull(pk.amt_disc, 0), ifnull(pk.amt_disc, 0), greatest(ifnull(pk.qty, 0), 1)
+  SELECT ifnull(pk.amt_total, 0) + ifnull(pk.amt_disc * pk.qty, 0), ifnull(pk.amt_disc * pk.qty, 0), greatest(ifnull(pk.qty, 0), 1)
   INTO vamt_pk, vdisc, vqty_pk FROM sl_pol p LEFT JOIN sl_pk pk ON pk.pk_id = p.pk_id WHERE p.pol_id = ppol_id;
   UPDATE sl_pol t SET
     t.amt_lease = ifnull(t.amt, 0) - ifnull(t.amt_dp, 0),
@@ -377,7 +379,7 @@ SELECT t.`pol_id`, t.`ref_id`, t.`pk_id`, t.`date`, t.`date_pol`, t.`cus_id`, t.
   t.`valid_use_id`, t.`is_revise`, t.`cnt_revise`, t.`date_revise`, t.`use_id_revise`, t.`remark_revise`,
   t.`cnt_print`, t.`print_date`, t.`print_use_id`, t.`is_reprint`, t.`reprint_date`, t.`reprint_use_id`,
   t.`reprint_remark`, pk.date AS `date_pk`, cus.cus_name AS `cus_name`, pk.qty AS `qty_pk`,
-  ifnull(pk.amt_total, 0) + ifnull(pk.amt_disc, 0) AS `amt_pk`, t.`amt_dp`, t.`amt_lease`, t.`amt_isr_1`, t.`amt_isr_2`,
+  ifnull(pk.amt_total, 0) + ifnull(pk.amt_disc * pk.qty, 0) AS `amt_pk`, t.`amt_dp`, t.`amt_lease`, t.`amt_isr_1`, t.`amt_isr_2`,
   t.`amt_isr_3`, t.`amt_isr_4`, t.`amt_intrinsic`, t.`amt_int`, t.`amt_ar`, t.`amt_ist_cal`, t.`amt_pay`, t.`amt_ar_cus`,
   t.`amt_ar_lsg`, t.`trigger_print`, t.`trigger_valid`, t.`trigger_revise`, t.`trigger_cancel`, t.`amt_disc`, t.`pri_id`,
   t.`cus_qq`, t.`address_qq`, t.`per_isr_yr5`, t.`amt_isr_5`, t.`date_kwi`, t.`installment`, t.`amt_ist_1`,

@@ -45,7 +45,7 @@ namespace lorrizo.Tests
         // ---- data the tests work on ----
 
         /// <summary>
-        /// A customer, a type with VAT 11 % in a colour, a valid sales order of 2 units at 400,000,000 (discount 10,000,000)
+        /// A customer, a type with VAT 11 % in a colour, a valid sales order of 2 units at 400,000,000 (discount 5,000,000 a unit, as the order keeps it)
         /// with two cars, the pay-for texts and a leasing company.
         /// </summary>
         static void Seed()
@@ -59,7 +59,7 @@ INSERT INTO ms_sl_tc (typ_id, col_id, typ_name, col_name1, col_name2, price) VAL
 INSERT INTO ms_sl_kwi_pay_for (pay_for) VALUES ('Uang Jaminan Pemesanan'), ('Biaya Tambahan');
 INSERT INTO ms_sl_leasing (lsg_id, lsg_name) VALUES ('KP-LSG', 'Leasing Maju');
 INSERT INTO sl_pk (pk_id, date, cus_id, tc_id, typ_name, col_name1, year, qty, amt_total, amt_disc, pay_term, spk_id, valid_use_id, valid_date)
-  VALUES ('KP-PK1', curdate(), 'KP-C1', 'KPTYW', 'Avanza G', 'Putih', 2026, 2, 390000000, 10000000, 3, 'SPK-1', 'ADMIN', now()),
+  VALUES ('KP-PK1', curdate(), 'KP-C1', 'KPTYW', 'Avanza G', 'Putih', 2026, 2, 390000000, 5000000, 3, 'SPK-1', 'ADMIN', now()),
   ('KP-PK2', curdate(), 'KP-C2', 'KPTYW', 'Avanza G', 'Putih', 2026, 1, 200000000, 0, 3, 'SPK-2', NULL, NULL);
 INSERT INTO ms_sl_car (cha_id, eng_id, serial_no, tc_id, year, pk_id, kar_id) VALUES
   ('MHKA1CA0000000001', '1NR0000001', '000101', 'KPTYW', 2026, 'KP-PK1', ''), ('MHKA1CA0000000002', '1NR0000002', '000102', 'KPTYW', 2026, 'KP-PK1', '');");
@@ -111,7 +111,7 @@ CALL SlKwiCalc('{id}');");
         }
 
         [Fact]
-        public void Kwi_NewReceiptFromTheOrder_CopiesTheCustomer_BuildsTheRemarkAndVat_AndSavesTheServerAmounts()
+        public void Kwi_NewReceiptFromTheOrder_CopiesTheCustomer_BuildsTheRemarkAndVat_SavesTheServerAmounts_AndKeepsTheName()
         {
             var f = OpenKwi("PANJAR");
             Assert.Empty(Dialogs(() => Click(f, "btnInsert")));
@@ -136,6 +136,9 @@ CALL SlKwiCalc('{id}');");
             Assert.Equal(10000000m, db["amt_dpp"]);
             Assert.Equal(11100000m, db["amt_due"]);
             Assert.Equal(11100000m, row["amt_due"]);
+            // The customer's name, looked up on the insert, stays through the print's save.
+            Dialogs(() => Item(f, "Kwitansi").PerformClick());
+            Assert.Equal("Budi Santoso", Value("SELECT cus_name FROM sl_kwi WHERE kwi_id = @id", "id", id));
             f.Close();
         }
 
