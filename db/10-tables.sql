@@ -57,7 +57,7 @@ CREATE TABLE `ms_cus_sl` (
   `propinsi` varchar(20),
   `kabupaten` varchar(50),
   `kecamatan` varchar(50),
-  `mkt_name_id` varchar(20),
+  `mkt_name_id` varchar(100),
   `taxholder_address` varchar(250),
   `taxholder_name` varchar(100),
   `taxholder_no` varchar(20),

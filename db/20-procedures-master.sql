@@ -143,17 +143,18 @@ DELETE FROM `ms_cus_kel` WHERE `kelurahan` = pOrikelurahan;
 $$
 
 CREATE PROCEDURE `SelectMsCusSl`()
-SELECT t.`cus_id`, t.`cus_name`, t.`city`, t.`phone`, t.`contact`, t.`address`, t.`propinsi`, t.`kabupaten`,
-  t.`kecamatan`, t.`mkt_name_id`, t.`taxholder_address`, t.`taxholder_name`, t.`taxholder_no`, t.`remark`,
+SELECT t.`cus_id`, t.`cus_name`, ifnull(nullif(t.`kabupaten`, ''), t.`city`) AS `city`, t.`phone`, t.`contact`,
+  t.`address`, t.`propinsi`, t.`kabupaten`, t.`kecamatan`, ifnull(m.`mkt_name`, t.`mkt_name_id`) AS `mkt_name_id`,
+  t.`taxholder_address`, t.`taxholder_name`, t.`taxholder_no`, t.`remark`,
   t.`religion`, t.`typ_id`, t.`fax`, t.`email`, t.`date_reg`, t.`kelurahan`, t.`kabupaten_prefix`, t.`postcode`,
   t.`last_updated`, t.`job_id`, t.`marital`, t.`date_birth`, t.`gender`, t.`mkt_id`, t.`cus_id_ref`, t.`phone3`,
   t.`phone2`, t.`ktp`, t.`phone4`
-FROM `ms_cus_sl` t;
+FROM `ms_cus_sl` t LEFT JOIN `ms_sl_mkt` m ON m.`mkt_id` = t.`mkt_id`;
 $$
 
 CREATE PROCEDURE `InsertMsCusSl`(OUT pcus_id varchar(20), IN pcus_name varchar(100), IN pcity varchar(50),
   IN pphone varchar(30), IN pcontact varchar(50), IN paddress varchar(250), IN ppropinsi varchar(20),
-  IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN pmkt_name_id varchar(20),
+  IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN pmkt_name_id varchar(100),
   IN ptaxholder_address varchar(250), IN ptaxholder_name varchar(100), IN ptaxholder_no varchar(20),
   IN premark varchar(100), IN preligion varchar(20), IN ptyp_id varchar(20), IN pfax varchar(30),
   IN pemail varchar(50), IN pdate_reg datetime, IN pkelurahan varchar(20), IN pkabupaten_prefix varchar(50),
@@ -177,7 +178,7 @@ $$
 
 CREATE PROCEDURE `UpdateMsCusSl`(IN pOricus_id varchar(20), IN pcus_name varchar(100), IN pcity varchar(50),
   IN pphone varchar(30), IN pcontact varchar(50), IN paddress varchar(250), IN ppropinsi varchar(20),
-  IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN pmkt_name_id varchar(20),
+  IN pkabupaten varchar(50), IN pkecamatan varchar(50), IN pmkt_name_id varchar(100),
   IN ptaxholder_address varchar(250), IN ptaxholder_name varchar(100), IN ptaxholder_no varchar(20),
   IN premark varchar(100), IN preligion varchar(20), IN ptyp_id varchar(20), IN pfax varchar(30),
   IN pemail varchar(50), IN pdate_reg datetime, IN pkelurahan varchar(20), IN pkabupaten_prefix varchar(50),
@@ -821,6 +822,7 @@ CREATE PROCEDURE `UpdateMsSlPrg`(IN pOriprg_id varchar(20), IN pprg_id varchar(2
   IN pedit_by varchar(10), OUT pedit_at datetime)
 BEGIN
   SET pedit_at = now();
+  UPDATE `ms_sl_prg_gif` SET `prg_id` = pprg_id WHERE `prg_id` = pOriprg_id;
   UPDATE `ms_sl_prg` SET `prg_id` = pprg_id, `prg_name` = pprg_name, `edit_by` = pedit_by, `edit_at` = pedit_at
   WHERE `prg_id` = pOriprg_id;
 END
@@ -1227,6 +1229,10 @@ CREATE PROCEDURE `UpdateMsSlTransportLoc`(IN pOriexp_id varchar(20), IN pOriloc_
   IN pedit_by varchar(10), OUT pedit_at datetime)
 BEGIN
   SET pedit_at = now();
+  UPDATE `ms_sl_transport_fee` SET `exp_id` = pexp_id, `loc_id_ori` = ifnull(ploc_id_ori,''),
+    `loc_id_des` = ifnull(ploc_id_des,'')
+  WHERE `exp_id` = pOriexp_id AND `loc_id_ori` = ifnull(pOriloc_id_ori,'')
+    AND `loc_id_des` = ifnull(pOriloc_id_des,'');
   UPDATE `ms_sl_transport_loc` SET `exp_id` = pexp_id, `loc_id_ori` = ifnull(ploc_id_ori,''),
     `loc_id_des` = ifnull(ploc_id_des,''), `edit_by` = pedit_by, `edit_at` = pedit_at
   WHERE `exp_id` = pOriexp_id AND `loc_id_ori` = ifnull(pOriloc_id_ori,'')
@@ -1236,8 +1242,12 @@ $$
 
 CREATE PROCEDURE `DeleteMsSlTransportLoc`(IN pOriexp_id varchar(20), IN pOriloc_id_ori varchar(10),
   IN pOriloc_id_des varchar(10))
-DELETE FROM `ms_sl_transport_loc` WHERE `exp_id` = pOriexp_id AND `loc_id_ori` = ifnull(pOriloc_id_ori,'')
-  AND `loc_id_des` = ifnull(pOriloc_id_des,'');
+BEGIN
+  DELETE FROM `ms_sl_transport_fee` WHERE `exp_id` = pOriexp_id AND `loc_id_ori` = ifnull(pOriloc_id_ori,'')
+    AND `loc_id_des` = ifnull(pOriloc_id_des,'');
+  DELETE FROM `ms_sl_transport_loc` WHERE `exp_id` = pOriexp_id AND `loc_id_ori` = ifnull(pOriloc_id_ori,'')
+    AND `loc_id_des` = ifnull(pOriloc_id_des,'');
+END
 $$
 
 DELIMITER ;

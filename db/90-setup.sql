@@ -51,8 +51,8 @@ INSERT INTO sy_menu (mod_id, menu_id, menu_name) VALUES
  ('CS', 'STK-EXP-STATUS', 'Ekspor Status Kendaraan'), ('CS', 'STK-IMP-STATUS', 'Import Status Kendaraan'),
  ('CS', 'STK-MUT', 'Mutasi Stock'), ('CS', 'STK-MUT-TIMELINE', 'Timeline Mutasi'),
  ('CS', 'STK-TRF-IN', 'Transfer Dari Cabang'), ('CS', 'STK-TRF-OUT', 'Transfer Ke Cabang'),
- ('CS', 'SY-EXPORT', 'Ekspor Laporan'), ('CS', 'SY-RECAL', 'Recalculate'), ('CS', 'SY-REPORT', 'Laporan'),
- ('CS', 'SY-TRANSFER', 'Transfer Saldo');
+ ('CS', 'SY-EXPORT', 'Ekspor Laporan'), ('CS', 'SY-POST-AR', 'Posting Piutang'), ('CS', 'SY-RECAL', 'Recalculate'),
+ ('CS', 'SY-RECAL-AR', 'Recalculate Piutang'), ('CS', 'SY-REPORT', 'Laporan'), ('CS', 'SY-TRANSFER', 'Transfer Saldo');
 
 INSERT INTO sy_title (title_id, title_name) VALUES ('ADMINISTRATOR', 'Administrator');
 INSERT INTO sy_title_menu (title_id, mod_id, menu_id) SELECT 'ADMINISTRATOR', mod_id, menu_id FROM sy_menu;

@@ -106,6 +106,8 @@ namespace lorrizo.Forms
             this.ExportBtn = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonRecalSl = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonTransferBalance = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItemPostAr = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItemRecalAr = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonCarChassis = new DevExpress.XtraBars.BarButtonItem();
             this.bbiGro = new DevExpress.XtraBars.BarButtonItem();
@@ -203,6 +205,7 @@ namespace lorrizo.Forms
             this.barButtonItemTO, this.barButtonItemTI, this.barButtonItemMutasiTimeline, this.barButtonOutlet,
             this.barButtonManager, this.barButtonItemDOOutlet, this.barButtonItemEksporStatusKend, this.barButtonItemImportStatusKend,
             this.barButtonReport, this.ExportBtn, this.barButtonRecalSl, this.barButtonTransferBalance,
+            this.barButtonItemPostAr, this.barButtonItemRecalAr,
             this.barButtonItem1, this.barButtonCarChassis, this.bbiGro, this.barButtonItem3,
             this.barButtonItem4, this.barButtonItem5, this.barButtonItem6, this.barButtonItem7,
             this.barButtonItem8, this.barButtonItem9, this.barStaticUser, this.barStaticTitle,
@@ -881,6 +884,20 @@ namespace lorrizo.Forms
             this.barButtonTransferBalance.Tag = "SY-TRANSFER";
             this.barButtonTransferBalance.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonTransferBalance_ItemClick);
             // 
+            // barButtonItemPostAr
+            // 
+            this.barButtonItemPostAr.Caption = "Posting Piutang";
+            this.barButtonItemPostAr.Name = "barButtonItemPostAr";
+            this.barButtonItemPostAr.Tag = "SY-POST-AR";
+            this.barButtonItemPostAr.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemPostAr_ItemClick);
+            // 
+            // barButtonItemRecalAr
+            // 
+            this.barButtonItemRecalAr.Caption = "Recalculate Piutang";
+            this.barButtonItemRecalAr.Name = "barButtonItemRecalAr";
+            this.barButtonItemRecalAr.Tag = "SY-RECAL-AR";
+            this.barButtonItemRecalAr.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemRecalAr_ItemClick);
+            // 
             // barButtonItem1
             // 
             this.barButtonItem1.Caption = "barButtonItem1";
@@ -1254,6 +1271,8 @@ namespace lorrizo.Forms
             // 
             this.ribbonPageGroupSystem.ItemLinks.Add(this.barButtonRecalSl);
             this.ribbonPageGroupSystem.ItemLinks.Add(this.barButtonTransferBalance);
+            this.ribbonPageGroupSystem.ItemLinks.Add(this.barButtonItemPostAr);
+            this.ribbonPageGroupSystem.ItemLinks.Add(this.barButtonItemRecalAr);
             this.ribbonPageGroupSystem.Name = "ribbonPageGroupSystem";
             this.ribbonPageGroupSystem.Text = "Proses";
             // 

@@ -81,6 +81,8 @@ namespace lorrizo.Forms
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPageSystem;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroupSystem;
         private DevExpress.XtraBars.BarButtonItem barButtonRecalSl;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemPostAr;
+        private DevExpress.XtraBars.BarButtonItem barButtonItemRecalAr;
         private DevExpress.XtraBars.BarButtonItem barButtonItemImportPK;
         private DevExpress.XtraBars.BarButtonItem barButtonItemInsurance;
         private DevExpress.XtraBars.BarButtonItem barButtonItemEkspedisi;

@@ -39,8 +39,12 @@ namespace lorrizo.Properties
             set { this["wn"] = value; }
         }
 
+        /// <summary>What's New: the news of this version.</summary>
         [UserScopedSetting]
-        [DefaultSettingValue("")]
+        [DefaultSettingValue("Versi 1.0: versi pertama lorrizo (Car Sales).\r\n" +
+            "- Master data, pembelian, penjualan, pembayaran, stok, hadiah dan laporan.\r\n" +
+            "- Import file (warna, harga, OC, PO, parkir, PK, giro, faktur) dan ekspor status kendaraan.\r\n" +
+            "- Proses: Recalculate, Transfer Saldo, Posting dan Recalculate Piutang.")]
         public string wnstring
         {
             get { return (string)this["wnstring"]; }

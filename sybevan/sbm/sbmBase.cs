@@ -42,7 +42,8 @@ namespace sbm.BaseForms
             base.Dispose(disposing);
         }
 
-        protected virtual void actRefresh() { }
+        /// <summary>Reloads the form's data, as opening it did (its Load).</summary>
+        protected virtual void actRefresh() => OnLoad(EventArgs.Empty);
     }
 }
 

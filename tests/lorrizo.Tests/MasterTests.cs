@@ -259,6 +259,25 @@ namespace lorrizo.Tests
         }
 
         [Fact]
+        public void TransportFee_ARoutesFeesFollowItsChangeAndGoWithItsDelete()
+        {
+            Exec("INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type) VALUES ('R-EXP', 'EKSPEDISI RUTE', 'EXPEDITION')");
+            Exec("INSERT INTO ms_sl_loc (loc_id, loc_name) VALUES ('R-JKT', 'Jakarta'), ('R-BDG', 'Bandung'), ('R-SBY', 'Surabaya')");
+            Exec("INSERT INTO ms_sl_transport_loc (exp_id, loc_id_ori, loc_id_des) VALUES ('R-EXP', 'R-JKT', 'R-BDG')");
+            Exec("INSERT INTO ms_sl_transport_fee (exp_id, loc_id_ori, loc_id_des, grp_typ, kar_id, fee) VALUES ('R-EXP', 'R-JKT', 'R-BDG', 'PC', '', 900000)");
+            var loc = Get<MWgridD>(Open(new Forms.frmMsSlTransportFee()), "gridControlLoc");
+            Focus(loc, "exp_id", "R-EXP");
+            Set(loc, "loc_id_des", "R-SBY");
+            Ok(loc);
+            Assert.Empty(shown);
+            Assert.Equal("R-SBY", Value("SELECT loc_id_des FROM ms_sl_transport_fee WHERE exp_id = 'R-EXP'"));
+            Focus(loc, "exp_id", "R-EXP");
+            Remove(loc);
+            Assert.Empty(shown);
+            Assert.Equal(0L, Value("SELECT COUNT(*) FROM ms_sl_transport_fee WHERE exp_id = 'R-EXP'"));
+        }
+
+        [Fact]
         public void TransportFee_KeepsTheFeeGridWhileARowHasAnErrorAndKeepsTheSplitterInTheMiddle()
         {
             Exec("INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type) VALUES ('X-EXP9', 'EKSPEDISI', 'EXPEDITION')");
@@ -281,12 +300,13 @@ namespace lorrizo.Tests
         }
 
         [Fact]
-        public void BbnDomicile_AddsEditsDeletesWithTheRegenciesOfTheChosenProvince()
+        public void BbnDomicile_AddsEditsDeletesWithTheRegenciesOfTheChosenProvinceAndRefreshes()
         {
             Exec("INSERT INTO sy_postcode (KODEPOS, KELURAHAN, KECAMATAN, KABUPATEN, PROPINSI, PREFIX) VALUES " +
                 "('40111', 'BRAGA', 'SUMUR BANDUNG', 'BANDUNG', 'X-JABAR', 'Kota'), ('16111', 'PALEDANG', 'BOGOR TENGAH', 'BOGOR', 'X-JABAR', 'Kota'), " +
                 "('60111', 'GUBENG', 'GUBENG', 'SURABAYA', 'JAWA TIMUR', 'Kota')");
-            var grid = Get<sbm.BaseClasses.MWgridD>(Open(new Forms.frmMsSlDom()), "gridControlList");
+            var f = Open(new Forms.frmMsSlDom());
+            var grid = Get<sbm.BaseClasses.MWgridD>(f, "gridControlList");
             View(grid).AddNewRow();
             Set(grid, "dom_id", "D-BDG", "amt_fee", 350000m);
             Pick(grid, "propinsi", "propinsi", "X-JABAR");
@@ -297,6 +317,11 @@ namespace lorrizo.Tests
             var r = Db("SELECT propinsi, kabupaten, amt_fee FROM ms_sl_dom WHERE dom_id = 'D-BDG'").Rows[0];
             Assert.Equal("X-JABAR", r["propinsi"]); Assert.Equal("BANDUNG", r["kabupaten"]); Assert.Equal(350000m, r["amt_fee"]);
             Undo(grid, "ms_sl_dom", "dom_id", "D-BDG", "amt_fee", 1m);
+            // Refresh (the bar's button) reloads the rows.
+            Exec("UPDATE ms_sl_dom SET amt_fee = 360000 WHERE dom_id = 'D-BDG'");
+            Get<DevExpress.XtraBars.Bar>(f, "bar").ItemLinks.First(l => l.Item.Caption == "&Refresh").Item.PerformClick();
+            Focus(grid, "dom_id", "D-BDG");
+            Assert.Equal(360000m, View(grid).GetFocusedRowCellValue("amt_fee"));
             AddEditDelete(grid, "ms_sl_dom", "dom_id", "D-SBY", "amt_fee", 400000m, "propinsi", "JAWA TIMUR", "kabupaten", "SURABAYA", "amt_fee", 300000m);
         }
 
@@ -370,15 +395,16 @@ namespace lorrizo.Tests
         }
 
         [Fact]
-        public void Customer_AddsACustomerWhoseVillageFillsTheAddressOfItsProvince()
+        public void Customer_AddsACustomerWhoseVillageFillsTheAddressOfItsProvinceAndListsItsCityAndSalesman()
         {
             Exec("INSERT INTO sy_postcode (KODEPOS, KELURAHAN, KECAMATAN, KABUPATEN, PROPINSI, PREFIX) VALUES " +
                 "('40112', 'MERDEKA', 'SUMUR BANDUNG', 'BANDUNG', 'C-JAWA BARAT', 'Kota'), ('60112', 'KETABANG', 'GENTENG', 'SURABAYA', 'C-JAWA TIMUR', 'Kota')");
             Exec("INSERT INTO ms_cus_type (typ_id, typ_name) VALUES ('C-PRIB', 'PRIBADI')");
+            Exec("INSERT INTO ms_sl_mkt (mkt_id, mkt_name, is_active) VALUES ('C-MKT', 'SITI AMINAH', 1)");
             var f = Open(new Forms.frmMsCustomer());
             f.btnInsert.PerformClick();
             Edit(f, "cus_nameTextEdit", "BUDI SANTOSO", "memoEdit1", "JL. MERDEKA 1", "phoneTextEdit", "0812", "mwGlueTypId", "C-PRIB",
-                "genderComboBoxEdit", "Pria", "mwTextEdit3", "3273010101010001");
+                "genderComboBoxEdit", "Pria", "mwTextEdit3", "3273010101010001", "mkt_idLookUpEdit", "C-MKT");
             var prov = Get<DevExpress.XtraEditors.GridLookUpEdit>(f, "textEditPropinsi");
             prov.ShowPopup();
             var pv = prov.Properties.View;
@@ -395,6 +421,11 @@ namespace lorrizo.Tests
             Assert.Empty(shown);
             var r = Db("SELECT propinsi, kabupaten, kabupaten_prefix, kecamatan, kelurahan, postcode, typ_id, ktp FROM ms_cus_sl WHERE cus_name = 'BUDI SANTOSO'").Rows[0];
             Assert.Equal(new object[] { "C-JAWA BARAT", "BANDUNG", "Kota", "SUMUR BANDUNG", "MERDEKA", "40112", "C-PRIB", "3273010101010001" }, r.ItemArray);
+            // The list's Kota and Sales columns show the customer's regency and salesman.
+            f.btnRefresh.PerformClick();
+            var list = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewList");
+            Focus(list, "cus_name", "BUDI SANTOSO");
+            Assert.Equal(new object[] { "BANDUNG", "SITI AMINAH" }, new[] { list.GetFocusedRowCellValue("city"), list.GetFocusedRowCellValue("mkt_name_id") });
         }
 
         [Fact]

@@ -118,7 +118,7 @@ namespace lorrizo.Tests
         }
 
         [Fact]
-        public void Programme_SavesTheGiftsOfTheFocusedProgrammeAndDeletesThemWithIt()
+        public void Programme_SavesTheGiftsOfTheFocusedProgrammeWhichFollowItsRenameAndGoWithItsDelete()
         {
             LoginSession.SignIn();
             Db("INSERT INTO ms_sl_gif (gif_id, gif_name) VALUES ('P-PAY', 'PAYUNG'), ('P-JAM', 'JAM')");
@@ -140,9 +140,14 @@ namespace lorrizo.Tests
             var rows = Db("SELECT gif_id, qty FROM ms_sl_prg_gif WHERE prg_id = 'P-PRG' ORDER BY gif_id").Rows.Cast<DataRow>();
             Assert.Equal(new[] { "P-JAM:1", "P-PAY:2" }, rows.Select(r => r[0] + ":" + r[1]));
             Focus(grid, "prg_id", "P-PRG");
+            Set(grid, "prg_id=P-PRG2");
+            Ok(grid);
+            Assert.Empty(shown);
+            Assert.Equal(2L, Db("SELECT COUNT(*) FROM ms_sl_prg_gif WHERE prg_id = 'P-PRG2'").Rows[0][0]);
+            Focus(grid, "prg_id", "P-PRG2");
             Remove(grid);
             Assert.Empty(shown);
-            Assert.Equal(0L, Db("SELECT COUNT(*) FROM ms_sl_prg_gif WHERE prg_id = 'P-PRG'").Rows[0][0]);
+            Assert.Equal(0L, Db("SELECT COUNT(*) FROM ms_sl_prg_gif WHERE prg_id LIKE 'P-PRG%'").Rows[0][0]);
         }
     }
 }

@@ -224,6 +224,20 @@ namespace lorrizo.Tests
         }
 
         [Fact]
+        public void RecalculateAndPostReceivables()
+        {
+            var f = After("");
+            Exec("INSERT INTO sl_pk (pk_id, amt_do) VALUES ('AR-PK', 1000000)");
+            Exec("INSERT INTO sl_kwi (kwi_id, pk_id, amt) VALUES ('AR-KWI', 'AR-PK', 600000)");
+            Exec("INSERT INTO sl_kwi_pay (kwi_id, pyr_id, amt) VALUES ('AR-KWI', 'AR-PYR', 400000)");
+            Assert.True(Item(f, "barButtonItemRecalAr").Enabled && Item(f, "barButtonItemPostAr").Enabled);
+            Assert.StartsWith("Recalculate piutang selesai", Click(f, "barButtonItemRecalAr")[0]);
+            Assert.Equal(200000m, Dec("SELECT amt_due FROM sl_kwi WHERE kwi_id = 'AR-KWI'"));
+            Assert.StartsWith("Posting piutang selesai", Click(f, "barButtonItemPostAr")[0]);
+            Assert.Equal(600000m, Dec("SELECT amt_due_do FROM sl_pk WHERE pk_id = 'AR-PK'"));
+        }
+
+        [Fact]
         public void TransferBalance()
         {
             if (done.Contains("TransferBalance")) return;
@@ -249,7 +263,7 @@ namespace lorrizo.Tests
         {
             var f = Open();
             var jobs = new[] { "barButtonImporColor", "barButtonImporPrice", "barButtonImporOC", "barButtonImporPO", "barButtonDoParkir", "barButtonDoKeluar",
-                "barButtonItemImportPK", "bbiImportGro", "barButtonItemDaftarPermohonanFaktur", "barButtonRecalSl", "barButtonTransferBalance",
+                "barButtonItemImportPK", "bbiImportGro", "barButtonItemDaftarPermohonanFaktur", "barButtonRecalSl", "barButtonTransferBalance", "barButtonItemRecalAr", "barButtonItemPostAr",
                 "barButtonItemEksporStatusKend", "barButtonChangePeriod", "barButtonChangePassword", "barButtonItem2", "barCheckPrintPreview", "rgbiSkins", "barButtonItem1", "barButtonItemDokumentasi" };
             var ribbon = Field<DevExpress.XtraBars.Ribbon.RibbonControl>(f, "ribbon");
             var linked = ribbon.Pages.SelectMany(pg => pg.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).Where(i => !jobs.Contains(i.Name)).ToList();
