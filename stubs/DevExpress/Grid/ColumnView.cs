@@ -65,7 +65,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IBindingList list;
         int lastHandle = GridControl.InvalidRowHandle;
         object lastRow, lastItem;
-        bool raising, rowEdited;
+        bool raising, rowEdited, newRowPosted;
         string filter = "", appliedFilter;
         bool filterEnabled = true;
         GridColumn focusedColumn;
@@ -142,6 +142,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted) CheckFocusedRow();
             GridControl?.UpdateFooter();
+            GridControl?.SyncRows();
         }
 
         // Raises FocusedRowChanged when the focused row moved or was replaced.
@@ -191,6 +192,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsFirstRow => FocusedRowHandle == 0;
+        // The focused row is one that AddNewRow began and that is not ended yet; untouched: no value was posted to it.
+        internal bool FocusedRowIsNew => Item(FocusedRowHandle) is DataRowView v && v.IsNew;
+        internal bool FocusedRowIsUntouchedNew => FocusedRowIsNew && !newRowPosted;
         public DataRow GetDataRow(int rowHandle) => RowObject(rowHandle) as DataRow;
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public object GetRow(int rowHandle) => Item(rowHandle);
@@ -246,6 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridControl?.FocusCell(FocusedRowHandle, null);
             rowEdited = true;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(FocusedRowHandle));
+            newRowPosted = false;
             GridControl?.Grid.Invalidate();
         }
 
@@ -405,6 +410,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 SetRowCellValue(row, column, e.Value);
+                newRowPosted = true;
                 // A value posted to a row that lost focus is ended there, as the manager already moved on.
                 if (row != FocusedRowHandle && Item(row) is IEditableObject edited) edited.EndEdit();
             }

@@ -35,7 +35,9 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         BindingContext fallbackContext;
         int initCount;
-        bool dirty, loaded, footerPending;
+        bool dirty, loaded, footerPending, syncPending;
+        // The new-item row is focused: what is typed next starts a new row.
+        bool newItemFocused;
 
         public GridControl()
         {
@@ -56,7 +58,7 @@ namespace DevExpress.XtraGrid
 
             Grid.CellFormatting += GridCellFormatting;
             Grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && View != null && View.CanEdit(ColumnAt(e.ColumnIndex))) View.ShowEditor(); };
-            Grid.CurrentCellChanged += (s, e) => View?.CloseEditor();
+            Grid.CurrentCellChanged += (s, e) => { View?.CloseEditor(); FocusNewItemRow(false); };
             Grid.Scroll += (s, e) => View?.CloseEditor();
             Grid.KeyPress += GridKeyPress;
             Grid.MouseDown += GridMouseDown;
@@ -241,6 +243,30 @@ namespace DevExpress.XtraGrid
             footer.Visible = gv != null && gv.OptionsView.ShowFooter && parts.Length > 0;
         }
 
+        // Mono's DataGridView adds a row again when a new row is ended and keeps one a cancel removed: it is
+        // made to show the list's rows anew when their counts differ.
+        internal void SyncRows()
+        {
+            if (syncPending || !IsHandleCreated) return;
+            syncPending = true;
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                syncPending = false;
+                var cm = View?.Manager;
+                if (cm == null || Grid.DataSource == null || Grid.Rows.Count == cm.Count) return;
+                bool ready = newItemFocused;
+                cm.Refresh();
+                FocusNewItemRow(ready);
+            }));
+        }
+
+        void FocusNewItemRow(bool focused)
+        {
+            if (newItemFocused == focused) return;
+            newItemFocused = focused;
+            Grid.Invalidate();
+        }
+
         // ---- DataGridView events ----
 
         void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -254,7 +280,9 @@ namespace DevExpress.XtraGrid
         void GridKeyPress(object sender, KeyPressEventArgs e)
         {
             var view = View;
-            if (view == null || view.IsEditing || char.IsControl(e.KeyChar) || !view.CanEdit(view.FocusedColumn)) return;
+            if (view == null || view.IsEditing || char.IsControl(e.KeyChar)) return;
+            if (newItemFocused) { FocusNewItemRow(false); view.AddNewRow(); }
+            if (!view.CanEdit(view.FocusedColumn)) return;
             view.ShowEditor();
             TextBoxBase box = FindTextBox(view.ActiveEditor);
             if (box == null || box.ReadOnly) return;
@@ -271,12 +299,21 @@ namespace DevExpress.XtraGrid
             return null;
         }
 
-        // A click below the rows adds a row when the view has a new-item row.
+        // A click below the rows focuses the new-item row when the view has one (a row a click left untouched goes).
         void GridMouseDown(object sender, MouseEventArgs e)
         {
             if (GView == null || !GView.AllowsNewItemRow || e.Button != MouseButtons.Left) return;
-            if (Grid.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None && e.Y > NewRowTop() && e.Y < NewRowTop() + Grid.RowTemplate.Height)
-                GView.AddNewRow();
+            bool onNewItemRow = Grid.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None && e.Y > NewRowTop() && e.Y < NewRowTop() + Grid.RowTemplate.Height;
+            if (onNewItemRow) EndNewRow();
+            FocusNewItemRow(onNewItemRow);
+        }
+
+        // Ends the focused new row: a row with typed values is kept, an untouched one goes.
+        void EndNewRow()
+        {
+            var view = View;
+            view.CloseEditor();
+            if (view.FocusedRowIsUntouchedNew) view.CancelUpdateCurrentRow(); else if (view.FocusedRowIsNew) view.UpdateCurrentRow();
         }
 
         int NewRowTop()
@@ -292,7 +329,8 @@ namespace DevExpress.XtraGrid
             if (GView == null || !GView.AllowsNewItemRow) return;
             int top = NewRowTop();
             if (top < Grid.Height)
-                TextRenderer.DrawText(e.Graphics, "Click here to add a new row", Grid.Font, new Point(Grid.RowHeadersVisible ? Grid.RowHeadersWidth + 4 : 4, top + 4), SystemColors.GrayText);
+                TextRenderer.DrawText(e.Graphics, "Click here to add a new row", Grid.Font,
+                    new Point(Grid.RowHeadersVisible ? Grid.RowHeadersWidth + 4 : 4, top + 4), newItemFocused ? SystemColors.ControlText : SystemColors.GrayText);
         }
 
         void GridCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -327,8 +365,11 @@ namespace DevExpress.XtraGrid
             {
                 switch (keyData)
                 {
-                    case Keys.Enter: view.CloseEditor(); return true;
-                    case Keys.Escape: view.HideEditor(); return true;
+                    case Keys.Enter:
+                        view.CloseEditor();
+                        if (!view.IsEditing && view.FocusedRowIsNew) { view.UpdateCurrentRow(); FocusNewItemRow(true); }
+                        return true;
+                    case Keys.Escape: view.HideEditor(); if (view.FocusedRowIsUntouchedNew) view.CancelUpdateCurrentRow(); return true;
                     case Keys.Tab: case Keys.Shift | Keys.Tab: view.CloseEditor(); if (!view.IsEditing) MoveColumn(keyData == Keys.Tab ? 1 : -1); return true;
                     case Keys.Up: case Keys.Down:
                         if (view.ActiveEditor is PopupBaseEdit || view.ActiveEditor is MemoEdit) break;
@@ -340,7 +381,7 @@ namespace DevExpress.XtraGrid
             else if (view != null && Grid.ContainsFocus)
             {
                 if ((keyData == Keys.Enter || keyData == Keys.F2) && view.CanEdit(view.FocusedColumn)) { view.ShowEditor(); return true; }
-                if (keyData == Keys.Down && GView != null && GView.AllowsNewItemRow && (view.RowCount == 0 || GView.IsLastRow)) { GView.AddNewRow(); return true; }
+                if (keyData == Keys.Down && GView != null && GView.AllowsNewItemRow && (view.RowCount == 0 || GView.IsLastRow)) { EndNewRow(); FocusNewItemRow(true); return true; }
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
@@ -348,6 +389,7 @@ namespace DevExpress.XtraGrid
         // Tab moves to the next column that takes focus (wrapping to the next row).
         void MoveColumn(int delta)
         {
+            var view = View;
             var cell = Grid.CurrentCell;
             if (cell == null) return;
             int col = cell.ColumnIndex, row = cell.RowIndex;
@@ -356,6 +398,7 @@ namespace DevExpress.XtraGrid
                 col += delta;
                 if (col >= Grid.Columns.Count) { col = 0; row++; }
                 if (col < 0) { col = Grid.Columns.Count - 1; row--; }
+                if (row >= Grid.Rows.Count && view.FocusedRowIsNew) { view.UpdateCurrentRow(); FocusNewItemRow(GView?.AllowsNewItemRow ?? false); }
                 if (row < 0 || row >= Grid.Rows.Count) return;
                 var c = ColumnAt(col);
                 if (c.OptionsColumn.AllowFocus && c.OptionsColumn.TabStop) { Grid.CurrentCell = Grid.Rows[row].Cells[col]; return; }

@@ -67,10 +67,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridHitInfo CalcHitInfo(Point pt) => GridControl == null ? new GridHitInfo() : GridControl.CalcHitInfo(pt);
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
 
-        // Adds rows from the keyboard/new-row area only when the options allow it.
+        // The new-item row shows where its position is set (AllowAddRows governs the navigator's Append only).
         internal bool AllowsNewItemRow =>
-            OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly
-            && OptionsBehavior.AllowAddRows != DefaultBoolean.False;
+            OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
