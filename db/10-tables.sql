@@ -688,8 +688,11 @@ CREATE TABLE `sl_do_outlet` (
 CREATE TABLE `sl_do_outlet_c` (
   `cha_id` varchar(20) NOT NULL,
   `loc_id` varchar(20) NOT NULL DEFAULT '',
-  `date` datetime,
-  `remark` varchar(100),
+  `status` varchar(50),
+  `date_do` datetime,
+  `date_out` datetime,
+  `date_book` datetime,
+  `date_do_id` datetime,
   `create_by` varchar(10),
   `create_at` datetime,
   `edit_by` varchar(10),

@@ -225,25 +225,27 @@ FROM `sl_do_outlet` t;
 $$
 
 CREATE PROCEDURE `SelectSlDoOutletC`()
-SELECT t.`cha_id`, t.`loc_id`, t.`date`, t.`remark`
+SELECT t.`cha_id`, t.`loc_id`, t.`status`, t.`date_do`, t.`date_out`, t.`date_book`, t.`date_do_id`
 FROM `sl_do_outlet_c` t;
 $$
 
-CREATE PROCEDURE `InsertSlDoOutletC`(IN pcha_id varchar(20), IN ploc_id varchar(20), IN pdate datetime,
-  IN premark varchar(100), IN pcreate_by varchar(10), OUT pcreate_at datetime)
+CREATE PROCEDURE `InsertSlDoOutletC`(IN pcha_id varchar(20), IN ploc_id varchar(20), IN pstatus varchar(50),
+  IN pdate_do datetime, IN pdate_out datetime, IN pdate_book datetime, IN pdate_do_id datetime, IN pcreate_by varchar(10),
+  OUT pcreate_at datetime)
 BEGIN
   SET pcreate_at = now();
-  INSERT INTO `sl_do_outlet_c` (`cha_id`, `loc_id`, `date`, `remark`, `create_by`, `create_at`)
-  VALUES (pcha_id, ifnull(ploc_id,''), pdate, premark, pcreate_by, pcreate_at);
+  INSERT INTO `sl_do_outlet_c` (`cha_id`, `loc_id`, `status`, `date_do`, `date_out`, `date_book`, `date_do_id`, `create_by`, `create_at`)
+  VALUES (pcha_id, ifnull(ploc_id,''), pstatus, pdate_do, pdate_out, pdate_book, pdate_do_id, pcreate_by, pcreate_at);
 END
 $$
 
 CREATE PROCEDURE `UpdateSlDoOutletC`(IN pOricha_id varchar(20), IN pOriloc_id varchar(20), IN pcha_id varchar(20),
-  IN ploc_id varchar(20), IN pdate datetime, IN premark varchar(100), IN pedit_by varchar(10), OUT pedit_at datetime)
+  IN ploc_id varchar(20), IN pstatus varchar(50), IN pdate_do datetime, IN pdate_out datetime, IN pdate_book datetime,
+  IN pdate_do_id datetime, IN pedit_by varchar(10), OUT pedit_at datetime)
 BEGIN
   SET pedit_at = now();
-  UPDATE `sl_do_outlet_c` SET `cha_id` = pcha_id, `loc_id` = ifnull(ploc_id,''), `date` = pdate, `remark` = premark,
-    `edit_by` = pedit_by, `edit_at` = pedit_at
+  UPDATE `sl_do_outlet_c` SET `cha_id` = pcha_id, `loc_id` = ifnull(ploc_id,''), `status` = pstatus, `date_do` = pdate_do,
+    `date_out` = pdate_out, `date_book` = pdate_book, `date_do_id` = pdate_do_id, `edit_by` = pedit_by, `edit_at` = pedit_at
   WHERE `cha_id` = pOricha_id AND `loc_id` = ifnull(pOriloc_id,'');
 END
 $$

@@ -1,6 +1,7 @@
 -- The main window's own jobs (frmMainRibbon): the file imports (colour, price, OC, PO status, parking in and out,
 -- PK, payment cheques, vehicle invoices), each called once per file line, RecalSlPo, RecalSl, TransferBalance, the
--- car-status export, and the receivable posting and recalculation of lorrizo._system (PostAr, RecalAr).
+-- car-status export and its import (frmSlDoOutletC), and the receivable posting and recalculation of
+-- lorrizo._system (PostAr, RecalAr).
 -- A refused line raises its reason through ImportErr (SetErrMsg with a line break), which the ribbon collects
 -- into its log; file texts are read by ImpDate (dd/mm/yyyy, dd-mm-yyyy, dd.mm.yyyy, yyyy-mm-dd) and ImpNum
 -- (Indonesian figures: "1.250.000,50"; a leading "=" of a spreadsheet export is dropped).
@@ -414,6 +415,21 @@ BEGIN
   WHERE pall = 1 OR c.date_do >= d1 AND c.date_do < d1 + INTERVAL 1 MONTH OR c.date_out >= d1 AND c.date_out < d1 + INTERVAL 1 MONTH
     OR c.date_book >= d1 AND c.date_book < d1 + INTERVAL 1 MONTH OR c.date_do_id >= d1 AND c.date_do_id < d1 + INTERVAL 1 MONTH
   ORDER BY c.cha_id;
+END
+$$
+
+-- frmSlDoOutletC (Import Status Kendaraan): one car line of an ExportMsSlCarStatus file, its status, location and
+-- dates as the exporting database gave them; a car imported again at the same location takes the newer line.
+CREATE PROCEDURE `ImportSlDoOutletC`(pcha_id varchar(20), pstatus varchar(50), ploc_id varchar(20), pdate_do varchar(30),
+  pdate_out varchar(30), pdate_book varchar(30), pdate_do_id varchar(30), pcreate_by varchar(10))
+BEGIN
+  SET pcha_id = trim(pcha_id);
+  IF ifnull(pcha_id, '') = '' THEN CALL ImportErr('No rangka kosong'); END IF;
+  INSERT INTO sl_do_outlet_c (cha_id, loc_id, status, date_do, date_out, date_book, date_do_id, create_by, create_at)
+  VALUES (pcha_id, trim(ifnull(ploc_id, '')), nullif(trim(pstatus), ''), ImpDate(pdate_do), ImpDate(pdate_out), ImpDate(pdate_book),
+    ImpDate(pdate_do_id), pcreate_by, now())
+  ON DUPLICATE KEY UPDATE status = VALUES(status), date_do = VALUES(date_do), date_out = VALUES(date_out),
+    date_book = VALUES(date_book), date_do_id = VALUES(date_do_id), edit_by = VALUES(create_by), edit_at = now();
 END
 $$
 

@@ -1713,6 +1713,13 @@ namespace lorrizo.DataSets
         {
             public SlDoOutletCDataTable() : base("SlDoOutletC")
             {
+                Columns.Add("cha_id", typeof(string));
+                Columns.Add("loc_id", typeof(string));
+                Columns.Add("status", typeof(string));
+                Columns.Add("date_do", typeof(DateTime));
+                Columns.Add("date_out", typeof(DateTime));
+                Columns.Add("date_book", typeof(DateTime));
+                Columns.Add("date_do_id", typeof(DateTime));
             }
         }
 

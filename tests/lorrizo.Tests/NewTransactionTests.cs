@@ -33,7 +33,6 @@ namespace lorrizo.Tests
         [InlineData("frmSlKaroseri", "sl_karoseri", "date=2026-03-10;sup_id=T-SUP;cha_id=T-CHA;kar_id=BOX;amt=25000000;remark=T-BKA")]
         [InlineData("frmSlGet", "sl_get", "date=2026-03-11;loc_id_ori=A;loc_id_des=B;transport=TRUK;remark=T-GET")]
         [InlineData("frmMsSlCarPark", "ms_sl_car_park", "cha_id=T-PARK;park_days=3;park_fee=150000")]
-        [InlineData("frmSlDoOutletC", "sl_do_outlet_c", "cha_id=T-OUTC;loc_id=L1;date=2026-03-12;remark=T-OUTC")]
         [InlineData("frmSlIncentive", "ms_sal_inc", "grd_id=T-GRD;pos_id=T-POS;amt_inc=100000")]
         public void Document_AddsARowThatIsSavedAndUndoDropsAnEdit(string form, string dbTable, string fieldValues)
         {

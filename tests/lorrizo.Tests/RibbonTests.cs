@@ -245,6 +245,31 @@ namespace lorrizo.Tests
         }
 
         [Fact]
+        public void ImportCarStatus_OfAnotherDatabasesExport_ListsEachCarWithItsStatus_AndRefusesAnotherFile()
+        {
+            var f = After("");
+            Exec("INSERT INTO ms_sl_car (cha_id, status, loc_id, date_do, date_out) VALUES ('T-ICS1', 'PARKIR', 'T-GDG', '2026-12-04', '2026-12-10'), ('T-ICS2', 'OK', 'T-SR', '2026-12-05', NULL)");
+            string ics = Path.Combine(Dir, "import.ics"); File.Delete(ics);
+            Click(f, "barButtonItemEksporStatusKend", ics, DialogResult.No);
+            // The importing database does not hold these cars: what the list shows comes from the file.
+            Exec("DELETE FROM ms_sl_car WHERE cha_id LIKE 'T-ICS%'");
+            Click(f, "barButtonItemImportStatusKend");
+            var form = f.MdiChildren.OfType<Forms.frmSlDoOutletC>().Single();
+            var import = Get<DevExpress.XtraEditors.SimpleButton>(form, "btnImport");
+            Assert.Equal(new[] { "Import Selesai" }, Dialogs(import.PerformClick, FileDialog(ics)));
+            var v = View(Get<sybevan.BaseClasses.MWgridD>(form, "gridControlList"));
+            Focus(v, "cha_id", "T-ICS1");
+            Assert.Equal(new object[] { "PARKIR", "T-GDG", new DateTime(2026, 12, 4), new DateTime(2026, 12, 10) }, new[] { "status", "loc_id", "date_do", "date_out" }.Select(c => v.GetFocusedRowCellValue(c)).ToArray());
+            Focus(v, "cha_id", "T-ICS2");
+            Assert.Equal("OK", v.GetFocusedRowCellValue("status"));
+            // A text file, or a zipped file of another kind, is refused.
+            string other = Temp("trf.ics", "TRF-OUT", Tab("M1", "CHA1")); sbm._system.Zip(other, 4096);
+            foreach (string wrong in new[] { Temp("price.ics", "T01C1;Truk Satu"), other })
+                Assert.Equal(new[] { "Pastikan adalah file Ekspor Status Kendaraan" }, Dialogs(import.PerformClick, FileDialog(wrong)));
+            form.Close();
+        }
+
+        [Fact]
         public void EachItemOpensItsFormOnce()
         {
             var f = Open();

@@ -35,17 +35,6 @@ namespace lorrizo.Tests
             return true;
         };
 
-        /// <summary>A step answering Mono's file dialogs (CommonDialog's form): a folder is chosen, a file is typed and opened.</summary>
-        static Func<Form, bool> FileDialog(string path) => f =>
-        {
-            var owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
-            if (owner is FolderBrowserDialog folder) { folder.SelectedPath = path; f.DialogResult = DialogResult.OK; return true; }
-            if (!(owner is OpenFileDialog)) return false;
-            f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
-            f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
-            return true;
-        };
-
         /// <summary>A step ticking cars in frmSlMutC and pressing its Simpan.</summary>
         static Func<Form, bool> PickCars(params string[] chassis) => f =>
         {
