@@ -223,6 +223,7 @@ namespace sybevan.BaseForms
         {
             try
             {
+                Validate(); // a bar item takes no focus: the value typed last is posted first
                 ListView?.CloseEditor();
                 Source.EndEdit();
                 DataTable t = ParentTable;

@@ -1,7 +1,8 @@
 // Plain stand-in for DevExpress.XtraBars.Ribbon (written from the program's callers): RibbonControl is a menu strip
 // with one menu per RibbonPage, each listing its groups' items (a caption and a separator per group); its Manager
-// holds every item. RibbonStatusBar is a status strip of its item links. The skin gallery only holds its handler.
+// holds every item. RibbonStatusBar is a status strip of its item links. The skin gallery is a sub-menu of skin names.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,9 +12,20 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars
 {
+    // The gallery is a sub-menu of its items' captions; a click raises GalleryItemClick.
     public class RibbonGalleryBarItem : BarItem
     {
+        readonly List<GalleryItem> items = new List<GalleryItem>();
         public event GalleryItemClickEventHandler GalleryItemClick;
+        internal void Add(GalleryItem item) { items.Add(item); foreach (ToolStripItem t in strips) Show((ToolStripDropDownItem)t, item); }
+        void Show(ToolStripDropDownItem t, GalleryItem item) =>
+            t.DropDownItems.Add(item.Caption, null, (s, e) => GalleryItemClick?.Invoke(this, new GalleryItemClickEventArgs(item)));
+        internal override ToolStripItem CreateStripItem(bool menu)
+        {
+            ToolStripDropDownItem t = menu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            foreach (GalleryItem item in items) Show(t, item);
+            return t;
+        }
     }
 }
 
@@ -21,8 +33,12 @@ namespace DevExpress.XtraBars.Helpers
 {
     public static class SkinHelper
     {
-        // Skins are not drawn by the stand-in, so the gallery is left as it is.
-        public static void InitSkinGallery(RibbonGalleryBarItem galleryItem, bool useDefaultCustomization) { }
+        // The gallery lists the skins the stand-in knows; a pick becomes the look-and-feel's skin name (not drawn).
+        public static void InitSkinGallery(RibbonGalleryBarItem galleryItem, bool useDefaultCustomization)
+        {
+            foreach (string name in DevExpress.Skins.SkinManager.SkinNames) galleryItem.Add(new GalleryItem { Caption = name });
+            galleryItem.GalleryItemClick += (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = e.Item.Caption;
+        }
     }
 }
 

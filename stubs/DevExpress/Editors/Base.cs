@@ -25,6 +25,15 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public FormBorderEffect FormBorderEffect { get; set; }
+
+        // Mono leaves ContainerControl.Validate unimplemented: the focused editor takes what was typed into it.
+        public new bool Validate()
+        {
+            Control c = ActiveControl;
+            while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl;
+            for (; c != null && c != this; c = c.Parent) if (c is BaseEdit edit) return edit.DoValidate();
+            return true;
+        }
     }
 
     public class BaseControl : Control, ISupportInitialize
@@ -139,6 +148,8 @@ namespace DevExpress.XtraEditors
             }
             finally { inUserChange = false; }
         }
+
+        public virtual bool DoValidate() => true;
 
         protected virtual void OnEditValueChanged() => EditValueChanged?.Invoke(this, EventArgs.Empty);
 

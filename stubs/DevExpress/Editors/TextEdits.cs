@@ -138,6 +138,8 @@ namespace DevExpress.XtraEditors
             OnTextChanged(EventArgs.Empty);
         }
 
+        public override bool DoValidate() { CommitText(); return true; }
+
         // Takes the typed text as the new EditValue.
         protected virtual void CommitText()
         {

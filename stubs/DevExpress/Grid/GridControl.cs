@@ -35,7 +35,7 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         BindingContext fallbackContext;
         int initCount;
-        bool dirty, loaded, footerPending, syncPending;
+        bool dirty, loaded, footerPending, syncing;
         // The new-item row is focused: what is typed next starts a new row.
         bool newItemFocused;
 
@@ -247,17 +247,12 @@ namespace DevExpress.XtraGrid
         // made to show the list's rows anew when their counts differ.
         internal void SyncRows()
         {
-            if (syncPending || !IsHandleCreated) return;
-            syncPending = true;
-            BeginInvoke(new MethodInvoker(() =>
-            {
-                syncPending = false;
-                var cm = View?.Manager;
-                if (cm == null || Grid.DataSource == null || Grid.Rows.Count == cm.Count) return;
-                bool ready = newItemFocused;
-                cm.Refresh();
-                FocusNewItemRow(ready);
-            }));
+            var cm = View?.Manager;
+            if (syncing || cm == null || Grid.DataSource == null || Grid.Rows.Count == cm.Count || View.FocusedRowIsNew) return;
+            bool ready = newItemFocused;
+            syncing = true;
+            try { cm.Refresh(); } finally { syncing = false; }
+            FocusNewItemRow(ready);
         }
 
         void FocusNewItemRow(bool focused)

@@ -22,6 +22,8 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
+        // The skins the stand-in knows by name (none is drawn).
+        public static readonly string[] SkinNames = { "Office 2013", "Blue", "Black" };
     }
 }
 
