@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace sybevan.Forms
 {
@@ -62,14 +64,19 @@ namespace sybevan.Forms
             return c;
         }
 
-        /// <summary>A grid over table filling the form, with a Simpan button that runs save.</summary>
-        internal static DataGridView Grid(Form f, DataTable table, Action save)
+        /// <summary>A grid over the columns of table (shown through source when given) filling the form: its new-item row
+        /// adds a line, its navigator removes one; with a Simpan button that runs save.</summary>
+        internal static GridView Grid(Form f, DataTable table, Action save, object source = null)
         {
-            var g = new DataGridView { Dock = DockStyle.Fill, DataSource = table, AllowUserToAddRows = true, AllowUserToDeleteRows = true };
+            var g = new GridControl { Dock = DockStyle.Fill, DataSource = source ?? table, UseEmbeddedNavigator = true };
+            var v = new GridView(g);
+            g.MainView = v;
+            v.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            foreach (DataColumn c in table.Columns) v.Columns.AddField(c.ColumnName).Visible = true;
             var bar = new ToolStrip();
-            bar.Items.Add("Simpan", null, (s, e) => { g.EndEdit(); Save(save); });
+            bar.Items.Add("Simpan", null, (s, e) => { v.UpdateCurrentRow(); Save(save); });
             f.Controls.Add(g); f.Controls.Add(bar);
-            return g;
+            return v;
         }
 
         internal static bool Save(Action save)

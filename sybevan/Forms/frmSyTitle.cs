@@ -36,7 +36,7 @@ namespace sybevan.Forms
             foreach (DataRow m in menus.Rows) menuList.Items.Add(m["menu_id"] + " - " + m["menu_name"]);
             menuList.ItemCheck += (s, e) => { if (!loading) SetRight(menus.Rows[e.Index]["menu_id"].ToString(), e.NewValue == CheckState.Checked); };
             bindingSource.PositionChanged += (s, e) => ShowRights();
-            Ui.Grid(this, null, Save).DataSource = bindingSource;
+            Ui.Grid(this, titles, Save, bindingSource);
             Controls.Add(menuList);
             ClientSize = new System.Drawing.Size(720, 420);
             ShowRights();

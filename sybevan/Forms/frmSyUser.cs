@@ -2,6 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 
 namespace sybevan.Forms
 {
@@ -22,12 +23,11 @@ namespace sybevan.Forms
             adapter.Fill(users);
             Ui.Adapter("SELECT title_id, title_name FROM sy_title ORDER BY title_id", null, null, null).Fill(titles);
             var g = Ui.Grid(this, users, Save);
-            g.AutoGenerateColumns = false;
-            g.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "use_id", HeaderText = "User" });
-            g.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "use_name", HeaderText = "Nama", Width = 200 });
-            g.Columns.Add(new DataGridViewComboBoxColumn { DataPropertyName = "title_id", HeaderText = "Jabatan", DataSource = titles,
-                ValueMember = "title_id", DisplayMember = "title_id", Width = 150 });
-            g.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "is_active", HeaderText = "Aktif (1/0)" });
+            g.Columns["use_id"].Caption = "User";
+            g.Columns["use_name"].Caption = "Nama";
+            g.Columns["title_id"].Caption = "Jabatan";
+            g.Columns["title_id"].ColumnEdit = new RepositoryItemLookUpEdit { DataSource = titles, ValueMember = "title_id", DisplayMember = "title_id" };
+            g.Columns["is_active"].Caption = "Aktif (1/0)";
             ClientSize = new System.Drawing.Size(640, 400);
         }
 

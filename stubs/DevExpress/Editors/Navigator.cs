@@ -129,6 +129,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual NavigatorButtonsBase CreateButtons() => new NavigatorButtonsBase();
+        // The buttons show even when no code asked for them.
+        protected override void OnCreateControl() { base.OnCreateControl(); _ = ButtonsCore; }
 
         protected NavigatorButtonsBase ButtonsCore
         {
