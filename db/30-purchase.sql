@@ -399,6 +399,37 @@ BEGIN
   WHERE alo_id = pOrialo_id AND grp_id = pOrigrp_id AND typ_id = pOrityp_id AND col_id = pOricol_id AND year = pOriyear;
 END$$
 
+-- A line typed into the allocation: its type and colour (the key) come from its type-colour, and so do its names,
+-- price and PPh 22 where the line has none; sub_total as above.
+DROP PROCEDURE IF EXISTS `InsertSlAloC`$$
+CREATE PROCEDURE `InsertSlAloC`(IN palo_id varchar(20), IN pgrp_id varchar(3), IN ptc_id varchar(10),
+  INOUT ptyp_id varchar(20), INOUT pcol_id varchar(20), INOUT pyear smallint, IN pcha_pre varchar(20), IN pqty smallint,
+  IN premark varchar(100), INOUT ptyp_name varchar(100), INOUT pcol_name2 varchar(100), INOUT pprice decimal(18,2),
+  INOUT ppph decimal(18,2), OUT psub_total decimal(18,2), IN pcreate_by varchar(10))
+BEGIN
+  IF (SELECT is_validate FROM sl_alo WHERE alo_id = palo_id AND grp_id = pgrp_id) = 1 THEN
+    CALL SetErrMsg(concat('Alokasi ', palo_id, ' sudah divalidasi, rinciannya tidak bisa diubah'));
+  END IF;
+  SELECT typ_id, col_id, ifnull(ptyp_name, typ_name), ifnull(pcol_name2, col_name2), ifnull(pprice, price), ifnull(ppph, pph)
+    INTO ptyp_id, pcol_id, ptyp_name, pcol_name2, pprice, ppph FROM ms_sl_tc WHERE tc_id = ptc_id;
+  SET pyear = ifnull(pyear, 0), psub_total = ifnull(pqty, 0) * (ifnull(pprice, 0) + ifnull(ppph, 0));
+  INSERT INTO sl_alo_c (alo_id, grp_id, typ_id, col_id, year, tc_id, cha_pre, qty, remark, typ_name, col_name2, price, pph,
+    sub_total, qty_po, create_by, create_at)
+  VALUES (palo_id, pgrp_id, ptyp_id, pcol_id, pyear, ptc_id, pcha_pre, pqty, premark, ptyp_name, pcol_name2, pprice, ppph,
+    psub_total, 0, pcreate_by, now());
+END$$
+
+DROP PROCEDURE IF EXISTS `DeleteSlAloC`$$
+CREATE PROCEDURE `DeleteSlAloC`(IN pOrialo_id varchar(20), IN pOrigrp_id varchar(3), IN pOrityp_id varchar(20),
+  IN pOricol_id varchar(20), IN pOriyear smallint)
+BEGIN
+  IF (SELECT is_validate FROM sl_alo WHERE alo_id = pOrialo_id AND grp_id = pOrigrp_id) = 1 THEN
+    CALL SetErrMsg(concat('Alokasi ', pOrialo_id, ' sudah divalidasi, rinciannya tidak bisa diubah'));
+  END IF;
+  DELETE FROM sl_alo_c
+  WHERE alo_id = pOrialo_id AND grp_id = pOrigrp_id AND typ_id = pOrityp_id AND col_id = pOricol_id AND year = pOriyear;
+END$$
+
 -- The header's amt is the sum of its lines.
 DROP PROCEDURE IF EXISTS `UpdateSlAlo`$$
 CREATE PROCEDURE `UpdateSlAlo`(IN pOrialo_id varchar(20), IN pOrigrp_id varchar(3), IN palo_id varchar(20),
@@ -431,7 +462,7 @@ FROM sl_get g LEFT JOIN sl_po po ON po.po_id = g.po_id AND po.grp_id = g.grp_id 
 
 -- A car of the pick-up received on prec_id (frmSlRecGet): it needs a chassis of the PO's cars, no more units of a
 -- type than ordered; its line gets the type's names, the expedition's fee on the receipt's route and the VAT in
--- that fee, and the car stands at the receipt's destination.
+-- that fee, and the car stands in stock at the receipt's destination.
 DROP PROCEDURE IF EXISTS `UpdateListSlGetC`$$
 CREATE PROCEDURE `UpdateListSlGetC`(IN prec_id varchar(20), IN pcha_id varchar(20), IN ptc_id varchar(10),
   IN pyear smallint, IN pcond enum('Baik','Cacat','Accident'), IN pdriver varchar(20))
@@ -458,7 +489,7 @@ BEGIN
   ON DUPLICATE KEY UPDATE tc_id = ptc_id, year = pyear, cond = pcond, driver = pdriver, fee = vfee, per_ppn = vper,
     amt_dpp = round(vfee * 100 / (100 + vper), 0), amt_ppn = vfee - round(vfee * 100 / (100 + vper), 0);
   UPDATE ms_sl_car c JOIN sl_rec r ON r.rec_id = prec_id
-  SET c.loc_id_last = c.loc_id, c.loc_id = r.loc_id_des, c.status = 'OK', c.cond = ifnull(pcond, c.cond)
+  SET c.loc_id_last = c.loc_id, c.loc_id = r.loc_id_des, c.status = 'OK', c.is_stock = 1, c.cond = ifnull(pcond, c.cond)
   WHERE c.cha_id = pcha_id;
 END$$
 

@@ -135,8 +135,9 @@ namespace lorrizo.Forms
                 _system.MyCon.Open();
                 _cmd.CommandType = CommandType.StoredProcedure;
                 _cmd.Parameters.AddWithValue("pins_id", _row["ins_id"].ToString());
-                _cmd.ExecuteNonQuery();
-                _system.MyCon.Close();
+                try { _cmd.ExecuteNonQuery(); }
+                catch (MySqlException ex) { MessageBox.Show(_system.GetMySqlErrMsg(ex), "Informasi", MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                finally { _system.MyCon.Close(); }
                 // Reloads the details so the grid shows the rows the stored procedure created.
                 this.slInsCTableAdapter.Fill(this.mainDataSet.SlInsC);
             }

@@ -251,22 +251,28 @@ INSERT INTO ms_sup_bank (ban_id, ban_acc, sup_id) VALUES ('PT-MDR', '111', 'OTH9
         }
 
         /// <summary>
-        /// Fills in a car of the purchase: the detail grid adds no rows (AllowAddRows is off), so the car's line is
-        /// there with its chassis and engine; the user picks its type, year and condition and presses OK.
+        /// Puts a car on the purchase as a click on the detail grid's new-item row does (the grid entered, a new row):
+        /// its chassis typed, its type picked, year and condition typed, the row ended; OK saves it.
         /// </summary>
         static void AddCar(Forms.frmSlBuy f, string cha)
         {
-            string buy = (string)((DataRowView)Get<BindingSource>(f, "slBuyBindingSource").Current).Row["buy_id"];
-            Exec($"INSERT INTO sl_buy_c (buy_id, cha_id, eng_id) VALUES ('{buy}', '{cha}', 'E{cha}')");
-            Click(f, "btnRefresh");
-            Focus(Get<GridView>(f, "gridViewList"), "buy_id", buy);
             var grid = Get<MWgridD>(f, "gridControlDetail");
             var v = View(grid);
-            Focus(v, "cha_id", cha);
-            v.SetFocusedRowCellValue("tc_id", "PT-AVW");
+            NewRow(grid);
+            v.SetFocusedRowCellValue("cha_id", cha);
+            Pick(grid, "tc_id", "tc_id", "PT-AVW");
             v.SetFocusedRowCellValue("year", (short)2026);
             v.SetFocusedRowCellValue("cond", "Baik");
+            v.UpdateCurrentRow();
             Ok(grid);
+        }
+
+        /// <summary>A click on a grid's new-item row: the grid is entered (its Enter handler runs), a new row starts.</summary>
+        static void NewRow(MWgridD grid)
+        {
+            grid.Focus();
+            Application.DoEvents();
+            View(grid).AddNewRow();
         }
 
         [Fact]
@@ -375,6 +381,53 @@ INSERT INTO ms_sup_bank (ban_id, ban_acc, sup_id) VALUES ('PT-MDR', '111', 'OTH9
             Assert.Contains("sudah divalidasi", msgs.Last());
         }
 
+        [Fact]
+        public void Alo_ATypedLineSaves_ADeletedLineGoes()
+        {
+            NewPo("PT-PO11");
+            var f = Open(new Forms.frmSlAlo());
+            Focus(Get<GridView>(f, "gridViewList"), "alo_id", "PT-PO11-A");
+            Click(f, "btnView");
+            var grid = Get<MWgridD>(f, "gridControlDetail");
+            var v = View(grid);
+            NewRow(grid);
+            v.SetFocusedRowCellValue("tc_id", "PT-AVW");
+            v.SetFocusedRowCellValue("year", (short)2027);
+            v.SetFocusedRowCellValue("qty", (short)2);
+            v.UpdateCurrentRow();
+            Assert.Empty(Dialogs(() => Ok(grid)));
+            Assert.Equal(406000000m, Dec("SELECT sub_total FROM sl_alo_c WHERE alo_id = 'PT-PO11-A' AND year = 2027"));
+            Focus(v, "year", (short)2027);
+            v.DeleteRow(v.FocusedRowHandle);
+            Assert.Empty(Dialogs(() => Ok(grid)));
+            Assert.Null(Value("SELECT qty FROM sl_alo_c WHERE alo_id = 'PT-PO11-A' AND year = 2027"));
+        }
+
+        // ---- pick-up (Pengambilan) ----
+
+        [Fact]
+        public void Get_TakesPoGroupExpeditionAndInsurerFromLookups_AndReceiptOffersIt()
+        {
+            NewPo("PT-PO9", 1);
+            var f = Open(new Forms.frmSlGet());
+            var grid = Get<MWgridD>(f, "gridControlList");
+            var v = View(grid);
+            NewRow(grid);
+            v.SetFocusedRowCellValue("date", DateTime.Today);
+            Pick(grid, "po_id", "po_id", "PT-PO9");
+            Pick(grid, "grp_id", "grp_id", "PC");
+            v.SetFocusedRowCellValue("loc_id_ori", "PT-GDG");
+            v.SetFocusedRowCellValue("loc_id_des", "PT-CAB");
+            Pick(grid, "exp_id", "sup_id", "PT-EXP");
+            Pick(grid, "ins_id", "sup_id", "PT-INS");
+            Assert.Empty(Dialogs(() => Ok(grid)));
+            var saved = Db("SELECT get_id, grp_id, exp_id, ins_id FROM sl_get WHERE po_id = 'PT-PO9'").Rows[0];
+            Assert.Equal(new object[] { "PC", "PT-EXP", "PT-INS" }, new[] { saved["grp_id"], saved["exp_id"], saved["ins_id"] });
+            var rec = Open(new Forms.frmSlRec());
+            Click(rec, "btnInsert");
+            Assert.Contains((string)saved["get_id"], Offered(Get<GridLookUpEdit>(rec, "get_idGridLookUpEdit"), "get_id"));
+        }
+
         // ---- receipt (Penerimaan) ----
 
         static Forms.frmSlRec NewRec(string po, out DataRow row)
@@ -429,6 +482,27 @@ INSERT INTO ms_sl_car (cha_id, tc_id, year, po_id, status, loc_id) VALUES ('{po}
             Assert.Equal(2200000m, row["total_fee"]);
             Assert.Equal("PT-CAB", Value("SELECT loc_id FROM ms_sl_car WHERE cha_id = 'PT-PO5-C1'"));
             Assert.Equal(1, View(Get<MWgridD>(f, "gridControlDetail")).RowCount);
+        }
+
+        [Fact]
+        public void Rec_AReceivedCarIsStock_DistribusiShowsIt()
+        {
+            var f = NewRec("PT-PO10", out _);
+            Assert.Empty(Dialogs(() => Click(f, "btnSave")));
+            Dialogs(() => Button(Get<GridLookUpEdit>(f, "get_idGridLookUpEdit"), 1),
+                d =>
+                {
+                    if (!(d is Forms.frmSlRecGet g)) return false;
+                    var v = Get<GridView>(g, "gridViewDetail");
+                    v.FocusedRowHandle = 0;
+                    v.SetFocusedRowCellValue("cha_id", "PT-PO10-C1");
+                    v.SetFocusedRowCellValue("cond", "Baik");
+                    v.UpdateCurrentRow();
+                    Get<DevExpress.XtraBars.BarItem>(g, "barButtonItemSimpan").PerformClick();
+                    return true;
+                });
+            var dis = Open(new Forms.frmSlDis());
+            Assert.Contains(Get<DataSets.mainDataSet>(dis, "mainDataSet").SlDisCar.Rows.Cast<DataRow>(), r => (string)r["cha_id"] == "PT-PO10-C1");
         }
 
         [Fact]

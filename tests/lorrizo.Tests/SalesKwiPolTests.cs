@@ -554,6 +554,24 @@ INSERT INTO sl_ins_c (ins_id, grp_id, typ_id, kar_id, amt, per_ins) VALUES ('KP-
         }
 
         [Fact]
+        public void Ins_CopyWithNoEarlierRates_ShowsTheRefusal_ThenACopyWithEarlierRatesCopies()
+        {
+            Exec(@"INSERT INTO ms_sup_sl (sup_id, sup_name, sup_type, is_validated) VALUES ('KP-SUP2', 'Asuransi Baru', 'INSURANCE', 1);
+INSERT INTO sl_ins (ins_id, sup_id, date_begin, date_end) VALUES ('KP-INS8', 'KP-SUP2', '2025-01-01', '2025-12-31'), ('KP-INS9', 'KP-SUP2', '2026-01-01', '2026-12-31');
+INSERT INTO sl_ins_c (ins_id, grp_id, typ_id, kar_id, amt, per_ins) VALUES ('KP-INS8', 'PC', '', '', 0, 0.7);");
+            var f = OpenIns();
+            var list = Get<GridView>(f, "gridViewList");
+            var copy = Get<SimpleButton>(f, "simpleButtonCopy");
+            Focus(list, "ins_id", "KP-INS8");
+            Click(f, "btnView");
+            Assert.Contains("Tidak ada tarif asuransi sebelumnya", Dialogs(() => copy.PerformClick()).Single());
+            Focus(list, "ins_id", "KP-INS9");
+            Assert.Empty(Dialogs(() => copy.PerformClick()));
+            Assert.Equal(0.7m, Dec("SELECT per_ins FROM sl_ins_c WHERE ins_id = 'KP-INS9' AND grp_id = 'PC'"));
+            f.Close();
+        }
+
+        [Fact]
         public void Ins_Revise_IsAuthorisedAndLoggedOnTheRateSheet()
         {
             var f = OpenIns();
