@@ -15,6 +15,13 @@ namespace lorrizo.Properties
             get { return defaultInstance; }
         }
 
+        // Mono writes a setting that was never set as an empty value: each one is set before the save.
+        public override void Save()
+        {
+            foreach (SettingsProperty p in Properties) this[p.Name] = this[p.Name];
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("Office 2013")]
         public string ApplicationSkinName
