@@ -17,14 +17,14 @@ runner="$out/xunit.console.exe"
 export MONO_IOMAP=all LORRIZO_TEST_DB=lorrizo_test
 results="$(mktemp -d)"
 # The results are read from each class's XML report: Mono may time out finalizing the domain after
-# the runner has written it. A class whose process dies before writing its report runs once more; one that hangs is stopped.
+# the runner has written it. A class whose process dies or hangs (a native crash may hang) before writing its report
+# is stopped and runs once more.
 for class in $(grep -ho "public class [A-Za-z]*Tests\b" tests/lorrizo.Tests/*.cs | awk '{print $3}' | sort); do
   for try in 1 2; do
     db/create.sh lorrizo_test
-    code=0
     timeout 600 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" "$out/lorrizo.Tests.dll" \
-      -noshadow -appdomains denied -parallel none -class "lorrizo.Tests.$class" -xml "$results/$class.xml" || code=$?
-    [ -s "$results/$class.xml" ] || [ $code -eq 124 ] && break
+      -noshadow -appdomains denied -parallel none -class "lorrizo.Tests.$class" -xml "$results/$class.xml" || true
+    [ -s "$results/$class.xml" ] && break
   done
   [ -s "$results/$class.xml" ] || echo "crashed" > "$results/$class.xml"
 done

@@ -446,7 +446,7 @@ $$
 CREATE PROCEDURE `PostAr`(puse_id varchar(10))
 BEGIN
   UPDATE sl_pk k SET k.amt_pay = (SELECT ifnull(sum(w.amt_pay_all), 0) FROM sl_kwi w WHERE w.pk_id = k.pk_id AND ifnull(w.is_cancel, 0) = 0),
-    k.amt_due_do = ifnull(k.amt_do, 0) - k.amt_pay;
+    k.amt_due_do = k.amt_pay - ifnull(k.amt_do, 0);
   SELECT concat('Posting piutang selesai: ', (SELECT count(*) FROM sl_pk), ' pesanan.') AS msg;
 END
 $$

@@ -234,7 +234,7 @@ namespace lorrizo.Tests
             Assert.StartsWith("Recalculate piutang selesai", Click(f, "barButtonItemRecalAr")[0]);
             Assert.Equal(200000m, Dec("SELECT amt_due FROM sl_kwi WHERE kwi_id = 'AR-KWI'"));
             Assert.StartsWith("Posting piutang selesai", Click(f, "barButtonItemPostAr")[0]);
-            Assert.Equal(600000m, Dec("SELECT amt_due_do FROM sl_pk WHERE pk_id = 'AR-PK'"));
+            Assert.Equal(-600000m, Dec("SELECT amt_due_do FROM sl_pk WHERE pk_id = 'AR-PK'"));
         }
 
         [Fact]

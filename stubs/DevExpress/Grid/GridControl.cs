@@ -36,8 +36,9 @@ namespace DevExpress.XtraGrid
         BindingContext fallbackContext;
         int initCount;
         bool dirty, loaded, footerPending, syncing;
-        // The new-item row is focused: what is typed next starts a new row.
+        // The new-item row is focused: what is typed next starts a new row, in the column a click chose.
         bool newItemFocused;
+        GridColumn newItemColumn;
 
         public GridControl()
         {
@@ -257,6 +258,7 @@ namespace DevExpress.XtraGrid
 
         void FocusNewItemRow(bool focused)
         {
+            newItemColumn = null;
             if (newItemFocused == focused) return;
             newItemFocused = focused;
             Grid.Invalidate();
@@ -276,7 +278,7 @@ namespace DevExpress.XtraGrid
         {
             var view = View;
             if (view == null || view.IsEditing || char.IsControl(e.KeyChar)) return;
-            if (newItemFocused) { FocusNewItemRow(false); view.AddNewRow(); }
+            if (newItemFocused) { var column = newItemColumn; FocusNewItemRow(false); view.AddNewRow(); FocusCell(view.FocusedRowHandle, column); }
             if (!view.CanEdit(view.FocusedColumn)) return;
             view.ShowEditor();
             TextBoxBase box = FindTextBox(view.ActiveEditor);
@@ -294,13 +296,25 @@ namespace DevExpress.XtraGrid
             return null;
         }
 
-        // A click below the rows focuses the new-item row when the view has one (a row a click left untouched goes).
+        // A click below the rows focuses the new-item row when the view has one and picks the column under the mouse
+        // (a row a click left untouched goes).
         void GridMouseDown(object sender, MouseEventArgs e)
         {
             if (GView == null || !GView.AllowsNewItemRow || e.Button != MouseButtons.Left) return;
             bool onNewItemRow = Grid.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None && e.Y > NewRowTop() && e.Y < NewRowTop() + Grid.RowTemplate.Height;
             if (onNewItemRow) EndNewRow();
             FocusNewItemRow(onNewItemRow);
+            if (onNewItemRow) newItemColumn = ColumnUnder(e.X);
+        }
+
+        GridColumn ColumnUnder(int x)
+        {
+            foreach (DataGridViewColumn c in Grid.Columns)
+            {
+                Rectangle r = Grid.GetColumnDisplayRectangle(c.Index, false);
+                if (c.Visible && x >= r.Left && x < r.Right) return ColumnAt(c.Index);
+            }
+            return null;
         }
 
         // Ends the focused new row: a row with typed values is kept, an untouched one goes.
