@@ -256,9 +256,9 @@ namespace DevExpress.XtraGrid
             FocusNewItemRow(ready);
         }
 
-        void FocusNewItemRow(bool focused)
+        void FocusNewItemRow(bool focused, GridColumn column = null)
         {
-            newItemColumn = null;
+            newItemColumn = column;
             if (newItemFocused == focused) return;
             newItemFocused = focused;
             Grid.Invalidate();
@@ -303,8 +303,7 @@ namespace DevExpress.XtraGrid
             if (GView == null || !GView.AllowsNewItemRow || e.Button != MouseButtons.Left) return;
             bool onNewItemRow = Grid.HitTest(e.X, e.Y).Type == DataGridViewHitTestType.None && e.Y > NewRowTop() && e.Y < NewRowTop() + Grid.RowTemplate.Height;
             if (onNewItemRow) EndNewRow();
-            FocusNewItemRow(onNewItemRow);
-            if (onNewItemRow) newItemColumn = ColumnUnder(e.X);
+            FocusNewItemRow(onNewItemRow, onNewItemRow ? ColumnUnder(e.X) : null);
         }
 
         GridColumn ColumnUnder(int x)
