@@ -378,10 +378,11 @@ namespace lorrizo.DataSets.buyDataSetTableAdapters {
             parameter.Size = 20;
             parameter.IsNullable = true;
             parameter.SourceColumn = "buy_id";
+            parameter.SourceVersion = DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
             parameter = new MySqlParameter();
-            // Index 1 and index 2 are both filled from cha_id when the adapter saves a row. The
-            // direct Update() method takes them as two separate arguments.
+            // Index 1 takes cha_id as edited and index 2 cha_id as loaded when the adapter saves a
+            // row. The direct Update() method takes them as two separate arguments.
             parameter.ParameterName = "pcha_id";
             parameter.DbType = DbType.String;
             parameter.MySqlDbType = MySqlDbType.VarChar;
@@ -396,6 +397,7 @@ namespace lorrizo.DataSets.buyDataSetTableAdapters {
             parameter.Size = 20;
             parameter.IsNullable = true;
             parameter.SourceColumn = "cha_id";
+            parameter.SourceVersion = DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
             parameter = new MySqlParameter();
             parameter.ParameterName = "peng_id";
