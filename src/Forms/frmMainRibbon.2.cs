@@ -148,9 +148,10 @@ namespace lorrizo.Forms
 
                 while ((sLine = objReader.ReadLine()) != null)
                 {
-                    // The allocation file is tab-separated and has no header check, so every line,
-                    // including a title line if there is one, is sent as data.
+                    // The allocation file is tab-separated and has no header check, so every line
+                    // with at least five fields, including a title line if there is one, is sent as data.
                     string[] arrLine = sLine.Split('\t');
+                    if (arrLine.Length < 5) { continue; }
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];
                     CmdQry.Parameters["palo_id"].Value = arrLine[1];
@@ -438,6 +439,8 @@ namespace lorrizo.Forms
                         }
                         fileLine = fileLine + Environment.NewLine;
                     }
+                    pck.Dispose();
+                    stream.Close();
 
                     MemoryStream fileCsv = new MemoryStream();
                     StreamWriter writer = new StreamWriter(fileCsv);
