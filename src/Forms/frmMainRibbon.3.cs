@@ -163,7 +163,7 @@ namespace lorrizo.Forms
 
                     // The delimiter is chosen per line by which split yields more fields, so a
                     // file may mix tab and semicolon lines; a line with neither gives one field
-                    // and fails on the index below.
+                    // and is skipped below.
                     String[] items01 = line.Split('\t');
                     String[] items02 = line.Split(';');
 
@@ -187,9 +187,12 @@ namespace lorrizo.Forms
                         valItems = line.Split(';');
                     }
 
-                    // Each line needs at least 12 fields plus stat, e.g. 13 for tab rows; fewer
-                    // throws IndexOutOfRangeException outside the try, leaving the reader and
-                    // connection open.
+                    // Each line needs at least 12 fields plus stat, e.g. 13 for tab rows; a line
+                    // with fewer is skipped.
+                    if (valItems.Length < 12 + stat)
+                    {
+                        continue;
+                    }
                     mcmd.CommandType = System.Data.CommandType.StoredProcedure;
                     mcmd.Parameters["pgrp_id"].Value = valItems[0 + stat];
                     mcmd.Parameters["pno_pk"].Value = valItems[1 + stat];
