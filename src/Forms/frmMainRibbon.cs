@@ -626,6 +626,15 @@ namespace lorrizo.Forms
             // import.
             if (FileName != string.Empty)
             {
+                foreach (string line in System.IO.File.ReadAllLines(FileName))
+                {
+                    if (line.Trim().Length > 0 && line.Split(new char[] { ';' }).Length < 6)
+                    {
+                        MessageBox.Show("Format file tidak sesuai");
+                        return;
+                    }
+                }
+
                 System.IO.StreamReader s = new System.IO.StreamReader(FileName);
                 string str;
 
@@ -650,13 +659,16 @@ namespace lorrizo.Forms
                 cmd.Parameters.Add("pcol_name1", MySqlDbType.String);
                 cmd.Parameters.Add("pcol_name2", MySqlDbType.String);
 
-                // Every line of the file is sent to the procedure in order and nothing skips blank
-                // or short lines. A line with fewer than six semicolon-separated fields throws
-                // IndexOutOfRangeException at the first missing index. Rows sent before that line
-                // stay in the database, and the reader and connection stay open, because no
-                // try/finally wraps the loop.
+                // Every non-blank line of the file is sent to the procedure in order. Lines with
+                // fewer than six semicolon-separated fields were rejected before anything was
+                // sent. If the procedure throws, rows sent before that line stay in the database,
+                // and the reader and connection stay open, because no try/finally wraps the loop.
                 while ((str = s.ReadLine()) != null)
                 {
+                    if (str.Trim().Length == 0)
+                    {
+                        continue;
+                    }
                     // Split keeps empty fields, so "A;B;;D;E;F" gives six values with fields[2]
                     // equal to an empty string. Only fields 0 to 5 are read, so a seventh or later
                     // field is ignored.
