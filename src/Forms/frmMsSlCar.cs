@@ -390,6 +390,7 @@ namespace lorrizo.Forms {
 
                                     // When the list is empty, only the label changes. The success
                                     // message below is still shown.
+                                    string errorSync = "";
                                     if (connectionStrings.Count > 0) {
                                         foreach (var connString in connectionStrings) {
                                             using (var conn2 = new MySql.Data.MySqlClient.MySqlConnection(connString)) {
@@ -425,20 +426,22 @@ namespace lorrizo.Forms {
                                                     reader2.Close();
                                                 } catch (Exception ex) {
                                                     this.lblStatus.Text = string.Format("Error: {0}", ex.Message);
+                                                    errorSync += ex.Message + Environment.NewLine;
                                                 }
                                             }
                                         }
 
                                         // Update status setelah proses selesai
-                                        this.lblStatus.Text = "Sinkronisasi selesai!";
+                                        this.lblStatus.Text = errorSync.Length == 0 ? "Sinkronisasi selesai!" : "Error: " + errorSync;
                                     } else {
                                         this.lblStatus.Text = "Tidak ada koneksi cabang ditemukan.";
                                     }
 
-                                    // This message is shown after the loop even when some branches
-                                    // failed or no branch was found. The label text is the only
-                                    // record of those outcomes.
-                                    MessageBox.Show("Data berhasil disinkronisasi!");
+                                    // This message is shown after the loop even when no branch was
+                                    // found. When a branch failed, its errors are shown instead of
+                                    // the success message.
+                                    if (errorSync.Length > 0) MessageBox.Show("Sinkronisasi gagal: " + errorSync);
+                                    else MessageBox.Show("Data berhasil disinkronisasi!");
                                 } else { MessageBox.Show("Delaer ini tidak memiliki cabang"); }
                             }
                         }
