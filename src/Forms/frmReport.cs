@@ -57,8 +57,12 @@ namespace lorrizo.Forms {
             MySqlCommand cmd = new MySqlCommand("SELECT GetRptFilter(@rpt_id,'',1)", _system.MyCon);
             cmd.Parameters.AddWithValue("@rpt_id", rv["rpt_id"].ToString());
             _system.MyCon.Open();
-            string rpt_filter = (string)cmd.ExecuteScalar();
-            _system.MyCon.Close();
+            string rpt_filter;
+            try {
+                rpt_filter = (string)cmd.ExecuteScalar();
+            } finally {
+                _system.MyCon.Close();
+            }
             string rpt_name = rv["rpt_name"].ToString();
             // The report class is found by name. With rpt_id "A-01" this gives
             // "lorrizo.Reports.rptA01", since dashes are removed. A non-empty alias switches the
