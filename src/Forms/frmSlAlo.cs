@@ -34,7 +34,8 @@ namespace lorrizo.Forms
         {
             base.MyUpdateParent();
             // edit_by is stamped before Update so that the stored row records who saved it.
-            gridViewList.GetFocusedDataRow()["edit_by"] = sybevan._system.UserId;
+            DataRow drEdit = gridViewList.GetFocusedDataRow();
+            if (drEdit != null) drEdit["edit_by"] = sybevan._system.UserId;
             slAloTableAdapter.Update(buyDataSet.SlAlo);
             // The detail lines are refilled after saving because ClearBeforeFill replaces them
             // with their stored state.
