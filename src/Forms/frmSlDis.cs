@@ -46,18 +46,19 @@ namespace lorrizo.Forms
         private void gridControlChild_MyUpdateEvent(object sender, EventArgs e) {
             // Child rows are saved before the parent row is flagged. The flag is then written
             // through the SlDis update.
-            this.slDisCarTableAdapter.Update(this.mainDataSet.SlDisCar);
-            ((DataRowView)this.slDisBindingSource.Current).Row["is_trigger_update"] = 1;
-            this.slDisBindingSource.EndEdit();
             try {
+                this.slDisCarTableAdapter.Update(this.mainDataSet.SlDisCar);
+                ((DataRowView)this.slDisBindingSource.Current).Row["is_trigger_update"] = 1;
+                this.slDisBindingSource.EndEdit();
                 this.slDisTableAdapter.Update(this.mainDataSet.SlDis);
                 
             } catch (MySqlException ex) {
                 String excMsg = _system.GetMySqlErrMsg(ex);
                 System.Windows.Forms.MessageBox.Show(excMsg, "Refresh Gagal", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ((DataRowView)this.slDisBindingSource.Current).Row.RowError= excMsg;
-            } catch (DBConcurrencyException) {
-
+            } catch (DBConcurrencyException ex) {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Refresh Gagal", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (ex.Row != null) ex.Row.RowError = ex.Message;
             }
         }
 
