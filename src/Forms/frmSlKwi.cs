@@ -523,12 +523,14 @@ namespace lorrizo.Forms
 
         private void barItemPay_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (bindingSourceParent.Current == null)
+                return;
             DataRow rowView = ((DataRowView)bindingSourceParent.Current).Row;
-            if (rowView["kwi_id"] == null)
+            if (rowView["kwi_id"] == null || rowView["amt_due"] == DBNull.Value)
                 return;
             string docId = ((DataRowView)bindingSourceParent.Current).Row["kwi_id"].ToString();
-            // amt_due is read before the access check, so it must hold a value even when the user
-            // lacks the right; Convert.ToDecimal throws on DBNull.
+            // amt_due is read before the access check; a row with an empty amount due leaves
+            // above, since Convert.ToDecimal throws on DBNull.
             decimal amt_due = Convert.ToDecimal(((DataRowView)bindingSourceParent.Current).Row["amt_due"]);
 
             if (_system.GetReadAccess("SEL-KWI-PAY"))
