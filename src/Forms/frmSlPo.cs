@@ -28,8 +28,9 @@ namespace lorrizo.Forms
 
         private void barItemPay_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (bindingSourceParent.Current == null) return;
             DataRow d = ((DataRowView)bindingSourceParent.Current).Row;
-            if (d["po_id"] == null) return;
+            if (Convert.IsDBNull(d["po_id"]) || d["po_id"].ToString() == "") return;
             String _id = ((DataRowView)bindingSourceParent.Current).Row["po_id"].ToString();
             if (sybevan._system.GetReadAccess("BUY-TEB-PAY"))
             {
