@@ -81,7 +81,7 @@ namespace lorrizo.Forms {
 
         private void mwGluePk_id_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e) {
             DataRow currentRow = mwGlueViewPk_id.GetFocusedDataRow();
-            if (currentRow != null && !string.IsNullOrEmpty(mwGluePk_id.EditValue.ToString())) {
+            if (currentRow != null && !string.IsNullOrEmpty(Convert.ToString(mwGluePk_id.EditValue))) {
                 // The package price is taken before its discount, which is then applied separately
                 // through textEditAmt_disc.
                 textEditAmt_pk.EditValue = (decimal)currentRow["amt"] + (decimal)currentRow["amt_disc"];
@@ -202,7 +202,7 @@ namespace lorrizo.Forms {
 
         private void mwGlueCar_QueryPopUp(object sender, CancelEventArgs e) {
             listMsSlCarTableAdapter.Fill(this.mainDataSet.ListMsSlCar);
-            mainDataSet.ListSlPkRow pkRow = this.mainDataSet.ListSlPk.FindBypk_id(mwGluePk_id.EditValue.ToString());
+            mainDataSet.ListSlPkRow pkRow = (mwGluePk_id.EditValue == null) ? null : this.mainDataSet.ListSlPk.FindBypk_id(mwGluePk_id.EditValue.ToString());
             string tc_id = string.Empty;
             string kar_id = string.Empty;
             int year = 0;
