@@ -105,7 +105,8 @@ namespace lorrizo.Forms
                 // no dialog opens.
                 if (actSave())
                 {
-                    // This throws if no customer is selected, because EditValue is null.
+                    // Nothing is opened while no customer is selected.
+                    if (this.glueCustomer.EditValue == null) return;
                     string cus_id = this.glueCustomer.EditValue.ToString();
                     string pyc_id = this.pyc_idTextEdit.EditValue.ToString();
                     if (this.do_idgridLookUpEdit.EditValue != null)
@@ -192,6 +193,7 @@ namespace lorrizo.Forms
             {
                 if (actSave())
                 {
+                    if (this.glueCustomer.EditValue == null) return;
                     string cus_id = this.glueCustomer.EditValue.ToString();
                     string pyc_id = this.pyc_idTextEdit.EditValue.ToString();
                     if (this.glueKwi.EditValue != null)
@@ -289,6 +291,9 @@ namespace lorrizo.Forms
         protected override void actPrint()
         {
             if (bindingSourceParent.Current == null) return;
+            // Pending parent edits are saved first, so none are lost and a new row exists in the
+            // database before it is printed.
+            if (!actSave()) return;
             // pyd_id is read before any changes are rejected, so the report uses the key of the
             // row that was focused.
             string pyd_id = ((DataRowView)bindingSourceParent.Current).Row["pyd_id"].ToString();
@@ -301,7 +306,7 @@ namespace lorrizo.Forms
                 _adapter.Fill(_table, pyd_id, _system.UserId);
                 rptSlPyd _rpt = new rptSlPyd(_table);
                 _rpt.ShowPreview();
-                // Discards other pending parent edits, so the save below writes only the print
+                // Pending parent edits were saved above, so the save below writes only the print
                 // flag.
                 MyRejectChanges();
                 System.Data.DataRow _row = ((DataRowView)bindingSourceParent.Current).Row;
