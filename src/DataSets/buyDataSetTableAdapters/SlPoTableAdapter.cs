@@ -344,10 +344,9 @@ namespace lorrizo.DataSets.buyDataSetTableAdapters {
             param.MySqlDbType = MySql.Data.MySqlClient.MySqlDbType.VarChar;
             param.Size = 20;
             param.IsNullable = true;
-            // SourceVersion is left at its default of Current. In a batch Update, a row whose
-            // po_id was edited therefore sends the edited value here, not the value it was loaded
-            // with.
+            // In a batch Update, a row whose po_id was edited sends the value it was loaded with.
             param.SourceColumn = "po_id";
+            param.SourceVersion = System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new MySql.Data.MySqlClient.MySqlParameter();
             param.ParameterName = "palo_id";

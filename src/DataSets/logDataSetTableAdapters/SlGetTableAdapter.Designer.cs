@@ -280,6 +280,7 @@ namespace lorrizo.DataSets.logDataSetTableAdapters {
             parameter.Size = 20;
             parameter.IsNullable = true;
             parameter.SourceColumn = "get_id";
+            parameter.SourceVersion = global::System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(parameter);
             parameter = new global::MySql.Data.MySqlClient.MySqlParameter();
             parameter.ParameterName = "ppo_id";

@@ -323,6 +323,7 @@ namespace lorrizo.DataSets.logDataSetTableAdapters {
             param.Size = 20;
             param.IsNullable = true;
             param.SourceColumn = "mut_id";
+            param.SourceVersion = System.Data.DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new MySql.Data.MySqlClient.MySqlParameter();
             param.ParameterName = "pdate";

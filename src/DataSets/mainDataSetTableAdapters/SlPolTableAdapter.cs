@@ -732,6 +732,7 @@ namespace lorrizo.DataSets.mainDataSetTableAdapters {
             param.Size = 20;
             param.IsNullable = true;
             param.SourceColumn = "pol_id";
+            param.SourceVersion = DataRowVersion.Original;
             this._adapter.UpdateCommand.Parameters.Add(param);
             param = new MySqlParameter();
             param.ParameterName = "pref_id";
