@@ -103,10 +103,11 @@ namespace lorrizo.Forms
                 int all = 0;
                 while ((sLine = objReader.ReadLine()) != null)
                 {
-                    // Both counters are raised for every line, so the message shows the same
-                    // number twice when the loop finishes.
+                    // ok counts every line read and all every line sent, so the message shows two
+                    // numbers that differ by the short lines skipped.
                     ok = ok + 1;
                     string[] arrLine = sLine.Split(';');
+                    if (arrLine.Length < 6) { continue; }
                         CmdQry.CommandType = CommandType.StoredProcedure;
                         CmdQry.Parameters["ptc_id"].Value = arrLine[0];
                         CmdQry.Parameters["ptyp_name"].Value = arrLine[1];
@@ -468,6 +469,7 @@ namespace lorrizo.Forms
                 while ((fileLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = fileLine.Split('\t');
+                    if (arrLine.Length < 10) { continue; }
 
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];
@@ -553,6 +555,7 @@ namespace lorrizo.Forms
                 while ((sLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = sLine.Split('\t');
+                    if (arrLine.Length < 12) { continue; }
 
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];
