@@ -387,7 +387,8 @@ namespace lorrizo.Forms {
         {
             base.MyUpdateParent();
             // The editing user is stamped on the focused row before the parent table is saved.
-            gridViewList.GetFocusedDataRow()["edit_by"] = sbm._system.UserId;
+            DataRow drEdit = gridViewList.GetFocusedDataRow();
+            if (drEdit != null) drEdit["edit_by"] = sbm._system.UserId;
             this.slMutTableAdapter.Update(this.logDataSet.SlMut);
         }
         protected override void MyRejectChanges()

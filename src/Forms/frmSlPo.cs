@@ -78,7 +78,8 @@ namespace lorrizo.Forms
         {
             base.MyUpdateParent();
             // The current user is stamped on the focused row before the adapter writes SlPo.
-            gridViewList.GetFocusedDataRow()["edit_by"] = sybevan._system.UserId;
+            DataRow drEdit = gridViewList.GetFocusedDataRow();
+            if (drEdit != null) drEdit["edit_by"] = sybevan._system.UserId;
             slPoTableAdapter.Update(this.buyDataSet.SlPo);
         }
 
