@@ -29,6 +29,9 @@ namespace lorrizo.Forms {
             if (bindingSourceParent.Current == null) {
                 return;
             }
+            // Pending edits are saved first, so none are lost and a new purchase exists in the
+            // database before it is printed.
+            if (!actSave()) return;
             // 2. cetak
             string recID_print = ((DataRowView)bindingSourceParent.Current).Row["buy_id"].ToString();
             // Each print builds a fresh table and adapter, so an earlier print never leaks rows

@@ -73,6 +73,9 @@ namespace lorrizo.Forms
         {
             // Printing needs a current note; with an empty list nothing happens.
             if (bindingSourceParent.Current == null) return;
+            // Pending edits are saved first, so none are lost and a new note exists in the
+            // database before it is printed.
+            if (!actSave()) return;
             string dcs_id = ((DataRowView)bindingSourceParent.Current).Row["dcs_id"].ToString();
 
             //Prepare Tabel yang akan di parsing ke printing - sesuai dgn query sp HPP

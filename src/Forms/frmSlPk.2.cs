@@ -289,6 +289,9 @@ namespace lorrizo.Forms {
         protected override void actPrint() {
             if (bindingSourceParent.Current == null)
                 return;
+            // Pending edits are saved first, so none are lost and a new order exists in the
+            // database before it is printed.
+            if (!actSave()) return;
 
             DataRowView dataRowView = (DataRowView)bindingSourceParent.Current;
             string id = dataRowView.Row["pk_id"].ToString();

@@ -177,6 +177,9 @@ namespace lorrizo.Forms
         {
             // With no current payment, there is nothing to print.
             if(bindingSourceParent.Current == null){return;}
+            // Pending edits are saved first, so none are lost and a new payment exists in the
+            // database before it is printed.
+            if (!actSave()) return;
 
             // The report is filled from the database by pyc_id and user, so unsaved edits on the
             // form do not appear in it.
@@ -192,8 +195,8 @@ namespace lorrizo.Forms
                 else
                     new Reports.rptSlPyc(t).Print();
 
-                // Pending edits are discarded before the row is flagged, so the save that follows
-                // writes only trigger_print and no half-finished changes.
+                // Pending edits were saved above, so the save that follows writes only
+                // trigger_print.
                 this.MyRejectChanges();
                 DataRow r = ((DataRowView)bindingSourceParent.Current).Row;
                 r["trigger_print"] = (byte)1;

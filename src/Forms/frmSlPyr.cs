@@ -188,6 +188,9 @@ namespace lorrizo.Forms
         {
             if (bindingSourceParent.Current == null)
                 return;
+            // Pending edits are saved first, so none are lost and a new voucher exists in the
+            // database before it is printed.
+            if (!actSave()) return;
 
             // pyr_id and the current user go to the print adapter, so the report is built for this
             // one voucher.

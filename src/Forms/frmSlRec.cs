@@ -57,6 +57,9 @@ namespace lorrizo.Forms
             {
                 return;
             }
+            // Pending edits are saved first, so none are lost and a new receipt exists in the
+            // database before it is printed.
+            if (!actSave()) return;
             string Rec_id = ((DataRowView)this.bindingSourceParent.Current).Row["rec_id"].ToString();
             var dt = new mainDataSet.printSlRecDataTable();
             var ta = new printSlRecTableAdapter();
@@ -74,8 +77,8 @@ namespace lorrizo.Forms
                 {
                     r.Print();
                 }
-                // Pending edits are discarded first, so the save below writes only the trigger_out
-                // flag and no half-finished changes from the form.
+                // Pending edits were saved above, so the save below writes only the trigger_out
+                // flag.
                 MyRejectChanges();
                 DataRow row = ((DataRowView)this.bindingSourceParent.Current).Row;
                 // The flag is set only after ShowPreview or Print returns. If Fill throws, the row
