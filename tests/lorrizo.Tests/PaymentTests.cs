@@ -191,12 +191,15 @@ namespace lorrizo.Tests
             Call(f, "do_idgridLookUpEdit_QueryPopUp", null, new System.ComponentModel.CancelEventArgs());
             Get<BaseEdit>(f, "do_idgridLookUpEdit").EditValue = "T-PYD2-S1";
             Run(() => EditorButton(Get<Control>(f, "do_idgridLookUpEdit"), "DO"), Dialog<Forms.frmSlPydDo>(Pick("pri_id", "T-PYD2-P1", 250m)));
+            // A date changed and not saved yet is saved by the print.
+            Enter(Get<BaseEdit>(f, "dateDateEdit"), DateTime.Today.AddDays(-1));
             Click(f, "btnPrint");
             string doc = string.Join("\n", DevExpress.XtraReports.UI.XtraReport.LastDocumentLines);
             Assert.Contains(id, doc);
             Assert.Contains("T-PYD2-S1", doc);
             Assert.Contains("250", doc);
             Assert.Equal((byte)0, Convert.ToByte(Value("SELECT trigger_print FROM sl_pyd WHERE pyd_id = @id", "id", id)));
+            Assert.Equal(DateTime.Today.AddDays(-1), Convert.ToDateTime(Value("SELECT date FROM sl_pyd WHERE pyd_id = @id", "id", id)));
         }
 
         [Fact]

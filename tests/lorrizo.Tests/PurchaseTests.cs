@@ -292,6 +292,13 @@ INSERT INTO ms_sup_bank (ban_id, ban_acc, sup_id) VALUES ('PT-MDR', '111', 'OTH9
             Assert.Equal(44000000m, row["amt_tax"]);
             Assert.Equal(3000000m, row["total_fee"]);
             Assert.Equal(3000000m, Dec("SELECT total_fee FROM sl_buy WHERE buy_id = @b", "b", buy));
+
+            // A chassis corrected on a saved line is saved on that line.
+            var grid = Get<MWgridD>(f, "gridControlDetail");
+            Focus(View(grid), "cha_id", "PT-BUY2");
+            View(grid).SetFocusedRowCellValue("cha_id", "PT-BUY2X");
+            Assert.Empty(Dialogs(() => Ok(grid)));
+            Assert.Equal("PT-BUY2X", Value("SELECT cha_id FROM sl_buy_c WHERE buy_id = @b AND cha_id LIKE 'PT-BUY2%'", "b", buy));
         }
 
         [Fact]

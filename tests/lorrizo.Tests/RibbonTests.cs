@@ -91,7 +91,7 @@ namespace lorrizo.Tests
         {
             if (done.Contains("ImportColour")) return;
             var f = After("");
-            Assert.Equal(new[] { "Import berhasil" }, Click(f, "barButtonImporColor", Temp("col.txt", "CV;T01;C1;Truk Satu;Putih;PUTIH", "CV;T01;C2;Truk Satu;Merah;MERAH")));
+            Assert.Equal(new[] { "Import berhasil" }, Click(f, "barButtonImporColor", Temp("col.txt", "CV;T01;C1;Truk Satu;Putih;PUTIH", "CV;T01;C2;Truk Satu;Merah;MERAH", "")));
             Assert.Equal("PUTIH", Value("SELECT col_name2 FROM ms_sl_tc WHERE tc_id = 'T01C1'"));
             done.Add("ImportColour");
         }
@@ -181,7 +181,7 @@ namespace lorrizo.Tests
             if (done.Contains("ImportPk")) return;
             var f = After("ImportColour");
             Click(f, "barButtonItemImportPK", Temp("pk.txt", Tab("No", "Grp", "PK", "Dealer", "Type", "Tgl", "Tahun", "TC", "Req", "Qty", "SP", "Tebus", "Status"),
-                Tab("1", "CV", "PK-1", "D001", "REGULER", "01/12/2026", "2026", "T01C1", "5", "4", "Budi", "10/12/2026", "OPEN"), Tab("2", "CV", "PK-2", "D001", "REGULER", "01/12/2026", "2026", "ZZ", "5", "4", "Budi", "10/12/2026", "OPEN")));
+                Tab("1", "CV", "PK-1", "D001", "REGULER", "01/12/2026", "2026", "T01C1", "5", "4", "Budi", "10/12/2026", "OPEN"), Tab("2", "CV", "PK-2", "D001", "REGULER", "01/12/2026", "2026", "ZZ", "5", "4", "Budi", "10/12/2026", "OPEN"), ""));
             Assert.Equal(4, Convert.ToInt32(Value("SELECT qty FROM ms_sl_pk WHERE no_pk = 'PK-1'")));
             Assert.Contains("PK-2", LogTextSbm(f));
             done.Add("ImportPk");
