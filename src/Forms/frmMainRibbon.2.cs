@@ -103,10 +103,11 @@ namespace lorrizo.Forms
                 int all = 0;
                 while ((sLine = objReader.ReadLine()) != null)
                 {
-                    // Both counters are raised for every line, so the message shows the same
-                    // number twice when the loop finishes.
+                    // ok counts every line read and all every line sent, so the message shows two
+                    // numbers that differ by the short lines skipped.
                     ok = ok + 1;
                     string[] arrLine = sLine.Split(';');
+                    if (arrLine.Length < 6) { continue; }
                         CmdQry.CommandType = CommandType.StoredProcedure;
                         CmdQry.Parameters["ptc_id"].Value = arrLine[0];
                         CmdQry.Parameters["ptyp_name"].Value = arrLine[1];
@@ -148,9 +149,10 @@ namespace lorrizo.Forms
 
                 while ((sLine = objReader.ReadLine()) != null)
                 {
-                    // The allocation file is tab-separated and has no header check, so every line,
-                    // including a title line if there is one, is sent as data.
+                    // The allocation file is tab-separated and has no header check, so every line
+                    // with at least five fields, including a title line if there is one, is sent as data.
                     string[] arrLine = sLine.Split('\t');
+                    if (arrLine.Length < 5) { continue; }
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];
                     CmdQry.Parameters["palo_id"].Value = arrLine[1];
@@ -438,6 +440,8 @@ namespace lorrizo.Forms
                         }
                         fileLine = fileLine + Environment.NewLine;
                     }
+                    pck.Dispose();
+                    stream.Close();
 
                     MemoryStream fileCsv = new MemoryStream();
                     StreamWriter writer = new StreamWriter(fileCsv);
@@ -465,6 +469,7 @@ namespace lorrizo.Forms
                 while ((fileLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = fileLine.Split('\t');
+                    if (arrLine.Length < 10) { continue; }
 
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];
@@ -550,6 +555,7 @@ namespace lorrizo.Forms
                 while ((sLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = sLine.Split('\t');
+                    if (arrLine.Length < 12) { continue; }
 
                     CmdQry.CommandType = CommandType.StoredProcedure;
                     CmdQry.Parameters["pdealer"].Value = arrLine[0];

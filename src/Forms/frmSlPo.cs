@@ -28,8 +28,9 @@ namespace lorrizo.Forms
 
         private void barItemPay_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (bindingSourceParent.Current == null) return;
             DataRow d = ((DataRowView)bindingSourceParent.Current).Row;
-            if (d["po_id"] == null) return;
+            if (Convert.IsDBNull(d["po_id"]) || d["po_id"].ToString() == "") return;
             String _id = ((DataRowView)bindingSourceParent.Current).Row["po_id"].ToString();
             if (sybevan._system.GetReadAccess("BUY-TEB-PAY"))
             {
@@ -77,7 +78,8 @@ namespace lorrizo.Forms
         {
             base.MyUpdateParent();
             // The current user is stamped on the focused row before the adapter writes SlPo.
-            gridViewList.GetFocusedDataRow()["edit_by"] = sybevan._system.UserId;
+            DataRow drEdit = gridViewList.GetFocusedDataRow();
+            if (drEdit != null) drEdit["edit_by"] = sybevan._system.UserId;
             slPoTableAdapter.Update(this.buyDataSet.SlPo);
         }
 
