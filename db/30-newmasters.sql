@@ -1,4 +1,4 @@
--- The master forms the ribbon opens that were missing (issue [missing-masters]): the body specification keeps its
+-- The master forms the ribbon opens that were missing: the body specification keeps its
 -- body (kar_id), a programme's delete takes its gifts along, and the PK list (ms_sl_pk) is edited in a grid.
 -- Honor (ms_sl_hon) and BBN Kenderaan (ms_sl_car_bbn, the BBN amount of one car) stand in no table of the first
 -- commit: each is the plainest master the ribbon item names, a key, a name or remark and an amount.

@@ -1,4 +1,4 @@
--- Procedures of the transaction and control forms written for the ribbon (issue 15).
+-- Procedures of the transaction and control forms written for the ribbon.
 DELIMITER $$
 
 -- frmSlPys: the PO settlements, newest first.

@@ -1,4 +1,4 @@
--- Payments (issue [payments]): the receipt settlement (Pelunasan Kwitansi, sl_pyc), the DO settlement against advance
+-- Payments: the receipt settlement (Pelunasan Kwitansi, sl_pyc), the DO settlement against advance
 -- receipts (Pelunasan DO, sl_pyd), the receipt refund voucher (Retur Kwitansi, sl_pyr) with their pickers, the
 -- voucher's validation and release, and the base form's cancel. These replace the plain procedures of db/20-*.sql
 -- with the ones that compute.

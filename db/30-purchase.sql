@@ -1,4 +1,4 @@
--- Purchasing (issue [purchase]): the PO (Tebusan) with its lines, allocation pick and settlements, the purchase
+-- Purchasing: the PO (Tebusan) with its lines, allocation pick and settlements, the purchase
 -- (Pembelian), the allocation (Alokasi), the receipt (Penerimaan) and its pick-up dialog, and the generic revise and
 -- validate calls of the base form. These replace the plain procedures of db/20-*.sql with the ones that compute.
 

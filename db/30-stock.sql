@@ -1,4 +1,4 @@
--- Stock (issue [stock]): the stock mutation (Mutasi Stock) and the transfers to and from a branch (frmSlMut in its
+-- Stock: the stock mutation (Mutasi Stock) and the transfers to and from a branch (frmSlMut in its
 -- modes MUTASI, TRF-OUT, TRF-IN) with the vehicle pick (frmSlMutC), their prints, the transfer-out export and the
 -- transfer-in import. These replace the plain procedures of db/20-*.sql with the ones that compute.
 
