@@ -99,13 +99,13 @@ namespace lorrizo.Forms
                 CmdQry.Parameters.Add("pprice", MySqlDbType.String);
                 CmdQry.Parameters.Add("ppph", MySqlDbType.String);
 
-                int ok = 0;
-                int all = 0;
+                int read = 0;
+                int imported = 0;
                 while ((sLine = objReader.ReadLine()) != null)
                 {
-                    // ok counts every line read and all every line sent, so the message shows two
+                    // read counts every line and imported every line sent, so the message shows two
                     // numbers that differ by the short lines skipped.
-                    ok = ok + 1;
+                    read = read + 1;
                     string[] arrLine = sLine.Split(';');
                     if (arrLine.Length < 6) { continue; }
                         CmdQry.CommandType = CommandType.StoredProcedure;
@@ -116,12 +116,12 @@ namespace lorrizo.Forms
                         CmdQry.Parameters["ppph"].Value = arrLine[5];
 
                         CmdQry.ExecuteNonQuery();
-                        all = all + 1;
+                        imported = imported + 1;
                     
                 }
                 objReader.Close();
                 _system.MyCon.Close();
-                MessageBox.Show("Import berhasil "+ok.ToString()+"  "+all.ToString());
+                MessageBox.Show("Import berhasil "+read.ToString()+"  "+imported.ToString());
             }
         }
 
