@@ -181,8 +181,8 @@ namespace lorrizo.Forms
             // database before it is printed.
             if (!actSave()) return;
 
-            // The report is filled from the database by pyc_id and user, so unsaved edits on the
-            // form do not appear in it.
+            // The report is filled from the database by pyc_id and user, so it shows the payment
+            // as just saved.
             string pyc_id = ((DataRowView)bindingSourceParent.Current).Row["pyc_id"].ToString();
             DataSets.reportDataSet.printSlPycDataTable t = new DataSets.reportDataSet.printSlPycDataTable();
             DataSets.reportDataSetTableAdapters.printSlPycTableAdapter ta = new DataSets.reportDataSetTableAdapters.printSlPycTableAdapter();
