@@ -305,9 +305,10 @@ namespace lorrizo.Forms {
                             db = reader.GetString("db");
 
                         // Buat connection string untuk setiap cabang (pastikan `db` selalu string)
-                        string connStringCabang = string.Format("Server={0};Port=3308;Database={1};Uid=ADMIN;Pwd=<password>;", ip, db);
-                        // Port and user id here are fixed in the string. They are not taken from
-                        // _system the way the central connection settings are.
+                        string connStringCabang = string.Format("Server={0};Port=3308;Database={1};Uid={2};Pwd={3};", ip, db,
+                            System.Configuration.ConfigurationManager.AppSettings["BranchDbUser"], System.Configuration.ConfigurationManager.AppSettings["BranchDbPassword"]);
+                        // The port is fixed in the string; the branches' user and password are
+                        // settings in the program's config (BranchDbUser, BranchDbPassword).
                         connectionStrings.Add(connStringCabang);
                     }
                     reader.Close(); // Tutup reader setelah selesai
