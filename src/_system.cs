@@ -21,20 +21,18 @@ namespace lorrizo
         }
         public static void SetDealerInfo()
         {
-            // Dealer fields are assigned inside the loop, so an empty ISONumber table leaves them
-            // unset.
             foreach (DictionaryEntry entry in sybevan._system.Dealer.ISONumber)
             {
                 // Hashtable.Add throws on a key already present, so a second call without clearing
                 // fails.
                 Dealer.ISONumber.Add(entry.Key, new string(entry.Value.ToString().ToCharArray()));
-                Dealer.Name = sybevan._system.Dealer.Name;
-                Dealer.Code = sybevan._system.Dealer.Code;
-                Dealer.Address = sybevan._system.Dealer.Address;
-                Dealer.Phone = sybevan._system.Dealer.Phone;
-                Dealer.Fax = sybevan._system.Dealer.Fax;
-                Dealer.City = sybevan._system.Dealer.City;
             }
+            Dealer.Name = sybevan._system.Dealer.Name;
+            Dealer.Code = sybevan._system.Dealer.Code;
+            Dealer.Address = sybevan._system.Dealer.Address;
+            Dealer.Phone = sybevan._system.Dealer.Phone;
+            Dealer.Fax = sybevan._system.Dealer.Fax;
+            Dealer.City = sybevan._system.Dealer.City;
         }
 
         /// <summary>Posts the receivables (procedure PostAr) and shows what it reports.</summary>

@@ -69,6 +69,14 @@ namespace lorrizo.Tests
             var t = new DataTable();
             Assert.True(_system.ExecuteSql("Select val_dec from sy_setting where id='SL-PER_TAX'", t));
             Assert.Equal(11m, (decimal)t.Rows[0][0]);
+            // A dealer whose reports have no ISO numbers is still copied for the reports' heading.
+            var dealer = _system.Dealer;
+            Reach.Exec("DELETE FROM sy_iso_number");
+            sybevan._system.GetIsoNumber();
+            _system.Dealer = new _system.DealerProperties();
+            _system.SetDealerInfo();
+            Assert.Equal("Dealer Lorrizo", _system.Dealer.Name);
+            _system.Dealer = dealer;
         }
 
         [Fact]
