@@ -283,10 +283,9 @@ namespace lorrizo.Forms
                     typ_id = theRow["typ_id"].ToString();
                 }
             }
-            // Unlike tc_id, these values are not checked for null, so ToString throws when either
-            // lookup is empty.
-            string kar_id = glueKar.EditValue.ToString();
-            string kar_spc_id = glueSpc.EditValue.ToString();
+            // An empty lookup gives an empty id.
+            string kar_id = Convert.ToString(glueKar.EditValue);
+            string kar_spc_id = Convert.ToString(glueSpc.EditValue);
                     DataRow dr=null;
                     dr = findPriceSys(typ_id, kar_id, kar_spc_id);
                     if (dr == null)

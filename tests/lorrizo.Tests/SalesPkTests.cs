@@ -333,6 +333,10 @@ CALL SlPkRecalc('{pk}');");
             Assert.Empty(Dialogs(() => Click(f, "btnSave")));
             Assert.Equal("SPC1", Db1("SK-PK11", "kar_spc_id"));
             Assert.Equal(210000000m, Db1("SK-PK11", "amt_off_sys"));
+            // With no body chosen (an emptied lookup holds null), closing the spec gives the type's own price.
+            kar.EditValue = null;
+            Call(f, "glueSpc_Closed", null, null);
+            Assert.Equal(200000000m, E<TextEdit>(f, "textEditAmt_off_sys").EditValue);
         }
 
         [Fact]
