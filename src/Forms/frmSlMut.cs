@@ -104,14 +104,13 @@ namespace lorrizo.Forms {
         private void barItemExport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             string slMutNo = rec_idTextEdit.EditValue.ToString();
-            if (slMutNo == string.Empty)
+            // A document without its date or ETA is not exported: both are written into the file.
+            if (slMutNo == string.Empty || !(dateDateEdit.EditValue is DateTime) || !(date_etaDateEdit.EditValue is DateTime))
             {
                 MessageBox.Show("Lihat dan pastikan apakah detail data sudah benar, setelah itu silakan coba kembali");
                 return;
             }
 
-            // Both casts throw when the date or ETA is empty, so a document without these dates
-            // cannot be exported.
             string tanggalSurat = ((DateTime)dateDateEdit.EditValue).ToString("yyyy-MM-dd");
             string etaDate = ((DateTime)date_etaDateEdit.EditValue).ToString("yyyy-MM-dd");
 

@@ -401,6 +401,10 @@ INSERT INTO sl_rec (rec_id, get_id) VALUES ('ST-LR', 'ST-LG'); INSERT INTO sl_re
             Assert.Equal(string.Join("\t", mut, DateTime.Today.ToString("yyyy-MM-dd"), "ST-GDG", "D.ST2", "ST-DARAT",
                 DateTime.Today.AddDays(3).ToString("yyyy-MM-dd"), "ST-E1", "EST-E1", "SST-E1", "ST-SUP", "0", "300000000", "ST-INH", "", "", "2025"), lines[1]);
             Assert.Equal(2, lines.Length);
+            // A document whose ETA is still empty is not exported: the user is asked to check it.
+            var f = New("TRF-OUT", "D.ST2", out _);
+            Enter(f, "date_etaDateEdit", null);
+            Assert.Equal(new[] { "Lihat dan pastikan apakah detail data sudah benar, setelah itu silakan coba kembali" }, Dialogs(() => ClickBar(f, "&Export")));
         }
 
         [Fact]
