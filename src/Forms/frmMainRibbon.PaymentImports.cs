@@ -65,13 +65,12 @@ namespace lorrizo.Forms
                         Cmd.Parameters.Add("pdate_due", MySqlDbType.String);
                         Cmd.Parameters.Add("pamt", MySqlDbType.String);
                         
-                        // Rows with one field or fewer, such as blank lines, are skipped. Any
-                        // other row is expected to carry at least ten tab-separated fields, mapped
-                        // by position to the ten parameters.
+                        // Rows with fewer than ten fields, such as blank lines or a total, are
+                        // skipped. The ten fields are mapped by position to the ten parameters.
                         while ((line_of_text = file.ReadLine()) != null)
                         {
                             var rows = line_of_text.Split('\t');
-                            if (rows.Length > 1)
+                            if (rows.Length > 9)
                             {
                                 Cmd.CommandType = System.Data.CommandType.StoredProcedure;
                                 Cmd.Parameters["pdealer_code"].Value = rows[0];
@@ -207,7 +206,7 @@ namespace lorrizo.Forms
                         while ((line_of_text = file.ReadLine()) != null)
                         {
                             var rows = line_of_text.Split('\t');
-                            if (rows.Length > 1)
+                            if (rows.Length > 30)
                             {
                                 Cmd.CommandType = System.Data.CommandType.StoredProcedure;
                                 // Every field is trimmed before it is sent. In the cheque import
@@ -227,7 +226,7 @@ namespace lorrizo.Forms
                                 Cmd.Parameters["ppropinsi"].Value = rows[13].Trim();
                                 // Columns 3, 14 to 24, 26 and 28 of the export are not read. The
                                 // parameters take their values from fixed column positions, so a
-                                // row needs at least 31 fields.
+                                // row with fewer than 31 fields is skipped.
                                 Cmd.Parameters["pnosurat"].Value = rows[25].Trim();
                                 Cmd.Parameters["ptglbuat"].Value = rows[27].Trim();
                                 Cmd.Parameters["ptglvalidasi"].Value = rows[29].Trim();

@@ -224,9 +224,9 @@ namespace lorrizo.Forms
                 while ((sLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = sLine.Split('\t');
-                    // Lines that do not split into more than one field, such as blank trailing
-                    // lines, are skipped in both passes.
-                    if (arrLine.Length > 1)
+                    // Lines shorter than their group's layout (31 fields, 30 for CV), such as
+                    // blank lines or a total, are skipped in both passes.
+                    if (arrLine.Length > 30 || (arrLine.Length == 30 && arrLine[11].ToUpper() == "CV"))
                     {
                         if (arrLine[4].ToUpper() == "SELESAI")
                         {
@@ -292,7 +292,7 @@ namespace lorrizo.Forms
                     while ((sLine = objReader.ReadLine()) != null)
                     {
                         string[] arrLine = sLine.Split('\t');
-                        if (arrLine.Length > 1)
+                        if (arrLine.Length > 30 || (arrLine.Length == 30 && arrLine[11].ToUpper() == "CV"))
                         {
                             if (arrLine[4].ToUpper() == "SELESAI")
                             {

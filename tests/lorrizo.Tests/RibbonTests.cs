@@ -133,7 +133,7 @@ namespace lorrizo.Tests
                 r[23] = "1,5"; r[25] = "02/12/2026"; r[26] = "SO-" + po; r[27] = "01/01/2027"; r[29] = "0";
                 return string.Join("\t", r);
             }
-            Click(f, "barButtonImporPO", Temp("po.txt", string.Join("\t", head), Po("PO1", "30 hari TOP", "=2.000.000"), Po("PO2", "COD", "=1.000")), DialogResult.Yes);
+            Click(f, "barButtonImporPO", Temp("po.txt", string.Join("\t", head), Po("PO1", "30 hari TOP", "=2.000.000"), Po("PO2", "COD", "=1.000"), Tab("Total", "", "", "", "SELESAI")), DialogResult.Yes);
             Assert.Equal(505000000m, Value("SELECT amt FROM sl_po WHERE po_id = 'PO1'"));
             Assert.Equal(0m, Value("SELECT amt_interest FROM sl_po WHERE po_id = 'PO2'"));
             Assert.Equal("SO-PO1", Value("SELECT so_no FROM sl_po WHERE po_id = 'PO1'"));
@@ -194,7 +194,7 @@ namespace lorrizo.Tests
             var f = After("ImportPoStatus");
             string gh = Tab("Dealer", "No P/O", "No S/O", "Account", "No Kwitansi", "Untuk", "Giro", "Tgl", "Jatuh Tempo", "Jumlah");
             Assert.Equal(new[] { "Pastikan adalah file dari Daftar Pembayaran (SO PAYMENT)" }, Click(f, "bbiImportGro", Temp("gro0.txt", Tab("Dealer", "x", "y", "z", "w"))));
-            Click(f, "bbiImportGro", Temp("gro.txt", gh, Tab("D001", "PO1", "SO-PO1", "ACC", "KW1", "VHC", "GR1", "05/12/2026", "20/12/2026", "300.000.000"), Tab("D001", "PO1", "SO-PO1", "ACC", "KW1", "VHC", "GR2", "05/12/2026", "20/12/2026", "999.000.000")));
+            Click(f, "bbiImportGro", Temp("gro.txt", gh, Tab("D001", "PO1", "SO-PO1", "ACC", "KW1", "VHC", "GR1", "05/12/2026", "20/12/2026", "300.000.000"), Tab("D001", "PO1", "SO-PO1", "ACC", "KW1", "VHC", "GR2", "05/12/2026", "20/12/2026", "999.000.000"), Tab("Total", "300.000.000")));
             Assert.Equal(200000000m, Value("SELECT amt_dpp_due FROM sl_po WHERE po_id = 'PO1'"));
             Assert.Contains("melebihi sisa", LogText(f));
             done.Add("ImportGro");
@@ -207,7 +207,7 @@ namespace lorrizo.Tests
             var f = After("ImportParkingIn");
             string fh = Tab("Chassis Number", "Tgl Faktur", "No. Rangka Pengganti", "x", "Nama_1", "Nama_2", "Nama_3", "Alamat");
             var fr = new string[31]; for (int i = 0; i < 31; i++) fr[i] = "v" + i; fr[0] = "CHA1"; fr[1] = "06/12/2026"; fr[2] = ""; fr[25] = "S-1"; fr[27] = "05/12/2026"; fr[29] = "06/12/2026"; fr[30] = "F-1";
-            Click(f, "barButtonItemDaftarPermohonanFaktur", Temp("fak.txt", fh, string.Join("\t", fr)));
+            Click(f, "barButtonItemDaftarPermohonanFaktur", Temp("fak.txt", fh, string.Join("\t", fr), Tab("CHA2", "06/12/2026", "")));
             Assert.Equal("F-1", Value("SELECT faktur_no FROM sl_faktur WHERE cha_id = 'CHA1'"));
             done.Add("ImportFaktur");
         }
