@@ -221,12 +221,13 @@ namespace lorrizo.Forms
                     MessageBox.Show("Pastikan adalah file Proses Status PO", "Salah Format File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+                // Lines shorter than their group's layout (31 fields, 30 for CV), such as blank
+                // lines or a total, are skipped in both passes.
+                bool fitsLayout(string[] l) => l.Length > 30 || (l.Length == 30 && l[11].ToUpper() == "CV");
                 while ((sLine = objReader.ReadLine()) != null)
                 {
                     string[] arrLine = sLine.Split('\t');
-                    // Lines shorter than their group's layout (31 fields, 30 for CV), such as
-                    // blank lines or a total, are skipped in both passes.
-                    if (arrLine.Length > 30 || (arrLine.Length == 30 && arrLine[11].ToUpper() == "CV"))
+                    if (fitsLayout(arrLine))
                     {
                         if (arrLine[4].ToUpper() == "SELESAI")
                         {
@@ -292,7 +293,7 @@ namespace lorrizo.Forms
                     while ((sLine = objReader.ReadLine()) != null)
                     {
                         string[] arrLine = sLine.Split('\t');
-                        if (arrLine.Length > 30 || (arrLine.Length == 30 && arrLine[11].ToUpper() == "CV"))
+                        if (fitsLayout(arrLine))
                         {
                             if (arrLine[4].ToUpper() == "SELESAI")
                             {
