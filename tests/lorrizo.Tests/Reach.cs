@@ -178,10 +178,10 @@ namespace lorrizo.Tests
             Act = f => { texts?.Add(MessageText(f)); f.DialogResult = answer; }
         };
 
-        /// <summary>The reason the base form asks for before a cancel or revise.</summary>
+        /// <summary>The reason the base form asks for before a cancel or revise (its OK button tells it from a print preview).</summary>
         internal static Step Reason(string text) => new Step
         {
-            Match = f => f.GetType() == typeof(Form) && f.Controls.OfType<TextBox>().Any(),
+            Match = f => f.GetType() == typeof(Form) && f.Controls.OfType<TextBox>().Any() && f.Controls.OfType<Button>().Any(b => b.Text == "OK"),
             Act = f => { f.Controls.OfType<TextBox>().First().Text = text; f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick(); }
         };
 
